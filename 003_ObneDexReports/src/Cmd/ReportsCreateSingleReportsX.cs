@@ -1,0 +1,17 @@
+using Cis;
+using ObneDex.Reports.Properties;
+
+namespace ObneDex.Reports.Cmd 
+{
+  /// <summary>
+  /// Opens the single X report page; the permission check runs when the page container is first
+  /// requested.
+  /// </summary>
+  public class ReportsCreateSingleReportsX : ReportsCommandBase 
+  {
+    public override void  Execute()
+    {
+      UiPagesContainer.ActivatePage(ReportUiPages.SingleReportsX);
+    }
+  }
+}
