@@ -142,7 +142,8 @@ namespace Cis.Configuration
         public static void EnableVisualStyles()
         {
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
+            try { Application.SetCompatibleTextRenderingDefault(false); }
+            catch (InvalidOperationException) { } // a window already exists
         }
     }
 }

@@ -26,24 +26,12 @@ namespace Cis
         public static event EventHandler<LogEventArgs> YieldStatusInfo;
 
         static readonly object sync = new object();
-        static string logFile;
+        static readonly List<string> pending = new List<string>();
 
-        /// <summary>The log file (Log folder beside the settings, else in the local application data).</summary>
+        /// <summary>The log file: Log\Trace.log in the settings folder (see Configuration.Globals.SettingsFolder).</summary>
         public static string LogFile
         {
-            get
-            {
-                if (logFile == null)
-                {
-                    string folder;
-                    try { folder = Path.Combine(Configuration.Globals.SettingsFolder, "Log"); }
-                    catch (System.Exception) { folder = Path.Combine(Path.GetTempPath(), "Cis", "Log"); }
-                    Directory.CreateDirectory(folder);
-                    logFile = Path.Combine(folder, "Trace.log");
-                }
-                return logFile;
-            }
-            set { logFile = value; }
+            get { return Path.Combine(Configuration.Globals.SettingsFolder + "Log", "Trace.log"); }
         }
 
         public static void CatchUnhandledExceptions()
@@ -76,10 +64,9 @@ namespace Cis
 
         public static void Exception(System.Exception ex, params object[] args)
         {
-            string text = args != null && args.Length > 0 ? Text(args) : null;
-            Write("EXCEPTION", new object[] { text, ex });
-            Show("ERROR", new object[] { (text != null ? text + Environment.NewLine : "") + (ex != null ? ex.Message : "") },
-                MessageBoxButtons.OK, MessageBoxIcon.Error);
+            var all = new List<object>(args ?? new object[0]);
+            all.Add(ex);
+            Show("EXCEPTION", all.ToArray(), MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         public static DialogResult MsgBoxYesNo(params object[] args) { return Show("QUESTION", args, MessageBoxButtons.YesNo, MessageBoxIcon.Question); }
@@ -87,10 +74,11 @@ namespace Cis
         public static DialogResult MsgBoxOkCancel(params object[] args) { return Show("QUESTION", args, MessageBoxButtons.OKCancel, MessageBoxIcon.Question); }
 
         /// <summary>
-        /// Text of a message: a format string with {0} takes the other arguments, an Exception gives its
-        /// message, else the arguments are joined by blanks.
+        /// Text of a message: a format string with {0} takes the other arguments; else the arguments are
+        /// joined (by blanks in the log, by line breaks in a box). An Exception gives its message
+        /// (in the log its whole text), a Control its name.
         /// </summary>
-        static string Text(object[] args)
+        static string Text(object[] args, string separator, bool full)
         {
             if (args == null || args.Length == 0) return "";
             var first = args[0] as string;
@@ -99,39 +87,56 @@ namespace Cis
                 try { return string.Format(first, args.Skip(1).ToArray()); }
                 catch (FormatException) { }
             }
-            return string.Join(" ", args.Select(a => a is System.Exception ? ((System.Exception)a).ToString() : Convert.ToString(a)));
+            return string.Join(separator, args.Where(a => a != null).Select(a =>
+                a is System.Exception ? (full ? a.ToString() : ((System.Exception)a).Message)
+                : a is Control ? ((Control)a).Name + " (" + a.GetType().Name + ")"
+                : Convert.ToString(a)));
         }
+
+        static string Text(object[] args) { return Text(args, " ", true); }
 
         static DialogResult Show(string level, object[] args, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
-            string text, caption = Configuration.Globals.ProductTitle;
-            args = args ?? new object[0];
-            var ex = args.Length > 0 ? args[0] as System.Exception : null;
-            var ctl = args.Length > 0 ? args[0] as Control : null;
-            if (ex != null) text = ex.Message;
-            else if (ctl != null) text = ctl.Text;
-            else if (args.Length == 2 && args[0] is string && args[1] is string && !((string)args[0]).Contains("{0"))
-            {
-                text = (string)args[0];
-                caption = (string)args[1];
-            }
-            else text = Text(args);
-            Write(level, new object[] { text });
+            string text = Text(args, Environment.NewLine, false);
+            Write(level, args);
             lock (sync) Shown.Add(text);
-            if (Unattended) return buttons == MessageBoxButtons.OK ? DialogResult.OK : UnattendedAnswer;
-            return MessageBox.Show(text, caption, buttons, icon);
+            if (Unattended) return Answer(buttons);
+            return MessageBox.Show(text, Configuration.Globals.ProductTitle, buttons, icon);
         }
 
+        /// <summary>UnattendedAnswer in the terms of the box: Yes stands for OK and No for Cancel, and back.</summary>
+        static DialogResult Answer(MessageBoxButtons buttons)
+        {
+            DialogResult a = UnattendedAnswer;
+            if (buttons == MessageBoxButtons.OK) return DialogResult.OK;
+            if (buttons == MessageBoxButtons.OKCancel)
+                return a == DialogResult.Yes ? DialogResult.OK : a == DialogResult.No ? DialogResult.Cancel : a;
+            if (buttons == MessageBoxButtons.YesNo)
+                return a == DialogResult.OK ? DialogResult.Yes : a == DialogResult.Cancel ? DialogResult.No : a;
+            return a == DialogResult.OK ? DialogResult.Yes : a;
+        }
+
+        /// <summary>Appends a line to the log file; lines written before the settings store exists wait for it.</summary>
         static void Write(string level, object[] args)
         {
-            try
+            string line = string.Format("{0:yyyy-MM-dd HH:mm:ss.fff} {1} {2}", DateTime.Now, level, Text(args));
+            lock (sync)
             {
-                lock (sync)
-                    File.AppendAllText(LogFile, string.Format("{0:yyyy-MM-dd HH:mm:ss.fff} {1} {2}{3}",
-                        DateTime.Now, level, Text(args), Environment.NewLine));
+                pending.Add(line);
+                if (Configuration.Globals.AppSettings == null)
+                {
+                    if (pending.Count > 10000) pending.RemoveAt(0);
+                    return;
+                }
+                try
+                {
+                    string file = IoNames.EnsureFolderExistsForFilename(LogFile);
+                    File.AppendAllLines(file, pending);
+                    pending.Clear();
+                }
+                catch (IOException) { }
+                catch (UnauthorizedAccessException) { }
             }
-            catch (IOException) { }
-            catch (UnauthorizedAccessException) { }
         }
     }
 }
