@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 
 using Cis;
-using Cis.Config;
 using Cis.Windows.Forms;
 
 using ObneDex.Reports;

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using Cis;
-using Cis.ComponentModel;
 
 using GalleMex;
 using GalleMex.Accessor;
@@ -11,7 +10,6 @@ using GalleMex.DataTypes;
 using GalleMex.Offset;
 using GalleMex.Offset.Impl;
 
-using ObneDex.World;
 using ObneDex.Reports.Properties;
 using System.Drawing;
 

@@ -4,7 +4,6 @@ using GalleMex;
 using System;
 using System.Windows.Forms;
 using System.IO;
-using GalleMex.Module.Helper;
 using GalleMex.Helper;
 
 namespace ObneDex.Reports

@@ -8,11 +8,9 @@ using Cis;
 using Cis.Windows.Forms;
 
 using ObneDex;
-using ObneDex.Data;
 
 namespace ObneDex.Reports
 {
-	public delegate void ReportFilterApplyEventHandler(object sender, ReportFilterApplyEventArgs e);
 
 	#region ReportExplorerFilter Class
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 
 using Divelements.SandGrid;
 using Divelements.SandGrid.Specialized;
-using Divelements.SandDock;
 
 namespace ObneDex.Reports
 {

@@ -7,17 +7,14 @@ using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 
 using Cis.Text;
-using Cis.Encoding;
 
 // Obrotro
 using GalleMex;
 
-using GalleMex.DataArchive;
 
 using GalleMex.Accessor.Impl;
 
 using GalleMex.Helper;
-using GalleMex.Helper.Math;
 
 using GalleMex.DataTypes;
 using GalleMex.InoCovert;
@@ -37,7 +34,6 @@ using ObneDex.Reports.Model;
 
 using ObneDex.Reports.Common;
 
-using OffsetItemName = GalleMex.Offset.OffsetItemName;
 
 namespace ObneDex.Reports
 {

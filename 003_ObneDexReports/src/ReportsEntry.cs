@@ -4,7 +4,6 @@ using Cis;
 
 using GalleMex;
 
-using ObneDex.Programm.DataArchive;
 
 using ObneDex.Reports.Generators;
 using ObneDex.Reports.Model;

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 
 using Cis;
-using ObneDex.World;
 using ObneDex.Reports.Model;
 using ObneDex.Reports.Generators;
 
@@ -329,7 +328,7 @@ namespace ObneDex.Reports
 			cTweaker.ReportsSelected += new ReportsSelectedEventHandler(cTweaker_ReportsSelected);
 			// The selector lives in the shared task tweaker panel, not in this control, so Dispose
 			// must remove it there.
-			View.cTaskTweaker.Controls.Add(cTweaker);
+			World.View.cTaskTweaker.Controls.Add(cTweaker);
 		}
 
 		protected override void Dispose(bool disposing)
@@ -339,7 +338,7 @@ namespace ObneDex.Reports
 				// remove the selector from the task tweaker
 				if (cTweaker != null)
 				{
-					View.cTaskTweaker.Controls.Remove(cTweaker);
+					World.View.cTaskTweaker.Controls.Remove(cTweaker);
 					cTweaker.ReportsSelected -= new ReportsSelectedEventHandler(cTweaker_ReportsSelected);
 					cTweaker.Dispose();
 					cTweaker = null;
@@ -360,7 +359,7 @@ namespace ObneDex.Reports
 			Parent.Text = Properties.Resources.strSeriesEditorTitle;
 
 			// select own tweaker and fill it with report selection
-			View.SelectTweaker(cTweaker);
+			World.View.SelectTweaker(cTweaker);
 
 			// read series files and fill list
 			UpdateSeriesGridAndView();

@@ -319,7 +319,6 @@ namespace ObneDex.Reports
 			foreach (ReportGridRow row in cReportsGrid.Rows)
 			{
 				rptParams.Add(row.RptParam);
-				string rptDataType = row.RptParam.RptDataType;
 			}
 
 			var reporter = new Reporter(rptParams, cBusinessDate.Value);

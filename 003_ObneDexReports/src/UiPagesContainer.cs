@@ -140,7 +140,7 @@ namespace ObneDex.Reports
                 }
 
             }
-          Cmd.CommandUis.Update();
+          Cis.Cmd.CommandUis.Update();
 
         }
 

@@ -6,7 +6,7 @@ using System.Data.OleDb;
 using System.Xml.Serialization;
 using System.IO;
 using System.Collections;
-using Peltaro;
+using Cis;
 using GalleMex.Accessor;
 using ObneDex.Reports.Generators;
 using ObneDex.Reports.Properties;

@@ -7,7 +7,7 @@ namespace ObneDex.Reports.Fiscal
     public enum FiscalDataType
     {
         Ino, InoDump, InoFormat, Change,
-        ReportTarGz, ReportInfo, Journal, Log, 
+        ReportTarGz, ReportInfo, Journal, Log, Others,
         Unknown
     }
 }

@@ -3,18 +3,15 @@ using System.Collections.Generic;
 using ObneDex.Reports.Fiscal.Views;
 using System.Windows.Forms;
 using Cis.Windows.Forms;
-using Cis.Windows.Forms.Extensions;
 using Cis.Cmd;
 using ObneDex.Reports.Fiscal.Helper;
 using Cis;
 using ObneDex.Reports.Fiscal.Business;
 using ObneDex.Reports.Fiscal.Business.Migration;
 using System.IO;
-using Cis.Windows.Forms.Controls;
 using ObneDex;
 using System.Drawing;
 using ObneDex.Reports.Properties;
-using ObneDex.Reports.Fiscal.Helper.Report.Plugins;
 
 namespace ObneDex.Reports.Fiscal
 {

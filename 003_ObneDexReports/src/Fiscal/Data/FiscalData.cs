@@ -9,23 +9,6 @@ namespace ObneDex.Reports.Fiscal.Data
     using Properties;
 
     /// <summary>
-    /// Unknown is what GetDataType returns when no name rule matches.
-    /// </summary>
-    public enum FiscalDataType
-    {
-        Ino,
-        InoFormat,
-        InoDump,
-        Change,
-        Journal,
-        ReportTarGz,
-        ReportInfo,
-        Log,
-
-        Unknown,
-    }
-
-    /// <summary>
     /// Describes one fiscal file. Its type and date are derived from its path and name.
     /// </summary>
     public class FiscalData

@@ -199,7 +199,6 @@ namespace ObneDex.Reports.Fiscal.Helper
             // A missing report folder leaves RptParams empty without an error.
             if (!Directory.Exists(folderPath)) return;
 
-            DataAccessors accessors = World.Settings.ModSettingsPresenter;
 
             DateTime from = DateTime.MinValue;
             DateTime to = DateTime.MaxValue;

@@ -4,8 +4,6 @@ using System.Data;
 using System.Data.SQLite;
 using System.Windows.Forms;
 
-using ObneDex.World;
-using ObneDex.World.Objects;
 using ObneDex.Tools.SQLiteDB;
 using Cis;
 

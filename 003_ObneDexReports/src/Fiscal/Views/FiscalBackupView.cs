@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using ObneDex.Reports.Fiscal.Data;
 using ObneDex.Reports.Properties;
 using ObneDex.Reports.Fiscal.Helper;
-using Cis.Prim.Extensions;
 
 
 

@@ -6,14 +6,11 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Linq;
 
-using Cis.GUI;
 using Cis;
 using ObneDex.Tools;
 using ObneDex;
-using ObneDex.Reports.Core;
 using ObneDex.Reports.Fiscal.Data;
 using ObneDex.Reports.Properties;
-using ModConfigurator;
 using Microsoft.Reporting.WinForms;
 
 namespace ObneDex.Reports.Fiscal.Views

@@ -457,7 +457,7 @@ namespace ObneDex.Reports.Fiscal.Views
 			this.cReportsGrid = new Divelements.SandGrid.SandGrid();
 			this.cColStatusImage = new Divelements.SandGrid.GridColumn();
 			this.cColWksName = new Divelements.SandGrid.GridColumn();
-			this.cColBusinessDate = new ObneDex.Reports.Fiscal.Views.ReportGridDateTimeColumn();
+			this.cColBusinessDate = new ReportGridDateTimeColumn();
 			this.cColSequence = new Divelements.SandGrid.Specialized.GridIntegerColumn();
 			this.cColReportMode = new Divelements.SandGrid.GridColumn();
 			this.cColReportCode = new Divelements.SandGrid.Specialized.GridIntegerColumn();

@@ -5,7 +5,6 @@ using System.Drawing;
 using Cis;
 using Cis.Windows.Forms;
 using ObneDex;
-using ObneDex.Ressources;
 
 namespace ObneDex.Reports.Fiscal.Views
 {

@@ -3,7 +3,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 
-using ObneDex.World;
 using ObneDex.Reports.Properties;
 using ObneDex.Tools;
 using ObneDex.Reports.Fiscal.Data;
