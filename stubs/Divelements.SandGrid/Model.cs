@@ -125,7 +125,7 @@ namespace Divelements.SandGrid
 		public void EnsureVisible() { if (grid != null) grid.EnsureVisible(this); }
 
 		/// <summary>Tells the grid that the row's values changed.</summary>
-		protected void RedrawNeeded() { if (grid != null) grid.Invalidate(); }
+		protected void RedrawNeeded() { if (grid != null) grid.OnRowsChanged(); }
 	}
 
 	public class GridRowCollection : Collection<GridRow>
@@ -138,6 +138,7 @@ namespace Divelements.SandGrid
 		protected override void InsertItem(int index, GridRow item)
 		{
 			base.InsertItem(index, item);
+			Renumber(index);
 			item.grid = grid;
 			if (item.Selected) grid.OnElementSelected(item, true);
 			grid.OnRowsChanged();
@@ -147,6 +148,7 @@ namespace Divelements.SandGrid
 		{
 			var r = this[index];
 			base.RemoveItem(index);
+			Renumber(index);
 			grid.OnRowRemoved(r);
 			grid.OnRowsChanged();
 		}
@@ -155,6 +157,7 @@ namespace Divelements.SandGrid
 		{
 			var r = this[index];
 			base.SetItem(index, item);
+			item.Index = index;
 			grid.OnRowRemoved(r);
 			item.grid = grid;
 			grid.OnRowsChanged();
@@ -168,7 +171,8 @@ namespace Divelements.SandGrid
 			grid.OnRowsChanged();
 		}
 
-		internal void Renumber() { for (int i = 0; i < Count; i++) this[i].Index = i; }
+		// A removed row keeps its last index (the editors read it after Remove to pick the next row).
+		void Renumber(int from) { for (int i = from; i < Count; i++) this[i].Index = i; }
 	}
 
 	/// <summary>The selected elements, in the order they were selected.</summary>

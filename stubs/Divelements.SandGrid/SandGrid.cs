@@ -95,11 +95,15 @@ namespace Divelements.SandGrid
 			{
 				var bl = boundList as IBindingList;
 				if (bl != null) bl.ListChanged -= BoundListChanged;
+				var bs = dataSource as BindingSource;
+				if (bs != null) bs.PositionChanged -= BoundPositionChanged;
 				dataSource = value;
 				boundList = value as IList;
 				if (boundList == null && value is IListSource) boundList = ((IListSource)value).GetList();
 				bl = boundList as IBindingList;
 				if (bl != null) bl.ListChanged += BoundListChanged;
+				bs = value as BindingSource;
+				if (bs != null) bs.PositionChanged += BoundPositionChanged;
 				MakeBoundRows();
 			}
 		}
@@ -107,7 +111,29 @@ namespace Divelements.SandGrid
 		void BoundListChanged(object sender, ListChangedEventArgs e)
 		{
 			if (e.ListChangedType == ListChangedType.ItemChanged) { Invalidate(); return; }
+			if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged) return;
 			MakeBoundRows();
+		}
+
+		// the focused row follows the bound list's current item, and back (SyncCurrency)
+		bool syncing;
+		void BoundPositionChanged(object sender, EventArgs e)
+		{
+			if (syncing) return;
+			var bs = (BindingSource)dataSource;
+			int p = bs.Position;
+			if (p >= 0 && p < rows.Count && bs.Count == rows.Count && !(rows[p].Selected && selected.Count == 1)) SelectElement(rows[p]);
+		}
+
+		void SyncCurrency()
+		{
+			var bs = dataSource as BindingSource;
+			var r = (selected.Count == 1 ? selected[0] : focused) as GridRow;
+			if (bs == null || r == null || r.DataItem == null || syncing) return;
+			int i = bs.IndexOf(r.DataItem);
+			syncing = true;
+			try { if (i >= 0 && bs.Position != i) bs.Position = i; }
+			finally { syncing = false; }
 		}
 
 		void MakeBoundRows()
@@ -125,6 +151,12 @@ namespace Divelements.SandGrid
 					if (keep.Contains(item)) r.SetSelectedQuiet(true);
 					rows.Add(r);
 				}
+			}
+			var bs = dataSource as BindingSource;
+			if (bs != null && selected.Count == 0 && bs.Position >= 0 && bs.Position < rows.Count)
+			{
+				var r = rows[bs.Position];
+				r.SetSelectedQuiet(true); selected.AddQuiet(r); focused = r;
 			}
 			EndUpdate();
 		}
@@ -152,18 +184,6 @@ namespace Divelements.SandGrid
 			boundColumnsMade = true;
 		}
 
-		// the bound list's current item follows the focused row
-		void SyncCurrency()
-		{
-			var bs = dataSource as BindingSource;
-			var r = focused as GridRow;
-			if (bs != null && r != null && r.DataItem != null)
-			{
-				int i = bs.IndexOf(r.DataItem);
-				if (i >= 0 && bs.Position != i) bs.Position = i;
-			}
-		}
-
 		// ---- notifications from rows, columns and the selection ----
 
 		internal void BeginUpdate() { updating++; }
@@ -182,7 +202,6 @@ namespace Divelements.SandGrid
 			bool wasSelected = r.Selected;
 			if (wasSelected) { selected.RemoveQuiet(r); r.SetSelectedQuiet(false); }
 			r.grid = null;
-			r.Index = -1;
 			if (focused == r) focused = null;
 			if (wasSelected) OnSelectionChanged();
 		}
@@ -194,6 +213,7 @@ namespace Divelements.SandGrid
 				if (!AllowMultipleSelection) selected.ClearQuiet();
 				e.SetSelectedQuiet(true);
 				if (!selected.Contains(e)) selected.AddQuiet(e);
+				focused = e;
 			}
 			else selected.RemoveQuiet(e);
 			OnSelectionChanged();
@@ -203,7 +223,7 @@ namespace Divelements.SandGrid
 		{
 			Invalidate();
 			SyncCurrency();
-			if (updating == 0 || true) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(this));
+			SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(this));
 		}
 
 		internal void EnsureVisible(GridRow r)
@@ -248,10 +268,7 @@ namespace Divelements.SandGrid
 		{
 			if (!linesDirty) return;
 			linesDirty = false;
-			foreach (var c in columns)
-				if (c.AutoSize != ColumnAutoSizeMode.None) c.Width = Math.Max(c.MinimumWidth, MeasureColumn(c));
 			var order = new List<GridRow>(rows);
-			rows.Renumber();
 			var sc = primaryGrid.SortColumns;
 			if (sc.Length > 0)
 			{
@@ -328,6 +345,13 @@ namespace Divelements.SandGrid
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
+			// values may change between paints (the scheduler invalidates on a timer): sized columns follow them
+			foreach (var c in columns)
+				if (c.AutoSize != ColumnAutoSizeMode.None && c.Visible)
+				{
+					int w = Math.Max(c.MinimumWidth, MeasureColumn(c));
+					if (w != c.Width) c.Width = w;
+				}
 			Rebuild();
 			var g = e.Graphics;
 			var inner = Inner;
