@@ -128,7 +128,8 @@ namespace Cis.Cmd
             foreach (Control root in roots)
             {
                 if (root == null) continue;
-                for (Type rt = root.GetType(); rt != null && rt != typeof(Control); rt = rt.BaseType)
+                // The fields of the program's own classes, down to the first Windows Forms base class.
+                for (Type rt = root.GetType(); rt != null && rt.Assembly != typeof(Control).Assembly; rt = rt.BaseType)
                     foreach (FieldInfo f in rt.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     {
                         Type cmd;

@@ -128,19 +128,19 @@ namespace Cis
 
 namespace Cis.Text
 {
-    /// <summary>Texts joined by a separator (", " unless given); empty texts are left out.</summary>
+    /// <summary>Texts joined by a separator (", " unless given).</summary>
     public class JoinedText
     {
         readonly StringBuilder text = new StringBuilder();
         readonly string separator;
+        int count;
 
         public JoinedText() : this(", ") { }
         public JoinedText(string separator) { this.separator = separator ?? ""; }
 
         public void Append(string s)
         {
-            if (string.IsNullOrEmpty(s)) return;
-            if (text.Length > 0) text.Append(separator);
+            if (count++ > 0) text.Append(separator);
             text.Append(s);
         }
 
