@@ -21,11 +21,9 @@ namespace Cis
     /// <summary>Base of a module's entry class; the module is (re)activated through ActivateModule.</summary>
     public abstract class AssemblyEntry
     {
-        public object[] Arguments { get; private set; }
-
+        /// <summary>Brings the module to the front; the base only refreshes the command states.</summary>
         public virtual void ActivateModule(params object[] args)
         {
-            Arguments = args;
             Cmd.CommandUis.Update();
         }
     }
