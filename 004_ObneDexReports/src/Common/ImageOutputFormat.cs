@@ -12,6 +12,7 @@ namespace ObneDex.Reports.Common
         /// </summary>
         BMP = 0,
         EMF = 1,
+        Gif = 2,
 
     }
 

@@ -101,6 +101,7 @@ namespace ObneDex.Reports.Common
 			switch (streamContext.MimeType)
 			{
 				case "image/bmp":
+				case "image/gif":
 					{
 						Bitmap bitmap = new Bitmap(streamContext.Stream);
 						e.Graphics.DrawImage(bitmap, rectangle);
@@ -114,8 +115,8 @@ namespace ObneDex.Reports.Common
 						break;
 					}
 
-				// Only bitmap and EMF exports can be drawn; any other format ends the print job
-				// with an exception.
+				// Only bitmap (BMP, GIF) and EMF exports can be drawn; any other format ends the
+				// print job with an exception.
 				default:
 					throw new NotSupportedException("MimeType: " + streamContext.MimeType);
 			}

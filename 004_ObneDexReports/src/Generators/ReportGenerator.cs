@@ -57,7 +57,7 @@ namespace ObneDex.Reports.Generators
 			// The description is built as type, number, then description, e.g. "Z 15002 - <desc>
 			// ", and keeps its trailing space.
 			entry.RptDesc = string.Format("{0} {1} - {2} ",
-				entry.RptType.ToString(),
+				parameters.GetReportModeString(),
 				entry.RptNumber,
 				GeneratorDesc.RptDesc);
 

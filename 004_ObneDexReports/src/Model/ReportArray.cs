@@ -38,5 +38,27 @@ namespace ObneDex.Reports.Model
 			vals.Insert(index, value);
 			return vals.ToArray(value.GetType());
 		}
+
+		/// <summary>
+		/// Typed form of Add: the new array has the element type of the input array.
+		/// </summary>
+		public static T[] Add<T>(T[] array, T value)
+		{
+			T[] result = new T[Count(array) + 1];
+			if (array != null)
+				array.CopyTo(result, 0);
+			result[result.Length - 1] = value;
+			return result;
+		}
+
+		/// <summary>
+		/// Typed form of Insert.
+		/// </summary>
+		public static T[] Insert<T>(T[] array, int index, T value)
+		{
+			System.Collections.Generic.List<T> vals = new System.Collections.Generic.List<T>(array);
+			vals.Insert(index, value);
+			return vals.ToArray();
+		}
 	}
 }

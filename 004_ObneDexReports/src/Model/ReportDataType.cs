@@ -25,7 +25,33 @@ namespace ObneDex.Reports.Model
         XK = 8,
 
         ZK = 16,
-        
+
+        /// <summary>
+        /// Names of the Reports pane. ReportGeneratorParams.RptDataType accepts only the single
+        /// modes above, so the names it is set to are aliases of them: single reports (MOD) and
+        /// interim series (ReceiptInter) are X, end-of-day series (ReceiptEod) and the reports of
+        /// the fiscal archive (FiscalCompactReport) are Z; no data type (NotSpecific, and Receipt
+        /// while no series is chosen) is None.
+        /// </summary>
+        MOD = X,
+
+        ReceiptInter = X,
+
+        ReceiptEod = Z,
+
+        FiscalCompactReport = Z,
+
+        NotSpecific = None,
+
+        Receipt = None,
+
+        /// <summary>
+        /// Compared by the Reports pane, never set as a mode: appended values.
+        /// </summary>
+        Transaction = 32,
+
+        Payment = 64,
+
     }
 
 

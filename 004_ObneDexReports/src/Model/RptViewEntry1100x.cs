@@ -1,0 +1,38 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace ObneDex.Reports.Model {
+
+	[Serializable]
+	[GeneratedCode("xsd", "2.0.50727.3038")]
+	[XmlType(Namespace = "http://tempuri.org/ReportsData.xsd")]
+	[XmlRoot(Namespace = "http://tempuri.org/ReportsData.xsd", IsNullable = true)]
+	[DesignerCategory("code")]
+	[DebuggerStepThrough]
+
+	public class RptViewEntry1100x : ReportViewEntry
+	{
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 0)]
+		public string TxtRptDate { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 1)]
+		public string TxtZeit { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 2)]
+		public string TxtAnzahl { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 3)]
+		public string TxtMWert { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 4)]
+		public string TxtUmsatz { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 5)]
+		public string ZoneZeit { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 6)]
+		public decimal ZoneAnzahl { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 7)]
+		public decimal ZoneMWert { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 8)]
+		public decimal ZoneUmsatz { get; set; }
+	}
+}

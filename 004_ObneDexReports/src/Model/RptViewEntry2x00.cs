@@ -1,0 +1,44 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace ObneDex.Reports.Model {
+
+	[Serializable]
+	[GeneratedCode("xsd", "2.0.50727.3038")]
+	[XmlType(Namespace = "http://tempuri.org/ReportsData.xsd")]
+	[XmlRoot(Namespace = "http://tempuri.org/ReportsData.xsd", IsNullable = true)]
+	[DesignerCategory("code")]
+	[DebuggerStepThrough]
+
+	public class RptViewEntry2x00 : ReportViewEntry
+	{
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 0)]
+		public string TxtRptDate { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 1)]
+		public string TxtNummer { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 2)]
+		public string TxtZimmer { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 3)]
+		public string TxtGesamt { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 4)]
+		public string TxtGasttext { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 5)]
+		public string TxtBediener { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 6)]
+		public string TxtSaldo { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 7)]
+		public int ZimmerNr { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 8)]
+		public string GastTxt { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 9)]
+		public int KellnerNr { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 10)]
+		public string KellnerTxt { get; set; }
+		[XmlElement(Form = XmlSchemaForm.Unqualified, Order = 11)]
+		public decimal SaldoUms { get; set; }
+	}
+}
