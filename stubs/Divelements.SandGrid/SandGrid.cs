@@ -314,7 +314,11 @@ namespace Divelements.SandGrid
 			return w;
 		}
 
-		int TotalWidth { get { int w = 0; foreach (var c in VisibleColumns) w += c.Width; return w; } }
+		// RowSelector: a strip left of the cells that marks the selected rows
+		int SelectorWidth { get { return RowHighlightType == RowHighlightType.RowSelector ? 14 : 0; } }
+		int Left0 { get { return Inner.X - hScroll.Value + SelectorWidth; } }
+
+		int TotalWidth { get { int w = SelectorWidth; foreach (var c in VisibleColumns) w += c.Width; return w; } }
 
 		void UpdateScrollBars()
 		{
@@ -356,7 +360,7 @@ namespace Divelements.SandGrid
 			var g = e.Graphics;
 			var inner = Inner;
 			g.Clear(BackColor);
-			int x0 = inner.X - hScroll.Value, rh = RowHeight;
+			int x0 = Left0, rh = RowHeight;
 			var head = new Rectangle(inner.X, inner.Y, inner.Width, HeaderHeight);
 			g.FillRectangle(SystemBrushes.Control, head);
 			int x = x0;
@@ -402,22 +406,35 @@ namespace Divelements.SandGrid
 			if (border != BorderStyle.None) g.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);
 		}
 
+		// Full highlights the whole line, Cell and RowSelector the row's cells; RowSelector also marks the strip.
 		void DrawRow(Graphics g, GridRow row, Rectangle line, int x0)
 		{
-			bool sel = row.Selected, hot = sel && Focused;
+			bool sel = row.Selected && RowHighlightType != RowHighlightType.None, hot = Focused;
 			var selBack = hot ? SystemColors.Highlight : SystemColors.ControlLight;
 			var selFore = hot ? SystemColors.HighlightText : SystemColors.ControlText;
-			bool full = sel && RowHighlightType != RowHighlightType.None;
-			if (full && RowHighlightType == RowHighlightType.Full) using (var b = new SolidBrush(selBack)) g.FillRectangle(b, line);
+			int right = x0;
+			foreach (var c in VisibleColumns) right += c.Width;
+			if (sel)
+				using (var b = new SolidBrush(selBack))
+					g.FillRectangle(b, RowHighlightType == RowHighlightType.Full ? line : Rectangle.FromLTRB(x0, line.Y, right, line.Bottom));
+			if (SelectorWidth > 0)
+			{
+				var sr = new Rectangle(x0 - SelectorWidth, line.Y, SelectorWidth, line.Height);
+				g.FillRectangle(SystemBrushes.Control, sr);
+				g.DrawLine(SystemPens.ControlDark, sr.Right - 1, sr.Y, sr.Right - 1, sr.Bottom);
+				if (row == focused || row.Selected)
+				{
+					int my = sr.Y + sr.Height / 2;
+					g.FillPolygon(SystemBrushes.ControlText, new[] { new Point(sr.X + 4, my - 4), new Point(sr.X + 8, my), new Point(sr.X + 4, my + 4) });
+				}
+			}
 			int x = x0;
-			bool first = true;
 			foreach (var c in VisibleColumns)
 			{
 				var cell = new Rectangle(x, line.Y, c.Width, line.Height);
 				x += c.Width;
-				if (cell.Right < line.X || cell.Left > line.Right) { first = false; continue; }
-				bool paintSel = full && (RowHighlightType == RowHighlightType.Full || (first && RowHighlightType != RowHighlightType.Full));
-				if (paintSel && RowHighlightType != RowHighlightType.Full) using (var b = new SolidBrush(selBack)) g.FillRectangle(b, cell);
+				if (cell.Right < line.X || cell.Left > line.Right) continue;
+				bool paintSel = sel;
 				var fore = paintSel ? selFore : ForeColor;
 				var tr = Rectangle.Inflate(cell, -4, 0);
 				var img = row.CellImage(c);
@@ -442,7 +459,6 @@ namespace Divelements.SandGrid
 					}
 					DrawText(g, c.FormatValue(value), Font, fore, tr, c.HorizontalAlignment);
 				}
-				first = false;
 			}
 			if (row == focused && Focused) ControlPaint.DrawFocusRectangle(g, new Rectangle(line.X, line.Y, Math.Min(line.Width, x - line.X), line.Height));
 		}
@@ -469,7 +485,7 @@ namespace Divelements.SandGrid
 
 		GridColumn ColumnAt(int x)
 		{
-			int cx = Inner.X - hScroll.Value;
+			int cx = Left0;
 			foreach (var c in VisibleColumns) { if (x >= cx && x < cx + c.Width) return c; cx += c.Width; }
 			return null;
 		}
@@ -479,7 +495,7 @@ namespace Divelements.SandGrid
 
 		GridColumn BorderAt(int x)
 		{
-			int cx = Inner.X - hScroll.Value;
+			int cx = Left0;
 			foreach (var c in VisibleColumns) { cx += c.Width; if (Math.Abs(x - cx) <= 3) return c; }
 			return null;
 		}
