@@ -39,7 +39,7 @@ namespace Divelements.SandGrid
 	{
 		internal SandGrid grid;
 		string headerText = "";
-		int width = 100, minimumWidth = 20;
+		int width = 100, minimumWidth;
 		bool visible = true;
 		StringAlignment alignment = StringAlignment.Near;
 		ColumnAutoSizeMode autoSize;

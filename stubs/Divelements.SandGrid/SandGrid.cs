@@ -521,7 +521,7 @@ namespace Divelements.SandGrid
 		protected override void OnMouseMove(MouseEventArgs e)
 		{
 			base.OnMouseMove(e);
-			if (resizing != null) { resizing.Width = Math.Max(resizing.MinimumWidth, resizeWidth + e.X - resizeStart); UpdateScrollBars(); return; }
+			if (resizing != null) { resizing.Width = Math.Max(8, resizeWidth + e.X - resizeStart); UpdateScrollBars(); return; }
 			Cursor = e.Y < Inner.Y + HeaderHeight && BorderAt(e.X) != null ? Cursors.VSplit : Cursors.Default;
 		}
 
