@@ -410,7 +410,7 @@ namespace Divelements.SandGrid
 		void DrawRow(Graphics g, GridRow row, Rectangle line, int x0)
 		{
 			bool sel = row.Selected && RowHighlightType != RowHighlightType.None, hot = Focused;
-			var selBack = hot ? SystemColors.Highlight : SystemColors.ControlLight;
+			var selBack = hot ? SystemColors.Highlight : Color.LightGray;
 			var selFore = hot ? SystemColors.HighlightText : SystemColors.ControlText;
 			int right = x0;
 			foreach (var c in VisibleColumns) right += c.Width;
