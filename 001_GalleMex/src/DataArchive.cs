@@ -1,22 +1,13 @@
 using System;
 using System.Collections.Generic;
-using INID.Archive;
-using INID.Process;
-using INID.Template;
-using INID.Config;
-using INID.Helper;
-using GalleMex.Config;
 using GalleMex.Accessor;
 using GalleMex.Helper;
-using Cis;
 using System.IO;
 using System.IO.Compression;
 using GalleMex.Accessor.Impl;
-using Cis.Helper.Encryptors;
 using System.Windows.Forms;
 using GalleMex.I4DB.PosDataBases;
 using GalleMex.InoCovert;
-using GalleMex.Helper.Net;
 namespace GalleMex
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using System.Globalization;
-using GalleMex.Exchange.Data;
 
 namespace GalleMex.Accessor
 {

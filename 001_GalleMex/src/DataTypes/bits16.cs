@@ -1,6 +1,5 @@
 using System;
 
-using Cis;
 
 using GalleMex;
 using GalleMex.Offset;

@@ -1,5 +1,4 @@
 using System;
-using GalleMex.Core;
 using GalleMex.Offset;
 using GalleMex.Offset.Impl;
 using GalleMex.DataTypes;

@@ -10,7 +10,7 @@ namespace GalleMex.I4DB
     /// Holds the records of one table. The header's RecordsCount is kept equal to the list length
     /// whenever records are added or removed.
     /// </summary>
-    public sealed class DBRecordCollection<TDBRecord> : ISupportInitialize, IEnumerable
+    public sealed class DBRecordCollection<TDBRecord> : ISupportInitialize, IEnumerable<TDBRecord>
         where TDBRecord : DBRecord, new()
     {
         private DBTableBase _table;
@@ -88,7 +88,12 @@ namespace GalleMex.I4DB
 
         #region IEnumerable Members
 
-        public IEnumerator GetEnumerator()
+        public IEnumerator<TDBRecord> GetEnumerator()
+        {
+            return this._items.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
         {
             return this._items.GetEnumerator();
         }

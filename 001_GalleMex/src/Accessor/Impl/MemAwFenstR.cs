@@ -1,6 +1,5 @@
 using System;
 
-using GalleMex.Access;
 using GalleMex.DataTypes;
 using GalleMex.Helper;
 using GalleMex.Offset.Impl;
@@ -19,7 +18,7 @@ namespace GalleMex.Accessor.Impl
       public MemRa MemRa => Data.MemRa;
       public override int Org => Data.OrgRam;
       public override int Anz => MemFa.afAnz;
-      public override int Size => Data.OffsetManager.GetOffsetSize<Offset_AUSWAHLFENSTER>();
+      public override int Size => (int)Data.OffsetManager.GetOffsetSize<Offset_AUSWAHLFENSTER>();
       public override int Ptr { get => (int)MemFa.afPtr; internal set => MemFa.afPtr = (uint)value; }
 
       protected override int OnInit_Offsets()

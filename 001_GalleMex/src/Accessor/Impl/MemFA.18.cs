@@ -1,6 +1,6 @@
 namespace GalleMex.Accessor.Impl
 {
-	public sealed partial class MemFa : global::GalleMex.Accessor.Impl.DataAccessor
+	public sealed partial class MemFa : DataAccessor
 	{
 		#region ofPluUmsAnz9T
 		/// <summary>ist null wenn das globales Layout das Datenfeld nicht enthält</summary>

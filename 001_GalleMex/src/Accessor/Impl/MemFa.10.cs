@@ -6,7 +6,6 @@ namespace GalleMex.Accessor.Impl
 	using GalleMex.Helper;
 	using GalleMex.DataTypes;
 	using GalleMex.Offset.Impl;
-	using GalleMex.Exceptions;
 	
 	public sealed partial class MemFa: DataAccessor
 	{

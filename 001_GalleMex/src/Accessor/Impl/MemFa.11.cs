@@ -1,5 +1,3 @@
-using GalleMex.AccessFile;
-using GalleMex.Config;
 using GalleMex.DataTypes;
 using GalleMex.Helper;
 using GalleMex.Offset.Impl;

@@ -6,11 +6,8 @@ namespace GalleMex.Accessor.Impl
 
   using GalleMex;
   using GalleMex.Helper;
-  using GalleMex.Debug;
   using GalleMex.Offset.Impl;
   using GalleMex.DataTypes;
-  using GalleMex.Attributes;
-  using GalleMex.Validation;
 
   /*--------------------------------------------------------------------------*/
   public sealed partial class MemFa : DataAccessor

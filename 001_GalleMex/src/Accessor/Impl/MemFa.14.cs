@@ -2,7 +2,6 @@ using System;
 
 using GalleMex.Helper;
 using GalleMex.Offset.Impl;
-using GalleMex.Type;
 
 
 namespace GalleMex.Accessor.Impl

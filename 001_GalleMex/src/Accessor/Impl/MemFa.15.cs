@@ -1,6 +1,5 @@
 using System;
 using GalleMex.Offset.Impl;
-using GalleMex.Record.Impl;
 using GalleMex.Helper;
 
 namespace GalleMex.Accessor.Impl

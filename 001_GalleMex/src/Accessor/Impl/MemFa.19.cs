@@ -3,8 +3,6 @@ using System.Drawing;
 using GalleMex;
 using GalleMex.Helper;
 using GalleMex.DataTypes;
-using GalleMex.DataTypes.PlainString;
-using GalleMex.Xsd;
 using GalleMex.Offset.Impl;
 namespace GalleMex.Accessor.Impl
 {

@@ -1,5 +1,4 @@
 using System;
-using GalleMex.Loader;
 using GalleMex.Offset.Impl;
 using GalleMex.Helper;
 

@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using System.Text;
 using System.Linq.Expressions;
 using System.IO.Compression;
-using Cis.Val;
-using Cis.Xml;
 using DataTypes = GalleMex.DataTypes;
 
 

@@ -3,7 +3,7 @@ using System.Text;
 
 namespace GalleMex.Accessor.Impl
 {
-    public sealed partial class MemFa : GalleMex.DataAccessor
+    public sealed partial class MemFa : DataAccessor
     {
         /// <summary>
         /// Writes the attribute byte of one pEText slot. Slots are KSTR20 entries laid end to end,

@@ -1,12 +1,6 @@
 using System;
-using GalleMex.I4DC.Dienste;
-using GalleMex.Settings.Impl;
 using GalleMex.Helper;
-using GalleMex.Helper.FlashString;
-using GalleMex.I4BD;
 using GalleMex.Offset.Impl;
-using GalleMex.I4DC.Codekarte;
-using GalleMex.Util;
 using System.Diagnostics.CodeAnalysis;
 
 namespace GalleMex.Accessor.Impl

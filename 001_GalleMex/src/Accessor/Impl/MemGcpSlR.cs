@@ -1,7 +1,6 @@
 using System;
 using GalleMex.Helper;
 using GalleMex.Offset.Impl;
-using GalleMex.Extension;
 using GalleMex.DataTypes;
 
 namespace GalleMex.Accessor.Impl

@@ -1,14 +1,9 @@
 using System;
 
-using basis_win;
 
 using GalleMex.Accessor;
-using GalleMex.Accessor.Dao;
-using GalleMex.Core;
 using GalleMex.DataTypes;
-using GalleMex.Exceptions;
 using GalleMex.Helper;
-using GalleMex.Memory.Impl;
 using GalleMex.Offset.Impl;
 
 namespace GalleMex.Accessor.Impl

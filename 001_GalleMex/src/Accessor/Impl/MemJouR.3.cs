@@ -3,8 +3,6 @@ using System;
 using GalleMex.Offset.Impl;
 using GalleMex.DataTypes;
 using GalleMex.Helper;
-using GalleMex.Communication;
-using GalleMex.Helper.Exceptions;
 
 namespace GalleMex.Accessor.Impl
 {

@@ -98,10 +98,10 @@ namespace GalleMex.Accessor.Impl {
         public ushort z09_textDisp {
             get {
                 if(this.z09_textDisp_IsNull) throw new InvalidOperationException("MemJouR.z09_textDisp_IsNull");
-                return BufferConverter.GetUInt16(Buffer, this.CurrentOffset + this.z09_textDisp_Offset, littleEndian: true);
+                return BufferConverter.GetUInt16(Buffer, this.CurrentOffset + this.z09_textDisp_Offset, true);
             } set {
                 if(this.z09_textDisp_IsNull) throw new InvalidOperationException("MemJouR.z09_textDisp_IsNull");
-                this.CurrentModified = BufferConverter.SetUInt16(Buffer, this.CurrentOffset + this.z09_textDisp_Offset, value, littleEndian: true);
+                this.CurrentModified = BufferConverter.SetUInt16(Buffer, this.CurrentOffset + this.z09_textDisp_Offset, value, true);
             }
         }
 
@@ -497,10 +497,10 @@ namespace GalleMex.Accessor.Impl {
         public uint z10_storno_faktor {
             get {
                 if(this.z10_storno_faktor_IsNull) throw new InvalidOperationException("MemJouR.z10_storno_faktor_IsNull");
-                return BufferConverter.GetUInt32(Buffer, this.CurrentOffset + this.z10_storno_faktor_Offset, littleEndian: true);
+                return BufferConverter.GetUInt32(Buffer, this.CurrentOffset + this.z10_storno_faktor_Offset, true);
             } set {
                 if(this.z10_storno_faktor_IsNull) throw new InvalidOperationException("MemJouR.z10_storno_faktor_IsNull");
-                this.CurrentModified = BufferConverter.SetUInt32(Buffer, this.CurrentOffset + this.z10_storno_faktor_Offset, value, littleEndian: true);
+                this.CurrentModified = BufferConverter.SetUInt32(Buffer, this.CurrentOffset + this.z10_storno_faktor_Offset, value, true);
             }
         }
 

@@ -1,5 +1,4 @@
 using GalleMex.Helper;
-using GalleMex.Offset.Data;
 using System;
 
 namespace GalleMex.Accessor.Impl

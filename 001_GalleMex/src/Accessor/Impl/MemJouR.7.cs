@@ -83,7 +83,7 @@ namespace GalleMex.Accessor.Impl
 			get {
 				// The z13 data area is 28 bytes: qTischNr at daten+0..7? No: qTischNr 4..7,
 				// zTischNr 8..11, btr 12..15, aktTiNr 16..19, frei 20..26, cs 27.
-				return this.GetOffset<Offset_JOUR_FRAME>().daten + 4 ;
+				return (int)(this.GetOffset<Offset_JOUR_FRAME>().daten + 4);
 			}
 		}
 
@@ -177,7 +177,7 @@ namespace GalleMex.Accessor.Impl
 		public int z13_zTischNr_Offset {
 			get {
 				// Sits right after qTischNr (daten+4..7) and takes the 4 bytes daten+8..11.
-				return this.GetOffset<Offset_JOUR_FRAME>().daten + 8 ;
+				return (int)(this.GetOffset<Offset_JOUR_FRAME>().daten + 8);
 			}
 		}
 
@@ -265,7 +265,7 @@ namespace GalleMex.Accessor.Impl
 		public int z13_btr_Offset {
 			get {
 				// daten+12..15, directly after zTischNr.
-				return this.GetOffset<Offset_JOUR_FRAME>().daten + 12 ;
+				return (int)(this.GetOffset<Offset_JOUR_FRAME>().daten + 12);
 			}
 		}
 
@@ -333,7 +333,7 @@ namespace GalleMex.Accessor.Impl
 		public int z13_aktTiNr_Offset {
 			get {
 				// daten+16..19, the last 4-byte field before the free bytes.
-				return this.GetOffset<Offset_JOUR_FRAME>().daten + 16 ;
+				return (int)(this.GetOffset<Offset_JOUR_FRAME>().daten + 16);
 			}
 		}
 
@@ -419,7 +419,7 @@ namespace GalleMex.Accessor.Impl
 			get {
 				// daten+20 through daten+26, 7 bytes, which ends exactly before the checksum at
 				// daten+27.
-				return this.GetOffset<Offset_JOUR_FRAME>().daten + 20 ;
+				return (int)(this.GetOffset<Offset_JOUR_FRAME>().daten + 20);
 			}
 		}
 
@@ -485,7 +485,7 @@ namespace GalleMex.Accessor.Impl
 			get {
 				// The checksum is the last byte of the 28-byte data area, at daten+27, for every
 				// record kind here.
-				return this.GetOffset<Offset_JOUR_FRAME>().daten + 27 ;
+				return (int)(this.GetOffset<Offset_JOUR_FRAME>().daten + 27);
 			}
 		}
 
@@ -548,7 +548,7 @@ namespace GalleMex.Accessor.Impl
 			get {
 				// The z14 layout is nummer at daten+0..3, frei at 4..26 (23 bytes) and cs at 27; 4
 				// + 23 + 1 = 28.
-				return this.GetOffset<Offset_JOUR_FRAME>().daten  ;
+				return (int)this.GetOffset<Offset_JOUR_FRAME>().daten  ;
 			}
 		}
 
@@ -604,7 +604,7 @@ namespace GalleMex.Accessor.Impl
 
 		public int z14_frei_Offset {
 			get {
-				return this.GetOffset<Offset_JOUR_FRAME>().daten + 4 ;
+				return (int)(this.GetOffset<Offset_JOUR_FRAME>().daten + 4);
 			}
 		}
 
@@ -664,7 +664,7 @@ namespace GalleMex.Accessor.Impl
 		public int z14_cs_Offset {
 			get {
 				// Same checksum position as z13 and z15: daten+27.
-				return this.GetOffset<Offset_JOUR_FRAME>().daten + 27 ;
+				return (int)(this.GetOffset<Offset_JOUR_FRAME>().daten + 27);
 			}
 		}
 
@@ -726,7 +726,7 @@ namespace GalleMex.Accessor.Impl
 			get {
 				// The four z15 amounts follow one another: btr0 at daten+0, btr1 at +4, btr2 at
 				// +8, btr3 at +12, 16 bytes in total, followed by whNr at +16.
-				return this.GetOffset<Offset_JOUR_FRAME>().daten  ;
+				return (int)this.GetOffset<Offset_JOUR_FRAME>().daten  ;
 			}
 		}
 
@@ -789,7 +789,7 @@ namespace GalleMex.Accessor.Impl
 
 		public int z15_btr1_Offset {
 			get {
-				return this.GetOffset<Offset_JOUR_FRAME>().daten + 4 ;
+				return (int)(this.GetOffset<Offset_JOUR_FRAME>().daten + 4);
 			}
 		}
 
@@ -851,7 +851,7 @@ namespace GalleMex.Accessor.Impl
 
 		public int z15_btr2_Offset {
 			get {
-				return this.GetOffset<Offset_JOUR_FRAME>().daten + 8 ;
+				return (int)(this.GetOffset<Offset_JOUR_FRAME>().daten + 8);
 			}
 		}
 
@@ -913,7 +913,7 @@ namespace GalleMex.Accessor.Impl
 
 		public int z15_btr3_Offset {
 			get {
-				return this.GetOffset<Offset_JOUR_FRAME>().daten + 12 ;
+				return (int)(this.GetOffset<Offset_JOUR_FRAME>().daten + 12);
 			}
 		}
 
@@ -976,7 +976,7 @@ namespace GalleMex.Accessor.Impl
 		public int z15_whNr_Offset {
 			get {
 				// A single byte at daten+16, right after the four amounts.
-				return this.GetOffset<Offset_JOUR_FRAME>().daten + 16 ;
+				return (int)(this.GetOffset<Offset_JOUR_FRAME>().daten + 16);
 			}
 		}
 
@@ -1034,7 +1034,7 @@ namespace GalleMex.Accessor.Impl
 		public int z15_frei_Offset {
 			get {
 				// daten+17..26, 10 bytes: 17 + 10 = 27, the checksum position.
-				return this.GetOffset<Offset_JOUR_FRAME>().daten + 17 ;
+				return (int)(this.GetOffset<Offset_JOUR_FRAME>().daten + 17);
 			}
 		}
 
@@ -1094,7 +1094,7 @@ namespace GalleMex.Accessor.Impl
 		public int z15_cs_Offset {
 			get {
 				// The checksum is again at daten+27.
-				return this.GetOffset<Offset_JOUR_FRAME>().daten + 27 ;
+				return (int)(this.GetOffset<Offset_JOUR_FRAME>().daten + 27);
 			}
 		}
 
@@ -1155,7 +1155,7 @@ namespace GalleMex.Accessor.Impl
 			get {
 				// The z16 layout is indikator at daten+0, rechnungsnummer starting at daten+1, and
 				// jBelgienDaten at daten+5..26. There is no cs accessor for z16 in this part.
-				return this.GetOffset<Offset_JOUR_FRAME>().daten  ;
+				return (int)this.GetOffset<Offset_JOUR_FRAME>().daten  ;
 			}
 		}
 
@@ -1212,7 +1212,7 @@ namespace GalleMex.Accessor.Impl
 		public int z16_rechnungsnummer_Offset {
 			get {
 				// Starts directly after the indicator byte, at daten+1.
-				return this.GetOffset<Offset_JOUR_FRAME>().daten + 1 ;
+				return (int)(this.GetOffset<Offset_JOUR_FRAME>().daten + 1);
 			}
 		}
 
@@ -1269,7 +1269,7 @@ namespace GalleMex.Accessor.Impl
 		public int z16_jBelgienDaten_Offset {
 			get {
 				// daten+5 through daten+26, 22 bytes.
-				return this.GetOffset<Offset_JOUR_FRAME>().daten + 5 ;
+				return (int)(this.GetOffset<Offset_JOUR_FRAME>().daten + 5);
 			}
 		}
 

@@ -1,14 +1,7 @@
 using System;
 
-using GalleMex.Accessor.Cache.Writer;
 using GalleMex.Accessor.Impl;
-using GalleMex.Accessor.Writer;
-using GalleMex.Cache.Writer;
 using GalleMex.Helper;
-using GalleMex.Protocol.Info.Impl;
-using GalleMex.Protocol.Reader.Buffer;
-using GalleMex.Protocol.Types;
-using GalleMex.Protocol.Writer.Buffer;
 
 namespace GalleMex.Accessor.Impl
 {
@@ -54,6 +47,27 @@ namespace GalleMex.Accessor.Impl
 			BELGIEN = 16,
 			/// <summary>codeSTO_ST</summary>
 			STOERUNGSCODE = 249,
+
+			// Names of the same codes as the report side reads them (by the zNN fields of each
+			// line kind).
+			ztUnitKolo = TRANSPARENT,
+			ztBullet = BONIERUNG,
+			ztNonbuyAuth = GRUNDZEILE,
+			ztPayment = BATOTAL,
+			ztTransfer = BASTEUERN,
+			ztUmsatz = BAUMSATZ,
+			ztCashRegistry = AUFNACH,
+			ztCredit = FINANZWEG,
+			ztKeypress = ZWISUMME,
+			ztBon = RUECKGELD,
+			ztMpluEinzel = MESSAGE,
+			ztWarnloop = TEXT,
+			ztTcCode = FIUMB,
+			ztTischwechsel = UMBUCH,
+			ztRechnung = NUMMER,
+			ztPffdbBtr = NETTO,
+			ztRechnungsnummer = BELGIEN,
+			ztStoError = STOERUNGSCODE,
 		}
 
 		#region Zelle 16
@@ -78,7 +92,7 @@ namespace GalleMex.Accessor.Impl
 				public bool z16_1_ticketcount_IsNull { get { return (zCode != 16); } }
 
 				/// <summary>offset relative to current for field z16_1_ticketcount</summary>
-				public int z16_1_ticketcount_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 5; } }
+				public int z16_1_ticketcount_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 5); } }
 
 				/// <summary>size of field z16_1_ticketcount</summary>
 				public int z16_1_ticketcount_Size { get { return 9; } }
@@ -125,7 +139,7 @@ namespace GalleMex.Accessor.Impl
 				public bool z16_1_fdmpn_IsNull { get { return (zCode != 16); } }
 
 				/// <summary>offset relative to current for field z16_1_fdmpn</summary>
-				public int z16_1_fdmpn_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 14; } }
+				public int z16_1_fdmpn_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 14); } }
 
 				/// <summary>size of field z16_1_fdmpn</summary>
 				public int z16_1_fdmpn_Size { get { return 11; } }
@@ -167,7 +181,7 @@ namespace GalleMex.Accessor.Impl
 				public bool z16_1_frei_IsNull { get { return (zCode != 16); } }
 
 				/// <summary>offset relative to current for field z16_1_frei</summary>
-				public int z16_1_frei_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 25; } }
+				public int z16_1_frei_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 25); } }
 
 				/// <summary>size of field z16_1_frei</summary>
 				public int z16_1_frei_Size { get { return 2; } }
@@ -211,7 +225,7 @@ namespace GalleMex.Accessor.Impl
 				public bool z16_2_eventLabel_IsNull { get { return (zCode != 16); } }
 
 				/// <summary>offset relative to current for field z16_2_eventLabel</summary>
-				public int z16_2_eventLabel_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 5; } }
+				public int z16_2_eventLabel_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 5); } }
 
 				/// <summary>size of field z16_2_eventLabel</summary>
 				public int z16_2_eventLabel_Size { get { return 1; } }
@@ -255,7 +269,7 @@ namespace GalleMex.Accessor.Impl
 				public bool z16_2_hash8_IsNull { get { return (zCode != 16); } }
 
 				/// <summary>offset relative to current for field z16_2_hash8</summary>
-				public int z16_2_hash8_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 6; } }
+				public int z16_2_hash8_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 6); } }
 
 				/// <summary>size of field z16_2_hash8</summary>
 				public int z16_2_hash8_Size { get { return 4; } }
@@ -296,7 +310,7 @@ namespace GalleMex.Accessor.Impl
 				public bool z16_2_frei_IsNull { get { return (zCode != 16); } }
 
 				/// <summary>offset relative to current for field z16_2_frei</summary>
-				public int z16_2_frei_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 10; } }
+				public int z16_2_frei_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 10); } }
 
 				/// <summary>size of field z16_2_frei</summary>
 				public int z16_2_frei_Size { get { return 17; } }
@@ -340,7 +354,7 @@ namespace GalleMex.Accessor.Impl
 				public bool z16_3_vsclD_IsNull { get { return (zCode != 16); } }
 
 				/// <summary>offset relative to current for field z16_3_vsclD</summary>
-				public int z16_3_vsclD_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 5; } }
+				public int z16_3_vsclD_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 5); } }
 
 				/// <summary>size of field z16_3_vsclD</summary>
 				public int z16_3_vsclD_Size { get { return 14; } }
@@ -381,7 +395,7 @@ namespace GalleMex.Accessor.Impl
 				public bool z16_3_dateAndTime_IsNull { get { return (zCode != 16); } }
 
 				/// <summary>offset relative to current for field z16_3_dateAndTime</summary>
-				public int z16_3_dateAndTime_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 19; } }
+				public int z16_3_dateAndTime_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 19); } }
 
 				/// <summary>size of field z16_3_dateAndTime</summary>
 				public int z16_3_dateAndTime_Size { get { return 7; } }
@@ -422,7 +436,7 @@ namespace GalleMex.Accessor.Impl
 				public bool z16_3_frei_IsNull { get { return (zCode != 16); } }
 
 				/// <summary>offset relative to current for field z16_3_frei</summary>
-				public int z16_3_frei_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 26; } }
+				public int z16_3_frei_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 26); } }
 
 				/// <summary>size of field z16_3_frei</summary>
 				public int z16_3_frei_Size { get { return 1; } }
@@ -464,7 +478,7 @@ namespace GalleMex.Accessor.Impl
 				public bool z16_4_receiptSignature1_IsNull { get { return (zCode != 16); } }
 
 				/// <summary>offset relative to current for field z16_4_receiptSignature1</summary>
-				public int z16_4_receiptSignature1_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 5; } }
+				public int z16_4_receiptSignature1_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 5); } }
 
 				/// <summary>size of field z16_4_receiptSignature1</summary>
 				public int z16_4_receiptSignature1_Size { get { return 10; } }
@@ -505,7 +519,7 @@ namespace GalleMex.Accessor.Impl
 				public bool z16_4_receiptSignature2_IsNull { get { return (zCode != 16); } }
 
 				/// <summary>offset relative to current for field z16_4_receiptSignature2</summary>
-				public int z16_4_receiptSignature2_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 15; } }
+				public int z16_4_receiptSignature2_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 15); } }
 
 				/// <summary>size of field z16_4_receiptSignature2</summary>
 				public int z16_4_receiptSignature2_Size { get { return 10; } }
@@ -544,7 +558,7 @@ namespace GalleMex.Accessor.Impl
 				public bool z16_4_frei_IsNull { get { return (zCode != 16); } }
 
 				/// <summary>offset relative to current for field z16_4_frei</summary>
-				public int z16_4_frei_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 25; } }
+				public int z16_4_frei_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 25); } }
 
 				/// <summary>size of field z16_4_frei</summary>
 				public int z16_4_frei_Size { get { return 2; } }
@@ -586,7 +600,7 @@ namespace GalleMex.Accessor.Impl
 				public bool zF9_kennung_IsNull { get { return (zCode != 249); } }
 
 				/// <summary>offset relative to current for field zF9_kennung</summary>
-				public int zF9_kennung_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 0; } }
+				public int zF9_kennung_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 0); } }
 
 				/// <summary>size of field zF9_kennung</summary>
 				public int zF9_kennung_Size { get { return 1; } }
@@ -628,7 +642,7 @@ namespace GalleMex.Accessor.Impl
 				public bool zF9_zusatz_IsNull { get { return (zCode != 249); } }
 
 				/// <summary>offset relative to current for field zF9_zusatz</summary>
-				public int zF9_zusatz_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 1; } }
+				public int zF9_zusatz_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 1); } }
 
 				/// <summary>size of field zF9_zusatz</summary>
 				public int zF9_zusatz_Size { get { return 1; } }
@@ -667,7 +681,7 @@ namespace GalleMex.Accessor.Impl
 				public bool zF9_code_IsNull { get { return (zCode != 249); } }
 
 				/// <summary>offset relative to current for field zF9_code</summary>
-				public int zF9_code_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 2; } }
+				public int zF9_code_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 2); } }
 
 				/// <summary>size of field zF9_code</summary>
 				public int zF9_code_Size { get { return 4; } }
@@ -709,7 +723,7 @@ namespace GalleMex.Accessor.Impl
 				public bool zF9_zeit_IsNull { get { return (zCode != 249); } }
 
 				/// <summary>offset relative to current for field zF9_zeit</summary>
-				public int zF9_zeit_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 6; } }
+				public int zF9_zeit_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 6); } }
 
 				/// <summary>size of field zF9_zeit</summary>
 				public int zF9_zeit_Size { get { return 2; } }
@@ -752,7 +766,7 @@ namespace GalleMex.Accessor.Impl
 				public bool zF9_datum_IsNull { get { return (zCode != 249); } }
 
 				/// <summary>offset relative to current for field zF9_datum</summary>
-				public int zF9_datum_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 8; } }
+				public int zF9_datum_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 8); } }
 
 				/// <summary>size of field zF9_datum</summary>
 				public int zF9_datum_Size { get { return 2; } }
@@ -791,7 +805,7 @@ namespace GalleMex.Accessor.Impl
 				public bool zF9_frei_IsNull { get { return (zCode != 249); } }
 
 				/// <summary>offset relative to current for field zF9_frei</summary>
-				public int zF9_frei_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 10; } }
+				public int zF9_frei_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 10); } }
 
 				/// <summary>size of field zF9_frei</summary>
 				public int zF9_frei_Size { get { return 17; } }
@@ -830,7 +844,7 @@ namespace GalleMex.Accessor.Impl
 				public bool zF9_cs_IsNull { get { return (zCode != 249); } }
 
 				/// <summary>offset relative to current for field zF9_cs</summary>
-				public int zF9_cs_Offset { get { return GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 27; } }
+				public int zF9_cs_Offset { get { return (int)(GetOffset<Offset.Impl.Offset_JOUR_FRAME>().daten + 27); } }
 
 				/// <summary>size of field zF9_cs</summary>
 				public int zF9_cs_Size { get { return 1; } }

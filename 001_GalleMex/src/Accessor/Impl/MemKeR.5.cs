@@ -1,8 +1,6 @@
 using System;
 using GalleMex.Offset.Impl;
-using GalleMex.Mem.Impl;
 using GalleMex.Helper;
-using GalleMex.FmtHandler.Impl;
 using GalleMex.Accessor;
 
 namespace GalleMex.Accessor.Impl {

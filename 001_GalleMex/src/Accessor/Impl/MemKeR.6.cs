@@ -1,9 +1,6 @@
 using System;
 
-using GalleMex.Collection;
-using GalleMex.Data.Impl;
 using GalleMex.Helper;
-using GalleMex.Interface;
 using GalleMex.Offset.Impl;
 
 namespace GalleMex.Accessor.Impl

@@ -3,9 +3,7 @@ using System.Text;
 
 using GalleMex.DataTypes;
 using GalleMex.Helper;
-using GalleMex.Type.Impl;
 using GalleMex.Offset.Impl;
-using GalleMex.Device;
 
 namespace GalleMex.Accessor.Impl
 {

@@ -2,7 +2,6 @@ using System;
 
 using GalleMex.Helper;
 using GalleMex.Offset;
-using GalleMex.OffsetManager;
 using OFF = GalleMex.Offset.Impl.Offset_LOG_LI;
 
 namespace GalleMex.Accessor.Impl

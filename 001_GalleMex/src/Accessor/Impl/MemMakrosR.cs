@@ -10,7 +10,6 @@ using GalleMex.Helper;
 
 using GalleMex.Offset.Impl;
 
-using GalleMex.I4DB.PosDataBases.Impl;
 #endregion
 
 namespace GalleMex.Accessor.Impl

@@ -2,7 +2,6 @@ using System;
 
 using GalleMex.DataTypes;
 using GalleMex.Helper;
-using GalleMex.OffsetManager;
 
 using OFF = GalleMex.Offset.Impl.Offset_PLU_PRG_SP;
 

@@ -3,7 +3,6 @@ using System.Text;
 using GalleMex.DataTypes;
 using GalleMex.Helper;
 using GalleMex.Offset.Impl;
-using GalleMex.Offset.Impl.Sub;
 using GalleMex.Offset.Impl._2_2;
 
 namespace GalleMex.Accessor.Impl
@@ -454,7 +453,7 @@ namespace GalleMex.Accessor.Impl
                 }
                 // The attribute sits inside the text field at the attr offset of Offset_KSTR20.
                 return new bits8<Offset_KSTR_ATTR>(BufferConverter.GetByte(Buffer, CurrentOffset + text1_Offset +
-                                                                                   GetOffset<Offset_KSTR20>().attr));
+                                                                                   (int)GetOffset<Offset_KSTR20>().attr));
             }
             set
             {
@@ -463,7 +462,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.text1_IsNull");
                 }
                 CurrentModified = BufferConverter.SetByte(Buffer, CurrentOffset + text1_Offset +
-                                                                  GetOffset<Offset_KSTR20>().attr, value.Data);
+                                                                  (int)GetOffset<Offset_KSTR20>().attr, value.Data);
             }
         }
 
@@ -483,8 +482,8 @@ namespace GalleMex.Accessor.Impl
                 // page.
                 return
                     BufferConverter.GetString(Buffer,
-                                              CurrentOffset + text1_Offset + GetOffset<Offset_KSTR20>().str,
-                                              GetOffsetSize<Offset_KSTR20>() - GetOffset<Offset_KSTR20>().str,
+                                              CurrentOffset + text1_Offset + (int)GetOffset<Offset_KSTR20>().str,
+                                              GetOffsetSize<Offset_KSTR20>() - (int)GetOffset<Offset_KSTR20>().str,
                                               Data.CodePage);
             }
             set
@@ -496,8 +495,8 @@ namespace GalleMex.Accessor.Impl
                 // The string is written into the fixed-length area only. The area length is the
                 // same as for reading, so the record length never changes.
                 CurrentModified = BufferConverter.SetString(Buffer,
-                                                            CurrentOffset + text1_Offset + GetOffset<Offset_KSTR20>().str,
-                                                            GetOffsetSize<Offset_KSTR20>() - GetOffset<Offset_KSTR20>().str,
+                                                            CurrentOffset + text1_Offset + (int)GetOffset<Offset_KSTR20>().str,
+                                                            GetOffsetSize<Offset_KSTR20>() - (int)GetOffset<Offset_KSTR20>().str,
                                                             value, Data.CodePage);
             }
         }
@@ -566,7 +565,7 @@ namespace GalleMex.Accessor.Impl
                 // Reading or writing throws when the text2 flag is off, because the field has no
                 // bytes then.
                 return new bits8<Offset_KSTR_ATTR>(BufferConverter.GetByte(Buffer, CurrentOffset + text2_Offset +
-                                                                                   GetOffset<Offset_KSTR20>().attr));
+                                                                                   (int)GetOffset<Offset_KSTR20>().attr));
             }
             set
             {
@@ -575,7 +574,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.text2_IsNull");
                 }
                 CurrentModified = BufferConverter.SetByte(Buffer, CurrentOffset + text2_Offset +
-                                                                  GetOffset<Offset_KSTR20>().attr, value.Data);
+                                                                  (int)GetOffset<Offset_KSTR20>().attr, value.Data);
             }
         }
 
@@ -592,8 +591,8 @@ namespace GalleMex.Accessor.Impl
                 }
                 return
                     BufferConverter.GetString(Buffer,
-                                              CurrentOffset + text2_Offset + GetOffset<Offset_KSTR20>().str,
-                                              GetOffsetSize<Offset_KSTR20>() - GetOffset<Offset_KSTR20>().str,
+                                              CurrentOffset + text2_Offset + (int)GetOffset<Offset_KSTR20>().str,
+                                              GetOffsetSize<Offset_KSTR20>() - (int)GetOffset<Offset_KSTR20>().str,
                                               Data.CodePage);
             }
             set
@@ -604,8 +603,8 @@ namespace GalleMex.Accessor.Impl
                 }
                 // This uses the same fixed area and code page as text1_str.
                 CurrentModified = BufferConverter.SetString(Buffer,
-                                                            CurrentOffset + text2_Offset + GetOffset<Offset_KSTR20>().str,
-                                                            GetOffsetSize<Offset_KSTR20>() - GetOffset<Offset_KSTR20>().str,
+                                                            CurrentOffset + text2_Offset + (int)GetOffset<Offset_KSTR20>().str,
+                                                            GetOffsetSize<Offset_KSTR20>() - (int)GetOffset<Offset_KSTR20>().str,
                                                             value, Data.CodePage);
             }
         }
@@ -1271,7 +1270,7 @@ namespace GalleMex.Accessor.Impl
                 }
                 // The amount is scaled with nksDruck, like the prices.
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums1T_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
             }
             set
             {
@@ -1280,7 +1279,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums1T_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums1T_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().btr, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().btr, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -1298,7 +1297,7 @@ namespace GalleMex.Accessor.Impl
                 }
                 // The count uses nksDruck as well, not the 3 decimals used by the quantities.
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums1T_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
             }
             set
             {
@@ -1307,7 +1306,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums1T_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums1T_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().anz, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().anz, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -1373,7 +1372,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums2T_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums2T_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
             }
             set
             {
@@ -1382,7 +1381,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums2T_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums2T_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().btr, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().btr, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -1399,7 +1398,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums2T_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums2T_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
             }
             set
             {
@@ -1408,7 +1407,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums2T_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums2T_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().anz, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().anz, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -1474,7 +1473,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums3T_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums3T_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
             }
             set
             {
@@ -1483,7 +1482,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums3T_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums3T_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().btr, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().btr, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -1500,7 +1499,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums3T_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums3T_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
             }
             set
             {
@@ -1509,7 +1508,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums3T_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums3T_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().anz, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().anz, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -1575,7 +1574,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums1M_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums1M_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
             }
             set
             {
@@ -1584,7 +1583,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums1M_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums1M_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().btr, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().btr, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -1601,7 +1600,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums1M_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums1M_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
             }
             set
             {
@@ -1610,7 +1609,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums1M_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums1M_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().anz, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().anz, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -1679,7 +1678,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums2M_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums2M_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
             }
             set
             {
@@ -1688,7 +1687,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums2M_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums2M_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().btr, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().btr, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -1705,7 +1704,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums2M_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums2M_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
             }
             set
             {
@@ -1714,7 +1713,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums2M_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums2M_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().anz, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().anz, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -1782,7 +1781,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums3M_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums3M_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
             }
             set
             {
@@ -1791,7 +1790,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums3M_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums3M_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().btr, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().btr, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -1808,7 +1807,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums3M_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums3M_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
             }
             set
             {
@@ -1817,7 +1816,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums3M_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums3M_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().anz, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().anz, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -2323,7 +2322,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums4T_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums4T_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
             }
             set
             {
@@ -2332,7 +2331,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums4T_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums4T_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().btr, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().btr, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -2349,7 +2348,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums4T_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums4T_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
             }
             set
             {
@@ -2358,7 +2357,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums4T_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums4T_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().anz, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().anz, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -2423,7 +2422,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums5T_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums5T_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
             }
             set
             {
@@ -2432,7 +2431,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums5T_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums5T_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().btr, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().btr, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -2449,7 +2448,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums5T_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums5T_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
             }
             set
             {
@@ -2458,7 +2457,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums5T_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums5T_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().anz, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().anz, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -2523,7 +2522,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums6T_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums6T_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
             }
             set
             {
@@ -2532,7 +2531,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums6T_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums6T_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().btr, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().btr, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -2549,7 +2548,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums6T_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums6T_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
             }
             set
             {
@@ -2558,7 +2557,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums6T_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums6T_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().anz, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().anz, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -2623,7 +2622,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums7T_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums7T_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
             }
             set
             {
@@ -2632,7 +2631,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums7T_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums7T_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().btr, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().btr, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -2649,7 +2648,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums7T_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums7T_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
             }
             set
             {
@@ -2658,7 +2657,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums7T_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums7T_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().anz, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().anz, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -2723,7 +2722,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums8T_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums8T_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
             }
             set
             {
@@ -2732,7 +2731,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums8T_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums8T_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().btr, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().btr, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -2749,7 +2748,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums8T_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums8T_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
             }
             set
             {
@@ -2758,7 +2757,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums8T_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums8T_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().anz, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().anz, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -2823,7 +2822,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums9T_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums9T_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
             }
             set
             {
@@ -2832,7 +2831,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums9T_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums9T_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().btr, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().btr, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -2849,7 +2848,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums9T_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums9T_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
             }
             set
             {
@@ -2858,7 +2857,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums9T_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums9T_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().anz, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().anz, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -2926,7 +2925,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums4M_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums4M_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
             }
             set
             {
@@ -2935,7 +2934,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums4M_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums4M_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().btr, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().btr, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -2952,7 +2951,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums4M_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums4M_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
             }
             set
             {
@@ -2961,7 +2960,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums4M_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums4M_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().anz, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().anz, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -3027,7 +3026,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums5M_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums5M_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
             }
             set
             {
@@ -3036,7 +3035,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums5M_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums5M_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().btr, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().btr, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -3053,7 +3052,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums5M_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums5M_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
             }
             set
             {
@@ -3062,7 +3061,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums5M_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums5M_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().anz, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().anz, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -3128,7 +3127,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums6M_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums6M_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
             }
             set
             {
@@ -3137,7 +3136,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums6M_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums6M_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().btr, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().btr, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -3154,7 +3153,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums6M_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums6M_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
             }
             set
             {
@@ -3163,7 +3162,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums6M_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums6M_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().anz, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().anz, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -3229,7 +3228,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums7M_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums7M_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
             }
             set
             {
@@ -3238,7 +3237,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums7M_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums7M_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().btr, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().btr, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -3255,7 +3254,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums7M_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums7M_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
             }
             set
             {
@@ -3264,7 +3263,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums7M_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums7M_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().anz, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().anz, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -3330,7 +3329,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums8M_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums8M_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
             }
             set
             {
@@ -3339,7 +3338,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums8M_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums8M_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().btr, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().btr, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -3356,7 +3355,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums8M_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums8M_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
             }
             set
             {
@@ -3365,7 +3364,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums8M_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums8M_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().anz, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().anz, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -3431,7 +3430,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums9M_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums9M_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().btr, MemFa.nksDruck, true);
             }
             set
             {
@@ -3440,7 +3439,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums9M_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums9M_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().btr, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().btr, value,
                                                                 MemFa.nksDruck, true);
             }
         }
@@ -3457,7 +3456,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums9M_IsNull");
                 }
                 return DataConverter.GetInt32Decimal(Buffer, CurrentOffset + ums9M_Offset +
-                                                             GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
+                                                             (int)GetOffset<Offset_BTR_ANZ>().anz, MemFa.nksDruck, true);
             }
             set
             {
@@ -3466,7 +3465,7 @@ namespace GalleMex.Accessor.Impl
                     throw new InvalidOperationException("MemPluR.ums9M_IsNull");
                 }
                 CurrentModified = DataConverter.SetInt32Decimal(Buffer, CurrentOffset + ums9M_Offset +
-                                                                        GetOffset<Offset_BTR_ANZ>().anz, value,
+                                                                        (int)GetOffset<Offset_BTR_ANZ>().anz, value,
                                                                 MemFa.nksDruck, true);
             }
         }

@@ -1,7 +1,6 @@
 using System;
 using GalleMex.Offset.Impl;
 using GalleMex.Helper;
-using GalleMex.Log;
 
 namespace GalleMex.Accessor.Impl
 {

@@ -1,5 +1,3 @@
-using GalleMex.I4DB.PosDataBases.Impl;
-using GalleMex.ArchiveHelper;
 
 namespace GalleMex.I4DB.PosDataBases
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Resources;
-using Cis;
-using Cis.Data;
-using Cis.Data.DataProvider;
 
 namespace GalleMex.I4DB.PosDataBases
 {

@@ -1,4 +1,3 @@
-using GalleMex.Core;
 
 namespace GalleMex.Offset.Impl
 {

@@ -1,4 +1,3 @@
-using GalleMex.Util;
 using System.Diagnostics.CodeAnalysis;
 
 namespace GalleMex.Offset.Impl

@@ -1,4 +1,3 @@
-using Cis;
 
 namespace GalleMex.Offset.Impl
 {
@@ -108,5 +107,11 @@ namespace GalleMex.Offset.Impl
             SizeOf = 4;
         }
         public static OffsetStructureType OffsetStructure = OffsetStructureType.BitStucture;
+
+        // Masks of the status word that the register reports (kastat), for callers without an
+        // OffsetManager: the basic edition is basicKasse; a request for the standard edition is
+        // the first bit of freiBit4.
+        public static readonly uint BasicEdition = 0x00001000;
+        public static readonly uint StandardEditionRequested = 0x00000100;
     }
 }

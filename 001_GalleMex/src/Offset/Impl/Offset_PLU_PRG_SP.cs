@@ -1,4 +1,3 @@
-using GalleMex.Util;
 
 namespace GalleMex.Offset.Impl
 {

@@ -1,5 +1,4 @@
 using System;
-using Cis;
 
 namespace GalleMex.Offset.Impl
 {

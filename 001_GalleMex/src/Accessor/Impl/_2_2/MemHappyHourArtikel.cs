@@ -1,5 +1,4 @@
 using System;
-using Cis;
 using GalleMex.Helper;
 using GalleMex.Accessor;
 using GalleMex.DataTypes;
