@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Peltaro.Windows.Forms;
 using ObneDex;
 using ObneDex.Settings;
 

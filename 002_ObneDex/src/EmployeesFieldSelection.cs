@@ -1,6 +1,4 @@
-using ObneDex.DB;
 using ObneDex.Tools;
-using ObneDex.UI.ListViewTools;
 
 namespace ObneDex
 {

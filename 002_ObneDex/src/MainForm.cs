@@ -11,33 +11,16 @@ using System.Security.Principal;
 using System.Windows.Forms;
 using Cis;
 using Cis.Cistalk;
-using Cis.Cistalk.Activate.Schemas;
 using Cis.Configuration;
 using Cis.Cmd;
-using Cis.Messages;
 using Cis.Windows.Forms;
 using Cis.Data;
-using Cis.Reports;
-using Cis.Storage;
-using Cis.IO;
-using Cis.Controls;
 using GalleMex;
 using TD.SandBar;
-using Ino.Data;
-using Ino.Data.SQLite;
-using Ino.Islog;
-using Ino;
 using ObneDex.Common;
-using ObneDex.Islog;
 using ObneDex.Reports;
-using ObneDex.Support;
-using ObneDex.Project;
-using ObneDex.Orders;
 using ObneDex.Properties;
-using ObneDex.Tweaker;
-using ObneDex.Tweaker.Cmd;
 using ObneDex.Cmd;
-using ObneDex.Data;
 
 namespace ObneDex
 {

@@ -5,7 +5,7 @@ using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Peltaro.Windows.Forms;
+using Cis.Windows.Forms;
 using ObneDex;
 using ObneDex.Settings;
 
@@ -209,7 +209,7 @@ namespace ObneDex
 					}
 				}
 			}
-			catch (Exception ex) { Peltaro.Log.Trace(ex.Message); }
+			catch (Exception ex) { Cis.Log.Trace(ex.Message); }
 		}
 
 		/// <summary>
@@ -238,7 +238,7 @@ namespace ObneDex
 					}
 				}
 			}
-			catch (Exception ex) { Peltaro.Log.Trace(ex.Message); }
+			catch (Exception ex) { Cis.Log.Trace(ex.Message); }
 		}
 
 		/// <summary>
@@ -265,7 +265,7 @@ namespace ObneDex
 					}
 				}
 			}
-			catch (Exception ex) { Peltaro.Log.Trace(ex.Message); }
+			catch (Exception ex) { Cis.Log.Trace(ex.Message); }
 		}
 
 		private void InoDataGridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -298,7 +298,7 @@ namespace ObneDex
 			// An empty path also fails File.Exists, so an unselected grid ends here.
 			if (!File.Exists(fileName))
 			{
-				Peltaro.Log.Error(string.Format(Properties.Resources.strFileDoesNotExist, fileName));
+				Cis.Log.Error(string.Format(Properties.Resources.strFileDoesNotExist, fileName));
                 DialogResult = DialogResult.None;
 			}
 			else

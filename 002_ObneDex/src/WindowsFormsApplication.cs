@@ -58,7 +58,7 @@ namespace ObneDex
             for (int i = 0; (i < commandLine.Length); i++)
             {
                 string	command = commandLine[i].Trim();
-                Log.Trace("CommandLine", i, command);
+                Cis.Log.Trace("CommandLine", i, command);
                 if (command.Equals("/nosingleinstance", StringComparison.OrdinalIgnoreCase) || command.Equals("-nosingleinstance", StringComparison.OrdinalIgnoreCase))
                 {
                     isSingleInstance = false;
@@ -86,7 +86,7 @@ namespace ObneDex
 		{
 			base.OnStartupNextInstance(eventArgs);
             
-            Log.Trace();
+            Cis.Log.Trace();
 
 			MainForm f = this.MainForm as MainForm;
 			// No action while the main form is not yet created.
@@ -126,25 +126,25 @@ namespace ObneDex
 
             
             #region Write Settings to Log
-            Log.Trace();
-            Log.Trace();
-            Log.Trace("Folders:");
-            Log.Trace("Data (ino)           " + World.Settings.DataPath);
-            Log.Trace("AccountArchive       " + World.Settings.AccountArchivePath);
-            Log.Trace("Backup               " + World.Settings.DataBackupPath);
-            Log.Trace("Fiscal               " + World.Settings.FiscalPath);
-            Log.Trace("JournalMonitor       " + World.Settings.JourMonitorPath);
-            Log.Trace("ReportSettings       " + World.Settings.ReportSettingsPath);
-            Log.Trace("Reports              " + World.Settings.ReportsPath);
-            Log.Trace("ReportExport         " + World.Settings.ReportsExportPath);
-            Log.Trace("Log                  " + World.Settings.LogPath);
-            Log.Trace("Settings             " + World.Settings.SettingsPath);
-            Log.Trace("TempBackup           " + World.Settings.TempBackupPath);
-            Log.Trace("TempData             " + World.Settings.TempDataPath);
-            Log.Trace("TempJournalMonitor   " + World.Settings.TempJourMonitorPath);
-            Log.Trace("TempReports          " + World.Settings.TempReportsPath);
-            Log.Trace("Lager                " + World.Settings.ObrotroStockFilePath);
-            Log.Trace();
+            Cis.Log.Trace();
+            Cis.Log.Trace();
+            Cis.Log.Trace("Folders:");
+            Cis.Log.Trace("Data (ino)           " + World.Settings.DataPath);
+            Cis.Log.Trace("AccountArchive       " + World.Settings.AccountArchivePath);
+            Cis.Log.Trace("Backup               " + World.Settings.DataBackupPath);
+            Cis.Log.Trace("Fiscal               " + World.Settings.FiscalPath);
+            Cis.Log.Trace("JournalMonitor       " + World.Settings.JourMonitorPath);
+            Cis.Log.Trace("ReportSettings       " + World.Settings.ReportSettingsPath);
+            Cis.Log.Trace("Reports              " + World.Settings.ReportsPath);
+            Cis.Log.Trace("ReportExport         " + World.Settings.ReportsExportPath);
+            Cis.Log.Trace("Log                  " + World.Settings.LogPath);
+            Cis.Log.Trace("Settings             " + World.Settings.SettingsPath);
+            Cis.Log.Trace("TempBackup           " + World.Settings.TempBackupPath);
+            Cis.Log.Trace("TempData             " + World.Settings.TempDataPath);
+            Cis.Log.Trace("TempJournalMonitor   " + World.Settings.TempJourMonitorPath);
+            Cis.Log.Trace("TempReports          " + World.Settings.TempReportsPath);
+            Cis.Log.Trace("Lager                " + World.Settings.ObrotroStockFilePath);
+            Cis.Log.Trace();
             #endregion Write Settings to Log
 
             

@@ -646,6 +646,7 @@ namespace ObneDex {
       PCCOM_USB_FILE_NICHT_VORHANDEN = 111,
       PCCOM_USB_FILE_USB_STICK_NOT_ACTIVE = 112,
       PCCOM_USB_FILE_OK = 113,
+      Ok = StatusOk, Error = StatusError,
     }
 
     // Info
@@ -906,6 +907,12 @@ namespace ObneDex {
     // Res
     public Dictionary<String, Int32> SetUnlock() {
       return this.ParseStatus(this.SetUnlock(this._throwExceptions, this._showProgress, this._showErrors, this._retryCount, true));
+    }
+
+    // Res
+    public Dictionary<String, Int32> SetUnlock(bool unlockDaUp, bool resetXml) {
+      String cmdParams = String.Format("version 1\ndaup {0}\nresetxml {1}", unlockDaUp ? 1 : 0, resetXml ? 1 : 0);
+      return this.ParseStatus(this.UploadString(this._throwExceptions, this._showProgress, this._showErrors, this._retryCount, true, CommandType.SetUnlock, @"/xfer.cmd?unlock", cmdParams));
     }
 
     // Res

@@ -8,7 +8,6 @@ using ObneDex;
 using GalleMex;
 using GalleMex.DataTypes;
 using GalleMex.Offset.Impl;
-using GalleMex.DataTypes.Tables;
 using Packager;
 
 namespace ObneDex.Cmd {

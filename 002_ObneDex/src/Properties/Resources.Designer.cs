@@ -4001,6 +4001,15 @@ namespace ObneDex.Properties {
         }
         
         /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Sollen alle Daten der Kasse {0} gelöscht werden? ähnelt.
+        /// </summary>
+        internal static string strXferQuestResetAllData {
+            get {
+                return ResourceManager.GetString("strXferQuestResetAllData", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Sucht eine lokalisierte Zeichenfolge, die Antwort: ähnelt.
         /// </summary>
         internal static string strXferReply {

@@ -2,7 +2,6 @@ using System.Data;
 using System.Data.SQLite;
 using System.Windows.Forms;
 using ObneDex.Tools.SQLiteDB;
-using ObneDex.UI;
 
 namespace ObneDex.Tools.SQLiteDB
 {
