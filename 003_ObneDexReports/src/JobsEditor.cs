@@ -327,10 +327,10 @@ namespace ObneDex.Reports
         else
           this.checkBox_SendToAccountArchive.Enabled = true;
       }
-      else if (jobParam.JobType == JobType.Report)
+      else if (jobParam.JobType == JobType.Backup)
       {
         this.checkBox_WithDate.Enabled = true;
-        // Report jobs never print or use the day before, so the model is forced to match the
+        // Backup jobs never print or use the day before, so the model is forced to match the
         // disabled boxes.
         jobParam.BusinessDateDayBefore = false;
         jobParam.Print = false;
@@ -338,7 +338,7 @@ namespace ObneDex.Reports
         cPrint.Enabled = cPrint.Checked = false;
         this.checkBox_SendToAccountArchive.Enabled = this.checkBox_SendToAccountArchive.Checked = false;
 
-        // A Report parameter is either withDateStr or empty, and the checkbox mirrors it. Any
+        // A backup parameter is either withDateStr or empty, and the checkbox mirrors it. Any
         // other value leaves the checkbox unchanged.
         if (jobParam.Parameter == this.withDateStr)
           this.checkBox_WithDate.Checked = true;
@@ -485,7 +485,7 @@ namespace ObneDex.Reports
 
           this.checkBox_WithDate.Enabled = false;
           break;
-        case JobType.Report:
+        case JobType.Backup:
           cBusinessDateDayBefore.Enabled = false;
           cPrint.Enabled = false;
           this.checkBox_SendToAccountArchive.Enabled = false;
