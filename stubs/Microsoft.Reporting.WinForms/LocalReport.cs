@@ -23,7 +23,7 @@ namespace Microsoft.Reporting.WinForms
 		Dictionary<string, string> _parameters = new Dictionary<string, string>();
 		RenderingExtension[] _extensions =
 		{
-			new RenderingExtension("Excel", "Excel"), new RenderingExtension("PDF", "Acrobat (PDF) file"), new RenderingExtension("Image", "Image")
+			new RenderingExtension("Excel", "Excel", true), new RenderingExtension("PDF", "Acrobat (PDF) file", true), new RenderingExtension("Image", "Image", false)
 		};
 		string _embeddedResource;
 		RdlLayout _layout;
@@ -228,7 +228,7 @@ namespace Microsoft.Reporting.WinForms
 		internal static void DrawPage(Graphics g, RenderedPage page, float scale, float x, float y)
 		{
 			g.TextRenderingHint = TextRenderingHint.AntiAlias;
-			using (StringFormat sf = new StringFormat(StringFormat.GenericTypographic) { FormatFlags = StringFormatFlags.NoWrap })
+			using (StringFormat sf = new StringFormat(StringFormat.GenericTypographic) { FormatFlags = StringFormatFlags.NoWrap | StringFormatFlags.NoClip })
 			using (Pen pen = new Pen(Color.Black, Math.Max(1f, 0.5f * scale)))
 				foreach (TextItem item in page.Items)
 				{

@@ -38,12 +38,13 @@ namespace Microsoft.Reporting.WinForms
 	/// <summary>An output format of Render; m_isVisible hides it from the viewer's export menu.</summary>
 	public sealed class RenderingExtension
 	{
-		private bool m_isVisible = true;
+		private bool m_isVisible;
 
-		internal RenderingExtension(string name, string localizedName)
+		internal RenderingExtension(string name, string localizedName, bool visible)
 		{
 			Name = name;
 			LocalizedName = localizedName;
+			m_isVisible = visible;
 		}
 
 		public string Name { get; private set; }
