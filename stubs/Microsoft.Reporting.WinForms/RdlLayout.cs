@@ -205,30 +205,54 @@ namespace Microsoft.Reporting.WinForms
 			public string ReportName;
 		}
 
-		/// <summary>Evaluates a value expression: plain text, or "=" and terms joined with "&amp;".</summary>
+		/// <summary>Evaluates a value expression: plain text, or "=" and terms joined with "&amp;" (text) or "+" (numbers).</summary>
 		static object Eval(string expr, Context ctx)
 		{
 			if (!expr.StartsWith("="))
 				return expr;
+			List<object> parts = Split(expr.Substring(1), '&').Select(t => Sum(t, ctx)).ToList();
+			return parts.Count == 1 ? parts[0] : string.Concat(parts.Select(p => Convert.ToString(p, CultureInfo.CurrentCulture)));
+		}
+
+		/// <summary>Splits at the separator outside quotes and parentheses.</summary>
+		static List<string> Split(string expr, char separator)
+		{
 			List<string> terms = new List<string>();
 			StringBuilder term = new StringBuilder();
 			bool quoted = false;
-			foreach (char ch in expr.Substring(1))
+			int depth = 0;
+			foreach (char ch in expr)
 			{
 				if (ch == '"')
 					quoted = !quoted;
-				if (ch == '&' && !quoted)
+				else if (!quoted && (ch == '(' || ch == ')'))
+					depth += ch == '(' ? 1 : -1;
+				if (ch == separator && !quoted && depth == 0)
 				{
-					terms.Add(term.ToString());
+					terms.Add(term.ToString().Trim());
 					term.Clear();
 				}
 				else
 					term.Append(ch);
 			}
-			terms.Add(term.ToString());
-			if (terms.Count == 1)
-				return EvalTerm(terms[0].Trim(), ctx);
-			return string.Concat(terms.Select(t => Convert.ToString(EvalTerm(t.Trim(), ctx))));
+			terms.Add(term.ToString().Trim());
+			return terms;
+		}
+
+		/// <summary>Terms joined with "+": the sum when all are numbers (null counts 0), else the joined text.</summary>
+		static object Sum(string expr, Context ctx)
+		{
+			List<object> values = Split(expr, '+').Select(t => EvalTerm(t, ctx)).ToList();
+			if (values.Count == 1)
+				return values[0];
+			if (values.All(v => v == null || v is DBNull || IsNumber(v)))
+				return values.Where(v => v != null && !(v is DBNull)).Sum(v => Convert.ToDecimal(v));
+			return string.Concat(values.Select(v => Convert.ToString(v, CultureInfo.CurrentCulture)));
+		}
+
+		static bool IsNumber(object v)
+		{
+			return v is decimal || v is double || v is float || v is int || v is long || v is short || v is byte || v is uint || v is ulong || v is ushort || v is sbyte;
 		}
 
 		static object EvalTerm(string t, Context ctx)
@@ -239,7 +263,7 @@ namespace Microsoft.Reporting.WinForms
 			if (paren > 0 && t.EndsWith(")") && t.IndexOf("Fields!", StringComparison.Ordinal) > paren)
 			{
 				string fn = t.Substring(0, paren).Trim(), inner = t.Substring(paren + 1, t.Length - paren - 2);
-				List<object> values = ctx.Rows.Cast<object>().Select(r => EvalTerm(inner.Trim(), new Context { Layout = ctx.Layout, Parameters = ctx.Parameters, Fields = ctx.Fields, Rows = ctx.Rows, Row = r })).ToList();
+				List<object> values = ctx.Rows.Cast<object>().Select(r => Eval("=" + inner, new Context { Layout = ctx.Layout, Parameters = ctx.Parameters, Fields = ctx.Fields, Rows = ctx.Rows, Row = r })).ToList();
 				switch (fn)
 				{
 					case "First": return values.FirstOrDefault();
@@ -260,6 +284,9 @@ namespace Microsoft.Reporting.WinForms
 				string value;
 				return ctx.Parameters.TryGetValue(t.Substring(11, t.Length - 17), out value) ? value : null;
 			}
+			decimal literal;
+			if (decimal.TryParse(t, NumberStyles.Number, CultureInfo.InvariantCulture, out literal))
+				return literal;
 			switch (t)
 			{
 				case "Globals!PageNumber": return ctx.PageNumber;
@@ -272,7 +299,7 @@ namespace Microsoft.Reporting.WinForms
 
 		static string Show(RdlCell c, object v, out bool number)
 		{
-			number = v is decimal || v is double || v is float || v is int || v is long || v is short || v is byte || v is uint || v is ulong || v is ushort;
+			number = IsNumber(v);
 			if (v == null || v is DBNull)
 				return "";
 			IFormattable f = v as IFormattable;
