@@ -438,9 +438,9 @@ namespace Microsoft.Reporting.WinForms
 					{
 						newPage();
 						foreach (var h in head)	// the table's header rows again on each page
-							PlaceRow(page, h, widths, scale, geo.Left, ref y, true);
+							PlaceRow(page, h, widths, scale, geo.Left, ref y, true, h.Key == head[head.Count - 1].Key);
 					}
-					PlaceRow(page, line, widths, scale, geo.Left, ref y, bold);
+					PlaceRow(page, line, widths, scale, geo.Left, ref y, bold, table.Detail != null && head.Count > 0 && line.Key == head[head.Count - 1].Key);
 					r.Lines.Add(line.Key);
 				};
 				foreach (var h in head)
@@ -473,7 +473,7 @@ namespace Microsoft.Reporting.WinForms
 			return r;
 		}
 
-		static void PlaceRow(RenderedPage page, KeyValuePair<string[], StringAlignment[]> line, float[] widths, float scale, float left, ref float y, bool bold)
+		static void PlaceRow(RenderedPage page, KeyValuePair<string[], StringAlignment[]> line, float[] widths, float scale, float left, ref float y, bool bold, bool rule)
 		{
 			float x = left;
 			int height = 1;
@@ -489,7 +489,7 @@ namespace Microsoft.Reporting.WinForms
 				x += w;
 			}
 			y += height * LineHeight;
-			if (bold)	// a rule under header and footer rows
+			if (rule)	// a rule under the table's header
 				page.Items.Add(new TextItem { X = left, Y = y - 1, Width = x - left });
 		}
 
