@@ -33,8 +33,8 @@ namespace GalleMex.Helper
 
     public void Serialize(DataAccessors data)
     {
-      // Flash area MemFa up to MemWhF; the checksum covers only these bytes.
-      byte[] stream = data.GetBuffer(typeof(MemFa), typeof(MemWhF));
+      // Flash area MemFa up to the end of flash; the checksum covers only these bytes.
+      byte[] stream = data.GetBuffer(typeof(MemFa), data.OffsetManager.EndOfFlash);
       byte[] cs = new byte[2];
       // RAM ends at MemJouR if that accessor is initialized, otherwise at MemLogLiR.
       byte[] mem = data.GetBuffer(typeof(MemRa), data.MemJouR.IsInitialized() ? typeof(MemJouR) : typeof(MemLogLiR));

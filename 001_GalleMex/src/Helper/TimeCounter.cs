@@ -1,10 +1,10 @@
 using System;
-using System.Runtime.InteropServices;
+using System.Diagnostics;
 
 namespace GalleMex.Helper
 {
     /// <summary>
-    /// Elapsed-time counter built on the Windows performance counter. Reset records the frequency
+    /// Elapsed-time counter built on the performance counter (Stopwatch). Reset records the frequency
     /// and the starting count.
     /// </summary>
     public class TimeCounter
@@ -39,11 +39,17 @@ namespace GalleMex.Helper
             return dResult;
         }
 
-        [DllImport("Kernel32.dll")]
-        private static extern int QueryPerformanceCounter(ref Int64 lpPerformanceCount);
+        private static int QueryPerformanceCounter(ref Int64 lpPerformanceCount)
+        {
+            lpPerformanceCount = Stopwatch.GetTimestamp();
+            return 1;
+        }
 
-        [DllImport("Kernel32.dll")]
-        private static extern int QueryPerformanceFrequency(ref Int64 lpFrequency);
+        private static int QueryPerformanceFrequency(ref Int64 lpFrequency)
+        {
+            lpFrequency = Stopwatch.Frequency;
+            return 1;
+        }
 
         private Int64 _timerFreq;
         private Int64 _timerStartCount;

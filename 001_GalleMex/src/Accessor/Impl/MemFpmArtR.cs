@@ -488,7 +488,7 @@ namespace GalleMex.Accessor.Impl
                 // The monthly turnover block exists only when the berMonat bit in softwFo is set.
                 // The offsets also depend on this bit, so changing it after OnInit_Offsets makes
                 // the layout stale.
-                if (MemFa.softwFo[(int)GetOffset<Offset_VBD_SOFT_FO>().berMonat] == false)
+                if (MemFa.softwFo[GetOffset<Offset_VBD_SOFT_FO>().berMonat] == false)
                     return true;
 
                 return false;
