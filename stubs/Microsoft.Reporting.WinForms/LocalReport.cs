@@ -206,15 +206,8 @@ namespace Microsoft.Reporting.WinForms
 						default: fmt = ImageFormat.Bmp; ext = "bmp"; break;
 					}
 					mime = "image/" + ext;
-					float scale = dpi / 72f;
-					using (Bitmap bmp = new Bitmap((int)Math.Ceiling(report.Geometry.Width * scale), (int)Math.Ceiling(report.Geometry.Height * scale), PixelFormat.Format24bppRgb))
+					using (Bitmap bmp = PageBitmap(report.Pages[i], report.Geometry, dpi))
 					{
-						bmp.SetResolution(dpi, dpi);
-						using (Graphics g = Graphics.FromImage(bmp))
-						{
-							g.Clear(Color.White);
-							DrawPage(g, report.Pages[i], scale, 0, 0);
-						}
 						MemoryStream ms = new MemoryStream();
 						bmp.Save(ms, fmt);
 						data = ms.ToArray();
@@ -222,6 +215,20 @@ namespace Microsoft.Reporting.WinForms
 				}
 				createStream(name + (i == 0 ? "" : "_" + (i + 1)), ext, null, mime, false).Write(data, 0, data.Length);
 			}
+		}
+
+		/// <summary>A page as a white 24-bit bitmap of the given resolution.</summary>
+		internal static Bitmap PageBitmap(RenderedPage page, PageGeometry geo, int dpi)
+		{
+			float scale = dpi / 72f;
+			Bitmap bmp = new Bitmap((int)Math.Ceiling(geo.Width * scale), (int)Math.Ceiling(geo.Height * scale), PixelFormat.Format24bppRgb);
+			bmp.SetResolution(dpi, dpi);
+			using (Graphics g = Graphics.FromImage(bmp))
+			{
+				g.Clear(Color.White);
+				DrawPage(g, page, scale, 0, 0);
+			}
+			return bmp;
 		}
 
 		/// <summary>Draws a page; scale is world units (of g's page unit) per point, (x, y) the device position of the page corner.</summary>

@@ -371,8 +371,10 @@ namespace Microsoft.Reporting.WinForms
 				int last = some ? Math.Min(report.Pages.Count, doc.PrinterSettings.ToPage) - 1 : report.Pages.Count - 1;
 				doc.PrintPage += (s, e) =>
 				{
-					// e.Graphics works in hundredths of an inch; the page corner is the paper's, not the printable area's
-					LocalReport.DrawPage(e.Graphics, report.Pages[page++], 100f / 72f, -e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY);
+					// as an image (text drawn straight on Mono's print surface comes out in other units); the page
+					// corner is the paper's, not the printable area's
+					using (Bitmap bmp = LocalReport.PageBitmap(report.Pages[page++], report.Geometry, 200))
+						e.Graphics.DrawImage(bmp, new RectangleF(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY, e.PageBounds.Width, e.PageBounds.Height));
 					e.HasMorePages = page <= last;
 				};
 				doc.Print();
