@@ -52,6 +52,15 @@ namespace Cis
         public static object NullIfNoTicks(DateTime d) { return d.Ticks == 0 ? (object)DBNull.Value : d; }
     }
 
+    public static class StringUtil
+    {
+        /// <summary>True for a non-empty text of the digits 0-9 only.</summary>
+        public static bool IsNumeric(this string s)
+        {
+            return !string.IsNullOrEmpty(s) && s.All(c => c >= '0' && c <= '9');
+        }
+    }
+
     /// <summary>XML files of serializable objects.</summary>
     public static class XmlFileSerializer
     {
