@@ -49,11 +49,6 @@ namespace Microsoft.Reporting.WinForms
 				_parameters[p.Name] = p.Value;
 		}
 
-		public void SetParameters(ReportParameter parameter)
-		{
-			SetParameters(new[] { parameter });
-		}
-
 		/// <summary>The layout's page size and margins, in hundredths of an inch.</summary>
 		public ReportPageSettings GetDefaultPageSettings()
 		{
@@ -108,14 +103,6 @@ namespace Microsoft.Reporting.WinForms
 		}
 
 		#region Render
-
-		public byte[] Render(string format)
-		{
-			Warning[] warnings;
-			MemoryStream ms = new MemoryStream();
-			Render(format, null, (n, e, enc, m, s) => ms, out warnings);
-			return ms.ToArray();
-		}
 
 		/// <summary>Renders into the streams that createStream hands out ("Image": one per page).</summary>
 		public void Render(string format, string deviceInfo, CreateStreamCallback createStream, out Warning[] warnings)
@@ -245,12 +232,12 @@ namespace Microsoft.Reporting.WinForms
 						continue;
 					}
 					sf.Alignment = item.Align;
-					using (Font f = RdlLayout.CreateFont(item.Size * scale, item.Bold, GraphicsUnit.World))
+					using (Font f = RdlLayout.CreateFont(item.Size * scale, item.Bold, item.Mono, GraphicsUnit.World))
 						g.DrawString(item.Text, f, Brushes.Black, new RectangleF(x + item.X * scale, y + item.Y * scale, item.Width * scale + 1, RdlLayout.LineHeight * 1.5f * scale), sf);
 				}
 		}
 
-		/// <summary>A plain PDF 1.4 with the standard fonts Helvetica and Helvetica-Bold (WinAnsi).</summary>
+		/// <summary>A plain PDF 1.4 with the standard fonts Helvetica and Courier, regular and bold (WinAnsi).</summary>
 		static void WritePdf(Stream output, RenderedReport report)
 		{
 			Encoding ansi = Encoding.GetEncoding(1252);
@@ -262,9 +249,11 @@ namespace Microsoft.Reporting.WinForms
 			PageGeometry geo = report.Geometry;
 			write("%PDF-1.4\n%\xe2\xe3\xcf\xd3\n");
 			obj("<< /Type /Catalog /Pages 2 0 R >>");
-			obj("<< /Type /Pages /Count " + pages + " /Kids [" + string.Join(" ", Enumerable.Range(0, pages).Select(i => (5 + 2 * i) + " 0 R")) + "] >>");
+			obj("<< /Type /Pages /Count " + pages + " /Kids [" + string.Join(" ", Enumerable.Range(0, pages).Select(i => (7 + 2 * i) + " 0 R")) + "] >>");
 			obj("<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>");
 			obj("<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica-Bold /Encoding /WinAnsiEncoding >>");
+			obj("<< /Type /Font /Subtype /Type1 /BaseFont /Courier /Encoding /WinAnsiEncoding >>");
+			obj("<< /Type /Font /Subtype /Type1 /BaseFont /Courier-Bold /Encoding /WinAnsiEncoding >>");
 			Func<float, string> n = v => v.ToString("0.##", CultureInfo.InvariantCulture);
 			foreach (RenderedPage page in report.Pages)
 			{
@@ -280,13 +269,13 @@ namespace Microsoft.Reporting.WinForms
 					float x = item.X;
 					if (item.Align != StringAlignment.Near)
 					{
-						float free = item.Width - RdlLayout.Measure(item.Text, item.Size, item.Bold);
+						float free = item.Width - RdlLayout.Measure(item.Text, item.Size, item.Bold, item.Mono);
 						x += item.Align == StringAlignment.Far ? free : free / 2;
 					}
 					string text = item.Text.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)").Replace("\r", "").Replace("\t", " ");
-					c.AppendFormat("BT /{0} {1} Tf {2} {3} Td ({4}) Tj ET\n", item.Bold ? "F2" : "F1", n(item.Size), n(x), n(baseline), text);
+					c.AppendFormat("BT /{0} {1} Tf {2} {3} Td ({4}) Tj ET\n", "F" + (1 + (item.Bold ? 1 : 0) + (item.Mono ? 2 : 0)), n(item.Size), n(x), n(baseline), text);
 				}
-				obj("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 " + n(geo.Width) + " " + n(geo.Height) + "] /Resources << /Font << /F1 3 0 R /F2 4 0 R >> >> /Contents " + (offsets.Count + 2) + " 0 R >>");
+				obj("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 " + n(geo.Width) + " " + n(geo.Height) + "] /Resources << /Font << /F1 3 0 R /F2 4 0 R /F3 5 0 R /F4 6 0 R >> >> /Contents " + (offsets.Count + 2) + " 0 R >>");
 				string content = c.ToString();
 				obj("<< /Length " + ansi.GetByteCount(content) + " >>\nstream\n" + content + "endstream");
 			}

@@ -20,7 +20,7 @@ namespace Microsoft.Reporting.WinForms
 	internal sealed class RdlCell
 	{
 		public string Value = "", Format, Align;
-		public bool Bold;
+		public bool Bold, Mono;
 	}
 
 	internal sealed class RdlTable
@@ -29,6 +29,7 @@ namespace Microsoft.Reporting.WinForms
 		public List<float> Widths = new List<float>();
 		public List<RdlCell[]> Head = new List<RdlCell[]>(), Foot = new List<RdlCell[]>();
 		public RdlCell[] Detail;
+		public bool Mono;
 	}
 
 	/// <summary>Page size and margins in points.</summary>
@@ -42,7 +43,7 @@ namespace Microsoft.Reporting.WinForms
 	{
 		public float X, Y, Width, Size = RdlLayout.FontSize;
 		public string Text;
-		public bool Bold;
+		public bool Bold, Mono;
 		public StringAlignment Align = StringAlignment.Near;
 	}
 
@@ -63,7 +64,7 @@ namespace Microsoft.Reporting.WinForms
 	internal sealed class RdlLayout
 	{
 		public const float FontSize = 9f, LineHeight = 12f, HeaderSize = 10f, HeaderLineHeight = 14f, Padding = 3f;
-		public const string FontName = "Arial";	// metric-compatible with the PDF's Helvetica
+		public const string FontName = "Arial", MonoFontName = "Courier New";	// metric-compatible with the PDF's Helvetica and Courier
 
 		public PageGeometry Geometry = new PageGeometry { Width = Cm(21), Height = Cm(29.7f), Left = Cm(1.27f), Right = Cm(1.27f), Top = Cm(1.27f), Bottom = Cm(1.27f) };
 		public List<KeyValuePair<string, List<KeyValuePair<string, string>>>> DataSets = new List<KeyValuePair<string, List<KeyValuePair<string, string>>>>();
@@ -147,6 +148,8 @@ namespace Microsoft.Reporting.WinForms
 				c.Format = c.Format ?? Text(style, "Format");
 				c.Align = c.Align ?? Text(style, "TextAlign");
 				c.Bold |= Text(style, "FontWeight") == "Bold";
+				string family = Text(style, "FontFamily") ?? "";
+				c.Mono |= family.Contains("Courier") || family.Contains("Mono") || family == "Consolas" || family == "Lucida Console";
 			}
 			return c;
 		}
@@ -164,6 +167,7 @@ namespace Microsoft.Reporting.WinForms
 					t.Detail = cells;
 				else
 					(t.Detail == null ? t.Head : t.Foot).Add(cells);
+				t.Mono |= cells.Any(c => c.Mono);
 			}
 			return t;
 		}
@@ -334,29 +338,29 @@ namespace Microsoft.Reporting.WinForms
 			return g;
 		}
 
-		internal static Font CreateFont(float size, bool bold, GraphicsUnit unit)
+		internal static Font CreateFont(float size, bool bold, bool mono, GraphicsUnit unit)
 		{
-			return new Font(FontName, size, bold ? FontStyle.Bold : FontStyle.Regular, unit);
+			return new Font(mono ? MonoFontName : FontName, size, bold ? FontStyle.Bold : FontStyle.Regular, unit);
 		}
 
 		/// <summary>Width of a text in points.</summary>
-		internal static float Measure(string text, float size, bool bold)
+		internal static float Measure(string text, float size, bool bold, bool mono)
 		{
 			lock (_measure)
-				using (Font f = CreateFont(size, bold, GraphicsUnit.Point))
+				using (Font f = CreateFont(size, bold, mono, GraphicsUnit.Point))
 					return _measure.MeasureString(text, f, PointF.Empty, StringFormat.GenericTypographic).Width;
 		}
 
 		/// <summary>Cuts a text to the width (in points).</summary>
-		static string Fit(string text, float width, float size, bool bold)
+		static string Fit(string text, float width, float size, bool bold, bool mono)
 		{
-			if (Measure(text, size, bold) <= width)
+			if (Measure(text, size, bold, mono) <= width)
 				return text;
 			int lo = 0, hi = text.Length;
 			while (lo < hi)
 			{
 				int mid = (lo + hi + 1) / 2;
-				if (Measure(text.Substring(0, mid), size, bold) <= width)
+				if (Measure(text.Substring(0, mid), size, bold, mono) <= width)
 					lo = mid;
 				else
 					hi = mid - 1;
@@ -393,7 +397,7 @@ namespace Microsoft.Reporting.WinForms
 					{
 						if (y + LineHeight > bottom)
 							newPage();
-						page.Items.Add(new TextItem { X = geo.Left, Y = y, Width = contentWidth, Text = Fit(line, contentWidth, FontSize, cell.Bold), Bold = cell.Bold });
+						page.Items.Add(new TextItem { X = geo.Left, Y = y, Width = contentWidth, Text = Fit(line, contentWidth, FontSize, cell.Bold, cell.Mono), Bold = cell.Bold, Mono = cell.Mono });
 						r.Lines.Add(new[] { line });
 						y += LineHeight;
 					}
@@ -429,7 +433,7 @@ namespace Microsoft.Reporting.WinForms
 				float[] widths = new float[columns];
 				for (int i = 0; i < columns; i++)
 					widths[i] = i < table.Widths.Count && table.Widths[i] > 0 ? table.Widths[i]
-						: head.Concat(rows).Concat(foot).Where(x => i < x.Key.Length).SelectMany(x => x.Key[i].Split('\n')).Select(s => Measure(s, FontSize, true)).DefaultIfEmpty(0).Max() + 2 * Padding;
+						: head.Concat(rows).Concat(foot).Where(x => i < x.Key.Length).SelectMany(x => x.Key[i].Split('\n')).Select(s => Measure(s, FontSize, true, table.Mono)).DefaultIfEmpty(0).Max() + 2 * Padding;
 				float scale = Math.Min(1f, contentWidth / Math.Max(1f, widths.Sum()));
 				Action<KeyValuePair<string[], StringAlignment[]>, bool> emit = (line, bold) =>
 				{
@@ -438,9 +442,9 @@ namespace Microsoft.Reporting.WinForms
 					{
 						newPage();
 						foreach (var h in head)	// the table's header rows again on each page
-							PlaceRow(page, h, widths, scale, geo.Left, ref y, true, h.Key == head[head.Count - 1].Key);
+							PlaceRow(page, h, widths, scale, geo.Left, ref y, true, table.Mono, h.Key == head[head.Count - 1].Key);
 					}
-					PlaceRow(page, line, widths, scale, geo.Left, ref y, bold, table.Detail != null && head.Count > 0 && line.Key == head[head.Count - 1].Key);
+					PlaceRow(page, line, widths, scale, geo.Left, ref y, bold, table.Mono, table.Detail != null && head.Count > 0 && line.Key == head[head.Count - 1].Key);
 					r.Lines.Add(line.Key);
 				};
 				foreach (var h in head)
@@ -459,21 +463,21 @@ namespace Microsoft.Reporting.WinForms
 				foreach (RdlCell c in header)
 				{
 					bool number;
-					r.Pages[i].Items.Add(new TextItem { X = geo.Left, Y = hy, Width = contentWidth, Size = HeaderSize, Bold = true, Align = AlignOf(c, false),
-						Text = Fit(Show(c, Eval(c.Value, pageCtx), out number), contentWidth, HeaderSize, true) });
+					r.Pages[i].Items.Add(new TextItem { X = geo.Left, Y = hy, Width = contentWidth, Size = HeaderSize, Bold = true, Mono = c.Mono, Align = AlignOf(c, false),
+						Text = Fit(Show(c, Eval(c.Value, pageCtx), out number), contentWidth, HeaderSize, true, c.Mono) });
 					hy += HeaderLineHeight;
 				}
 				foreach (RdlCell c in footer)
 				{
 					bool number;
-					r.Pages[i].Items.Add(new TextItem { X = geo.Left, Y = fy, Width = contentWidth, Align = AlignOf(c, false), Text = Fit(Show(c, Eval(c.Value, pageCtx), out number), contentWidth, FontSize, c.Bold) });
+					r.Pages[i].Items.Add(new TextItem { X = geo.Left, Y = fy, Width = contentWidth, Align = AlignOf(c, false), Mono = c.Mono, Text = Fit(Show(c, Eval(c.Value, pageCtx), out number), contentWidth, FontSize, c.Bold, c.Mono) });
 					fy += LineHeight;
 				}
 			}
 			return r;
 		}
 
-		static void PlaceRow(RenderedPage page, KeyValuePair<string[], StringAlignment[]> line, float[] widths, float scale, float left, ref float y, bool bold, bool rule)
+		static void PlaceRow(RenderedPage page, KeyValuePair<string[], StringAlignment[]> line, float[] widths, float scale, float left, ref float y, bool bold, bool mono, bool rule)
 		{
 			float x = left;
 			int height = 1;
@@ -484,8 +488,8 @@ namespace Microsoft.Reporting.WinForms
 				height = Math.Max(height, parts.Length);
 				for (int k = 0; k < parts.Length; k++)
 					if (parts[k].Length > 0)
-						page.Items.Add(new TextItem { X = x + Padding, Y = y + k * LineHeight, Width = w - 2 * Padding, Bold = bold, Align = line.Value[i],
-							Text = Fit(parts[k], w - 2 * Padding, FontSize, bold) });
+						page.Items.Add(new TextItem { X = x + Padding, Y = y + k * LineHeight, Width = w - 2 * Padding, Bold = bold, Mono = mono, Align = line.Value[i],
+							Text = Fit(parts[k], w - 2 * Padding, FontSize, bold, mono) });
 				x += w;
 			}
 			y += height * LineHeight;

@@ -131,17 +131,9 @@ namespace Microsoft.Reporting.WinForms
 			}
 		}
 
-		public DisplayMode DisplayMode { get { return m_viewMode; } }
-
-		public int CurrentPage
-		{
-			get { return _page + 1; }
-			set { ShowPage(value - 1); }
-		}
-
 		public event ExportEventHandler ReportExport;
 
-		public int GetTotalPages()
+		int GetTotalPages()
 		{
 			return _report == null ? 0 : _report.Pages.Count;
 		}

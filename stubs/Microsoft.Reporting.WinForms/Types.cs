@@ -84,14 +84,6 @@ namespace Microsoft.Reporting.WinForms
 	/// <summary>Rows bound to the data set of the layout with the same name.</summary>
 	public sealed class ReportDataSource
 	{
-		public ReportDataSource() { }
-
-		public ReportDataSource(string name, object value)
-		{
-			Name = name;
-			Value = value;
-		}
-
 		public string Name { get; set; }
 
 		/// <summary>An IEnumerable (List, BindingSource) of objects or a DataTable.</summary>
