@@ -78,6 +78,7 @@ namespace Microsoft.Reporting.WinForms
 			_view.BringToFront();
 			Controls.Add(_frame);
 			_view.Paint += (s, e) => PaintPage(e.Graphics);
+			_view.MouseDown += (s, e) => _view.Focus();	// the mouse wheel scrolls the focused control
 			_view.Resize += (s, e) => UpdateScrollSize();
 			FillZoomList();
 		}
