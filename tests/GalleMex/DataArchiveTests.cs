@@ -73,18 +73,19 @@ namespace Tests
 			Assert.Equal(0x81UL, table.Records[0].AktiveEbenen);
 		}
 
-		[Fact]
-		public void ArchiveOpensAndIsSavedBack()
+		/// <summary>
+		/// A store's folder as the register packs it: cmos.bin with a 2.x header (waiter 3 has a
+		/// cash total of 77.70), a POS table and config.xml, as a tar.gz.
+		/// </summary>
+		string WriteArchive(byte minor)
 		{
-			// A store's folder as the register packs it: cmos.bin with a 2.x header, a POS table and
-			// config.xml, as a tar.gz.
 			string store = Path.Combine(_dir, "pack", "Store1");
 			Directory.CreateDirectory(store);
-			DataAccessors data = RegisterImage.Create(2, 2, fa => fa.nksDruck = 2);
+			DataAccessors data = RegisterImage.Create(2, minor, fa => fa.nksDruck = 2);
 			data.MemKeR.CurrentRecord = 2;
 			data.MemKeR.keUmsT_fiWeg_bar_btr = 77.70m;
 			RegisterImage.UpdateCs(data);
-			CmosHeader header = new CmosHeader { HdrVersion = 4, Length = 512, DataRev = 5630, SoftVerMajor = 2, SoftVerMinor = 2 };
+			CmosHeader header = new CmosHeader { HdrVersion = 4, Length = 512, DataRev = 5630, SoftVerMajor = 2, SoftVerMinor = minor };
 			DataArchiveEntry writer = new DataArchiveEntry(null, null) { Header = header, Accessors = data };
 			writer.BuildOffsets(header);
 			writer.SaveAccessors(Path.Combine(store, DataArchiveEntry.CmosFileName));
@@ -92,14 +93,26 @@ namespace Tests
 			File.WriteAllText(Path.Combine(store, "config.xml"), "<Config Version=\"1\"><PosEdition>1</PosEdition></Config>");
 			string tgz = Path.Combine(_dir, "Store1.tgz");
 			new Package(true).Compress(tgz, store);
-			string tmp = Path.Combine(_dir, "tmp") + Path.DirectorySeparatorChar;
+			return tgz;
+		}
 
+		DataArchive Open(string file, string tmp)
+		{
 			DataArchive archive = new DataArchive();
-			Assert.True(archive.LoadFile(tgz, tmp));
+			Assert.True(archive.LoadFile(file, Path.Combine(_dir, tmp) + Path.DirectorySeparatorChar));
+			archive.DataEntry.Accessors.MemKeR.CurrentRecord = 2;
+			return archive;
+		}
+
+		[Fact]
+		public void ArchiveOpensAndIsSavedBack()
+		{
+			string tgz = WriteArchive(2);
+
+			DataArchive archive = Open(tgz, "tmp");
 
 			DataArchiveEntry entry = archive.DataEntry;
 			Assert.Equal(2u, entry.Header.SoftVerMajor);
-			entry.Accessors.MemKeR.CurrentRecord = 2;
 			Assert.Equal(77.70m, entry.Accessors.MemKeR.keUmsT_fiWeg_bar_btr);
 			Assert.Equal((byte)4, entry.DBProvider.KvFmtTable.Records[0].DrkBer);
 			Assert.Equal(1, entry.DataConfig.PosEdition);
@@ -109,12 +122,26 @@ namespace Tests
 			string ino = archive.DoSaveFileAs(Path.ChangeExtension(tgz, "ino"), false, null);
 
 			Assert.False(File.Exists(tgz));
-			DataArchive reopened = new DataArchive();
-			Assert.True(reopened.LoadFile(ino, Path.Combine(_dir, "tmp2") + Path.DirectorySeparatorChar));
-			reopened.DataEntry.Accessors.MemKeR.CurrentRecord = 2;
-			Assert.Equal(88.80m, reopened.DataEntry.Accessors.MemKeR.keUmsT_fiWeg_bar_btr);
-			Assert.Equal((byte)4, reopened.DataEntry.DBProvider.KvFmtTable.Records[0].DrkBer);
-			Assert.Equal(1, reopened.DataEntry.DataConfig.PosEdition);
+			DataArchiveEntry reopened = Open(ino, "tmp2").DataEntry;
+			Assert.Equal(88.80m, reopened.Accessors.MemKeR.keUmsT_fiWeg_bar_btr);
+			Assert.Equal((byte)4, reopened.DBProvider.KvFmtTable.Records[0].DrkBer);
+			Assert.Equal(1, reopened.DataConfig.PosEdition);
+		}
+
+		[Fact]
+		public void SavingWithATokenConvertsToTheTargetVersion()
+		{
+			DataArchive archive = Open(WriteArchive(0), "tmp");
+			Assert.Null(archive.DataEntry.Accessors.MemFaEx);
+			string ino = Path.Combine(_dir, "Store2.ino");
+
+			archive.DoSaveFileAs(ino, false, new ConvertToken(2, 0, 2, 2, ino));
+
+			DataArchiveEntry converted = Open(ino, "tmp2").DataEntry;
+			Assert.Equal(2u, converted.Header.SoftVerMinor);
+			Assert.NotNull(converted.Accessors.MemFaEx);
+			Assert.Equal(77.70m, converted.Accessors.MemKeR.keUmsT_fiWeg_bar_btr);
+			Assert.Equal(40, converted.Keys.Count);
 		}
 
 		[Fact]
