@@ -1,4 +1,3 @@
-using ObneDex.Reports.Interfaces;
 using ObneDex.Reports.Model;
 using ObneDex.Reports.Properties;
 

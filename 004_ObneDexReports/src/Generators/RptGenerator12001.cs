@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ObneDex.Reports.Interfaces;
 using ObneDex.Reports.Model;
 using ObneDex.Reports.Properties;
 using GalleMex.Offset.Impl;

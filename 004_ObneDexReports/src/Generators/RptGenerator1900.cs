@@ -3,7 +3,6 @@ using GalleMex;
 using GalleMex.Accessor;
 using GalleMex.Accessor.Impl;
 using GalleMex.DataTypes;
-using GalleMex.Accessor.Macros;
 using GalleMex.Offset.Impl;
 using GalleMex.I4DB;
 using GalleMex.I4DB.PosDataBases;

@@ -1,5 +1,4 @@
 using System;
-using ObneDex.Reports.Interfaces;
 using ObneDex.Reports.Model;
 using ObneDex.Reports.Properties;
 using GalleMex.Offset.Impl;

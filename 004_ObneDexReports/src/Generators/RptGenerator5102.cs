@@ -1,10 +1,8 @@
 using System;
 using GalleMex.Accessor;
 using GalleMex.Accessor.Impl;
-using GalleMex.Enum;
 using GalleMex.Helper;
 using GalleMex.Offset.Impl;
-using GalleMex.Spec.Impl;
 using ObneDex.Reports.Model;
 using ObneDex.Reports.Properties;
 
@@ -146,7 +144,7 @@ namespace ObneDex.Reports.Generators
             while (memKellner.MoveNext())
             {
                 // Abbruch, wenn Bediener außerhalb der im Report anzugebenden Grenze lag
-                var kellnerNr = memKellner.Key;
+                var kellnerNr = (int)memKellner.Key;
                 // The range is checked against the operator key, not the record position.
                 // Operators outside From to To are skipped but the loop still visits every record.
                 if (kellnerNr < result.RptFrom)

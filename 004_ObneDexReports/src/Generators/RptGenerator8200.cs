@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using GalleMex.BlockOptimizedTypes;
 using ObneDex.Reports.Model;
 using GalleMex.Accessor;
 using GalleMex.Accessor.Impl;

@@ -1,5 +1,4 @@
 using System;
-using GalleMex.BlockOptimizedTypes;
 using GalleMex.Offset.Impl._2_2;
 using ObneDex.Reports.Model;
 using GalleMex.Accessor;
