@@ -1,0 +1,277 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using GalleMex.Accessor;
+using GalleMex.Accessor.Impl;
+using GalleMex.Offset.Impl;
+using ObneDex.Reports.Common;
+using ObneDex.Reports.Generators;
+using ObneDex.Reports.Model;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>
+	/// The reports of 004 generated as the Reports pane does (ReportPresenter: one static
+	/// ReportGenerators, Generate/CanClearTotals/ClearTotals per ReportGeneratorParams) on the
+	/// accessors of a register image written and loaded again through 001's code.
+	/// </summary>
+	public class ReportGeneratorsTests
+	{
+		static readonly ReportGenerators Generators = new ReportGenerators();
+
+		public ReportGeneratorsTests()
+		{
+			Cis.Log.Unattended = true;
+		}
+
+		/// <summary>
+		/// An image with one value of each kind the reports read. aplAnz 2 lets the group and
+		/// combined financial reports run; 1 lets the single register's report clear its totals.
+		/// </summary>
+		static DataAccessors Image(int aplAnz)
+		{
+			DataAccessors data = RegisterImage.Create(2, 2, fa =>
+			{
+				fa.nksDruck = 2;
+				fa.pluAnz = 2;
+				fa.tiAnz = 4;
+				fa.aplAnz = (ushort)aplAnz;
+				fa.ppkPluAnz = 1;
+				fa.ppkKellnerAnz = 1;
+				var soft = fa.softwFo;
+				soft[fa.Accessors.OffsetManager.GetOffsetItem<Offset_VBD_SOFT_FO>().berMonat] = true;
+				soft[fa.Accessors.OffsetManager.GetOffsetItem<Offset_VBD_SOFT_FO>().lager] = true;
+				fa.softwFo = soft;
+				var fiBer = fa.dawFiBer;
+				fiBer[fa.Accessors.OffsetManager.GetOffsetItem<Offset_DAW_FI_BER>().anzFiWeg] = true;
+				fa.dawFiBer = fiBer;
+			});
+			var off = data.OffsetManager;
+
+			// waiters: 1 plain, 2 cashier, 3 stock; waiter 1 sells PLU 101 as PPK article
+			string[] names = { "Anna", "Bert", "Cleo" };
+			for (int i = 0; i < names.Length; i++)
+			{
+				MemKeR ke = data.MemKeR;
+				ke.CurrentRecord = i;
+				ke.kePrg_name_str = names[i];
+				ke.keUmsT_fiWeg_bar_btr = 123.45m + i;
+				ke.keUmsM_fiWeg_bar_btr = 234.56m + i;
+				var bits = ke.kePrg_bits;
+				bits[off.GetOffsetItem<Offset_KE_PRG_BITS>().kassier] = i == 1;
+				bits[off.GetOffsetItem<Offset_KE_PRG_BITS>().lager] = i == 2;
+				ke.kePrg_bits = bits;
+			}
+			data.MemKeR.CurrentRecord = 0;
+			var af = data.MemKeR.kePrg_af;
+			af[off.GetOffsetItem<Offset_KE_PRG_AF>().ppk] = true;
+			data.MemKeR.kePrg_af = af;
+
+			// tables 5 (occupied) and 6 (free), rooms 7 (occupied) and 8 (free)
+			int[] numbers = { 5, 6, 7, 8 };
+			for (int i = 0; i < numbers.Length; i++)
+			{
+				MemTiR ti = data.MemTiR;
+				ti.CurrentRecord = i;
+				ti.tiNr = numbers[i];
+				ti.aktKe = 1;
+				var bits = ti.bits;
+				bits[off.GetOffsetItem<Offset_TI_BITS>().zimmer] = i >= 2;
+				bits[off.GetOffsetItem<Offset_TI_BITS>().belegt] = i % 2 == 0;
+				ti.bits = bits;
+				ti.Set_umsFkt12(0, i == 0 ? 12.34m : 56.78m);
+				ti.umsGastT_btr = 20m + i;
+				ti.umsGastT_anz = 2m;
+				ti.umsGastM_btr = 200m + i;
+				ti.umsGastM_anz = 4m;
+			}
+
+			// product group 1, article 101
+			data.MemWgF.CurrentRecord = 0;
+			data.MemWgF.fkt = 1;
+			MemWgR wg = data.MemWgR;
+			wg.CurrentRecord = 0;
+			wg.text1_str = "Getraenke";
+			wg.ums1T_btr = 45.6m;
+			wg.ums1M_btr = 456.7m;
+			wg.bestell = 10m;
+			wg.lager = 4m;
+			MemPluF pluF = data.MemPluF;
+			pluF.CurrentRecord = 0;
+			pluF.pluNr = 101;
+			pluF.pluZielWg = 1;
+			var pluBits = pluF.bits;
+			pluBits[off.GetOffsetItem<Offset_PLU_BITS>().ppk] = true;
+			pluF.bits = pluBits;
+			MemPluR plu = data.MemPluR;
+			plu.CurrentRecord = 0;
+			plu.text1_str = "Bier";
+			plu.ums1T_btr = 7.5m;
+			plu.ums1M_btr = 75.25m;
+			plu.bestell = 12m;
+			plu.lager = 3m;
+			MemPpkR ppk = data.MemPpkR;
+			ppk.CurrentRecord = 0;
+			ppk.umsT_btr = 3.75m;
+			ppk.umsM_btr = 37.75m;
+
+			// register totals, time zone, main group, GT counter
+			for (int i = 0; i < aplAnz; i++)
+			{
+				data.MemAplR.CurrentRecord = i;
+				data.MemAplR.umsT_fiWeg_bar_btr = 1234.56m;
+				data.MemAplR.umsM_fiWeg_bar_btr = 9876.54m;
+			}
+			data.MemZeitFrqR.CurrentRecord = 0;
+			data.MemZeitFrqR.Set_umsT_btr(3, 88.8m);
+			data.MemZeitFrqR.Set_umsT_anz(3, 4m);
+			data.MemZeitFrqR.Set_umsM_btr(3, 888.8m);
+			data.MemZeitFrqR.Set_umsM_anz(3, 40m);
+			data.MemHgR.CurrentRecord = 0;
+			data.MemHgR.Set_umsT_btr(0, 66.6m);
+			data.MemHgR.Set_umsM_btr(0, 666.6m);
+			data.MemRa.CurrentRecord = 0;
+			data.MemRa.Set_gt31gt(0, 31.31m);
+			return RegisterImage.Load(RegisterImage.ToBytes(data));
+		}
+
+		/// <summary>The parameters the selector would make for a generator: its full range.</summary>
+		static ReportGeneratorParams Params(ReportGeneratorType type, ReportDataType mode)
+		{
+			ReportGeneratorDesc desc = Generators[type].Value.GeneratorDesc;
+			return new ReportGeneratorParams
+			{
+				RptGeneratorType = type,
+				RptDataType = mode,
+				RptFrom = desc.RptFrom,
+				RptTo = desc.RptTo,
+				ReceiveTime = new DateTime(2024, 3, 5, 22, 10, 0),
+				TargetTime = new DateTime(2024, 3, 5, 22, 10, 0),
+			};
+		}
+
+		/// <summary>Whether a row of the report holds the value (a text within a text field).</summary>
+		static bool RowsHold(ReportDataEntry entry, object value)
+		{
+			return entry.GetViewEntries().Any(row => row.GetType().GetProperties().Any(p =>
+			{
+				object v = p.GetValue(row, null);
+				return value is string ? v is string && ((string)v).Contains((string)value) : value.Equals(v);
+			}));
+		}
+
+		/// <summary>Whether the rendered layout shows the value (numbers as the layouts format them).</summary>
+		static bool RenderHolds(string rendered, object value)
+		{
+			if (value is decimal)
+				return rendered.Contains("\"" + ((decimal)value).ToString("N2", CultureInfo.InvariantCulture) + "\"");
+			if (value is int)
+				return rendered.Contains("\"" + value + "\"");
+			return rendered.Contains((string)value);
+		}
+
+		/// <summary>The report bound to its layout as the preview and print do, rendered as text.</summary>
+		static string Render(ReportGeneratorParams p)
+		{
+			var report = new Microsoft.Reporting.WinForms.LocalReport();
+			new ReportBinding(report).AddDataSource(p);
+			using (var export = new ReportExport(report))
+			{
+				ReportExport.StreamContext[] streams = export.ExportToExcel();
+				Assert.Empty(export.Warnings);
+				return new StreamReader(streams[0].Stream).ReadToEnd();
+			}
+		}
+
+		// What each report shows of the image: report number -> values its rows must hold.
+		static readonly Dictionary<int, object[]> Expected = new Dictionary<int, object[]>
+		{
+			{ 1500, new object[] { 5, 6, 12.34m, "Anna" } },
+			{ 1600, new object[] { 5, 12.34m } },
+			{ 1700, new object[] { 5, 12.34m, "Anna" } },
+			{ 1800, new object[] { 6, "Anna" } },
+			{ 1900, new object[] { 5, 12.34m } },
+			{ 2500, new object[] { 7, 8, 56.78m } },
+			{ 2600, new object[] { 7, 56.78m } },
+			{ 2700, new object[] { 7, 56.78m, "Anna" } },
+			{ 2800, new object[] { 8, "Anna" } },
+			{ 2900, new object[] { 7, 56.78m } },
+			{ 3101, new object[] { 5, 20m } },
+			{ 3102, new object[] { 5, 200m } },
+			{ 4101, new object[] { 7, 22m } },
+			{ 4102, new object[] { 7, 202m } },
+			{ 5101, new object[] { "Anna", 123.45m } },
+			{ 5102, new object[] { "Anna", 234.56m } },
+			{ 6101, new object[] { "Bert", 124.45m } },
+			{ 6102, new object[] { "Bert", 235.56m } },
+			{ 7101, new object[] { "Cleo", 125.45m } },
+			{ 7102, new object[] { "Cleo", 236.56m } },
+			{ 8101, new object[] { "Getraenke", 45.6m } },
+			{ 8102, new object[] { "Getraenke", 456.7m } },
+			{ 8200, new object[] { "Getraenke", 10m } },
+			{ 9101, new object[] { "Bier", 7.5m } },
+			{ 9102, new object[] { "Bier", 75.25m } },
+			{ 9200, new object[] { "Bier", 12m } },
+			{ 9301, new object[] { "Bier", 7.5m } },
+			{ 9302, new object[] { "Bier", 75.25m } },
+			{ 9401, new object[] { "Anna", "Bier", 3.75m } },
+			{ 9402, new object[] { "Anna", "Bier", 37.75m } },
+			{ 10001, new object[] { 1234.56m } },
+			{ 10002, new object[] { 9876.54m } },
+			{ 10041, new object[] { 2469.12m } },
+			{ 10042, new object[] { 19753.08m } },
+			{ 10401, new object[] { 2469.12m } },
+			{ 10402, new object[] { 19753.08m } },
+			{ 11001, new object[] { 88.8m } },
+			{ 11002, new object[] { 888.8m } },
+			{ 12001, new object[] { 66.6m } },
+			{ 12002, new object[] { 666.6m } },
+			{ 13003, new object[0] },
+			{ 14001, new object[0] },
+			{ 15002, new object[] { "GT-1", 31.31m } },
+		};
+
+		[Fact]
+		public void EveryReportOfTheRegistryGeneratesTheImagesValuesAndItsLayoutShowsThem()
+		{
+			DataAccessors data = Image(2);
+			var missing = new List<string>();
+			CultureInfo culture = CultureInfo.CurrentCulture;
+			System.Threading.Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+			try
+			{
+				for (int i = 0; i < Generators.Count; i++)
+				{
+					var pair = Generators[i];
+					int number = pair.Value.GeneratorDesc.RptNumber;
+					// the chain entries and report 100 produce no report (as written)
+					if (!Expected.ContainsKey(number))
+						continue;
+					ReportGeneratorParams p = Params(pair.Key, ReportDataType.X);
+					Assert.True(Generators.CanGenerate(data, p), number + " refused");
+					p.DataEntry = Generators.Generate(data, p);
+					Assert.Equal(number, p.DataEntry.RptNumber);
+					Assert.StartsWith("X " + number + " - ", p.DataEntry.RptDesc);
+					string rendered = Render(p);
+					Assert.Contains(p.DataEntry.RptDesc.Trim(), rendered);
+					foreach (object value in Expected[number])
+					{
+						if (!RowsHold(p.DataEntry, value))
+							missing.Add(number + ": " + value);
+						else if (!RenderHolds(rendered, value))
+							missing.Add(number + " layout: " + value);
+					}
+				}
+			}
+			finally
+			{
+				System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+			}
+			Assert.Equal(string.Empty, string.Join(", ", missing));
+			Assert.Equal(43, Expected.Count);
+		}
+	}
+}
