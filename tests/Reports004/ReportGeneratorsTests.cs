@@ -273,5 +273,106 @@ namespace Tests
 			Assert.Equal(string.Empty, string.Join(", ", missing));
 			Assert.Equal(43, Expected.Count);
 		}
+
+		[Fact]
+		public void ZRunOfTheDayReportsClearsTheDayTotalsItReportedAndKeepsTheMonth()
+		{
+			DataAccessors data = Image(1);
+			var run = new[] { ReportGeneratorType.X_Bediener, ReportGeneratorType.X_Betreiber, ReportGeneratorType.X_Store,
+				ReportGeneratorType.Rpt8101, ReportGeneratorType.Rpt9101, ReportGeneratorType.Rpt10001 };
+			var reports = run.Select(type => Params(type, ReportDataType.ReceiptEod)).ToList();
+			// as Reporter does: generate every report, then clear what each may clear
+			foreach (ReportGeneratorParams p in reports)
+				p.DataEntry = Generators.Generate(data, p);
+			foreach (ReportGeneratorParams p in reports)
+			{
+				Assert.True(Generators.CanClearTotals(data, p), p.DataEntry.RptDesc);
+				Generators.ClearTotals(data, p);
+			}
+			Assert.True(RowsHold(reports[0].DataEntry, 123.45m));
+			Assert.Equal("Summen gelöscht", reports[0].DataEntry.RptRem);
+			Assert.True(RowsHold(reports[5].DataEntry, 1234.56m));
+
+			data = RegisterImage.Load(RegisterImage.ToBytes(data));
+			for (int i = 0; i < 3; i++)
+			{
+				data.MemKeR.CurrentRecord = i;
+				Assert.Equal(0m, data.MemKeR.keUmsT_fiWeg_bar_btr);
+				Assert.Equal(234.56m + i, data.MemKeR.keUmsM_fiWeg_bar_btr);
+			}
+			data.MemWgR.CurrentRecord = 0;
+			Assert.Equal(0m, data.MemWgR.ums1T_btr);
+			Assert.Equal(456.7m, data.MemWgR.ums1M_btr);
+			data.MemPluR.CurrentRecord = 0;
+			Assert.Equal(0m, data.MemPluR.ums1T_btr);
+			Assert.Equal(75.25m, data.MemPluR.ums1M_btr);
+			data.MemAplR.CurrentRecord = 0;
+			Assert.Equal(0m, data.MemAplR.umsT_fiWeg_bar_btr);
+			Assert.Equal(9876.54m, data.MemAplR.umsM_fiWeg_bar_btr);
+		}
+
+		[Fact]
+		public void XRunNeverClearsTotals()
+		{
+			DataAccessors data = Image(1);
+			ReportGeneratorParams p = Params(ReportGeneratorType.X_Bediener, ReportDataType.MOD);
+			p.DataEntry = Generators.Generate(data, p);
+			Assert.False(Generators.CanClearTotals(data, p));
+			Assert.Throws<InvalidOperationException>(() => Generators.ClearTotals(data, p));
+			data.MemKeR.CurrentRecord = 0;
+			Assert.Equal(123.45m, data.MemKeR.keUmsT_fiWeg_bar_btr);
+			Assert.Null(p.DataEntry.RptRem);
+		}
+
+		[Fact]
+		public void EveryReportExportedToXmlReadsBack()
+		{
+			DataAccessors data = Image(2);
+			string file = Path.GetTempFileName();
+			try
+			{
+				for (int i = 0; i < Generators.Count; i++)
+				{
+					var pair = Generators[i];
+					if (!Expected.ContainsKey(pair.Value.GeneratorDesc.RptNumber))
+						continue;
+					ReportDataEntry entry = Generators.Generate(data, Params(pair.Key, ReportDataType.X));
+					ReportDataEntry.WriteToXml(entry, file);
+					ReportDataEntry read = ReportDataEntry.ReadFromXml(file);
+					Assert.IsType(entry.GetType(), read);
+					Assert.Equal(Flatten(entry), Flatten(read));
+				}
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		static string Flatten(ReportDataEntry entry)
+		{
+			return string.Join("|", entry.GetViewEntries().SelectMany(row => row.GetType().GetProperties()
+				.Select(p => Convert.ToString(p.GetValue(row, null), CultureInfo.InvariantCulture))));
+		}
+
+		[Fact]
+		public void WaiterReportTakesTheBelgianInputsOfItsWaiters()
+		{
+			DataAccessors data = Image(1);
+			ReportGeneratorParams p = Params(ReportGeneratorType.FinishReportImage, ReportDataType.Z);
+			var entry = (RptDataEntry510x)Generators.Generate(data, p,
+				new ReportOptionalInfo("BelgienWaiterLog", "Protokoll"),
+				new ReportOptionalInfo("BelgienBedienerData", new List<BelgienBedienerData> { new BelgienBedienerData(1, "BE0123", "05/03/2024 08:00", "05/03/2024 21:55") }));
+			Assert.True(entry.IsBelgien);
+			Assert.Equal("Protokoll", entry.BelgienLog);
+			KeBediener anna = entry.KeBedienerItems.Single(b => b.Bediener.EndsWith("Anna"));
+			Assert.Equal("BE0123", anna.BelgienTaxNumber);
+			Assert.Equal("05/03/2024 21:55", anna.BelgienLastReceiptDate);
+			Assert.All(entry.GetViewEntries().Cast<RptViewEntry510x>().Where(row => row.Bediener == anna.Bediener),
+				row => Assert.Equal("BE0123", row.BelgienTaxNumber));
+
+			// without the Belgian files the same report is a plain one
+			Assert.False(((RptDataEntry510x)Generators.Generate(data, p)).IsBelgien);
+		}
 	}
 }
