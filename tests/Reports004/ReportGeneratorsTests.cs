@@ -374,5 +374,35 @@ namespace Tests
 			// without the Belgian files the same report is a plain one
 			Assert.False(((RptDataEntry510x)Generators.Generate(data, p)).IsBelgien);
 		}
+
+		[Fact]
+		public void TopasExportWritesTheMasterFilesAndTheDaysGrossRevenue()
+		{
+			DataAccessors data = Image(1);
+			ReportGeneratorParams p = Params(ReportGeneratorType.TopasExport, ReportDataType.Z);
+			p.DataEntry = Generators.Generate(data, p);
+			p.BusinessDate = new DateTime(2024, 3, 5);
+			string root = Path.Combine(Path.GetTempPath(), "topas" + Guid.NewGuid().ToString("N"));
+			try
+			{
+				var export = new TopasExport(data);
+				export.ExportToFiles(root, " Filiale/1 ", p.BusinessDate, p);
+				string store = Path.Combine(root, "Filiale_1");
+				Assert.Contains("Filiale_1|101|Bier|1|", File.ReadAllText(Path.Combine(store, "P", "MIMASTER.TXT")));
+				Assert.Contains("101|3.00|12.00|", File.ReadAllText(Path.Combine(store, "P", "PLUSTOCK.TXT")));
+				Assert.True(File.Exists(Path.Combine(store, "P", "_TSYSTEM.TXT")));
+				Assert.True(File.Exists(Path.Combine(store, "P", "_TCURREN.TXT")));
+				string day = Path.Combine(store, "Z", "20240305");
+				Assert.Contains("1234.56", File.ReadAllText(Path.Combine(day, "10001_001.xls")));
+				// a second export of the day keeps the first
+				export.ExportToFiles(root, " Filiale/1 ", p.BusinessDate, p);
+				Assert.True(File.Exists(Path.Combine(day, "10001_002.xls")));
+			}
+			finally
+			{
+				if (Directory.Exists(root))
+					Directory.Delete(root, true);
+			}
+		}
 	}
 }

@@ -142,8 +142,8 @@ namespace ObneDex.Reports.Common
         }
 
         /// <summary>
-        /// One line per article (number 0 left out): store, number, both texts, target group,
-        /// prices 1 to 3 and the order unit, which falls back to the target group's when the
+        /// One line per article (number 0 left out): store, number, text, target group,
+        /// prices 1 to 3 (0 for a level the register does not keep) and the order unit, which falls back to the target group's when the
         /// article has none.
         /// </summary>
         protected void ExportToPMimaster(string path, Encoding encoding, string storeId, string digitsFormatNks,
@@ -159,15 +159,16 @@ namespace ObneDex.Reports.Common
                     continue;
                 }
                 var wgNr = (int)memPluF.pluZielWg;
-                var bme = memPluF.bme;
-                if (bme == 0.0M && 0 < wgNr && wgNr <= memWgF.Anz)
+                // Order units exist only when the register keeps stock.
+                var bme = memPluF.bme_IsNull ? 0.0M : memPluF.bme;
+                if (bme == 0.0M && 0 < wgNr && wgNr <= memWgF.Anz && !memWgF.bme_IsNull)
                 {
                     memWgF.CurrentRecord = wgNr - 1;
                     bme = memWgF.bme;
                 }
-                sb.AppendFormat("{0}|{1}|{2}|{3}|{4}|", storeId, memPluF.pluNr,
-                    ReportText.Normalize(memPluR.text1_str), ReportText.Normalize(memPluR.text2_str), wgNr);
-                foreach (var value in new[] { memPluR.preis1, memPluR.preis2, memPluR.preis3, bme })
+                sb.AppendFormat("{0}|{1}|{2}|{3}|", storeId, memPluF.pluNr, ReportText.Normalize(memPluR.text1_str), wgNr);
+                foreach (var value in new[] { memPluR.preis1,
+                    memPluR.preis2_IsNull ? 0.0M : memPluR.preis2, memPluR.preis3_IsNull ? 0.0M : memPluR.preis3, bme })
                 {
                     sb.Append(ReportText.NormalizeComma(String.Format("{0:" + digitsFormatNks + "}|", value)));
                 }
@@ -217,7 +218,7 @@ namespace ObneDex.Reports.Common
                 }
                 sb.AppendFormat("{0}|", memPluF.pluNr);
                 sb.Append(ReportText.NormalizeComma(String.Format("{0:" + digitsFormatNks + "}|{1:" + digitsFormatNks + "}|\r\n",
-                    memPluR.lager, memPluR.bestell)));
+                    memPluR.lager_IsNull ? 0.0M : memPluR.lager, memPluR.bestell_IsNull ? 0.0M : memPluR.bestell)));
             }
             File.WriteAllText(path, sb.ToString(), encoding);
         }
