@@ -134,6 +134,7 @@ namespace Tests
 			data.MemHgR.Set_umsT_btr(0, 66.6m);
 			data.MemHgR.Set_umsM_btr(0, 666.6m);
 			data.MemRa.CurrentRecord = 0;
+			data.MemRa.kaNr = 1;
 			data.MemRa.Set_gt31gt(0, 31.31m);
 			return RegisterImage.Load(RegisterImage.ToBytes(data));
 		}

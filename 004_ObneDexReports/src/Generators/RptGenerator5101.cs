@@ -143,6 +143,8 @@ namespace ObneDex.Reports.Generators
 
             // Belgian fiscal inputs
             List<BelgienBedienerData> belgienBedienerData = AddOptional(result, optional);
+            // The journal control time of this register's own record, as RptGenerator14001 reads it.
+            accessors.MemAplR.CurrentRecord = accessors.MemRa.kaNr - 1;
             var lastReport = accessors.MemAplR.jourKontr.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
 
             // Lade Setup
