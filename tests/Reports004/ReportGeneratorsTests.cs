@@ -405,5 +405,61 @@ namespace Tests
 					Directory.Delete(root, true);
 			}
 		}
+
+		[Theory]
+		[InlineData(ImageOutputFormat.BMP)]
+		[InlineData(ImageOutputFormat.Gif)]
+		public void ReportPrintsOnePagePerRenderedImage(ImageOutputFormat format)
+		{
+			ReportGeneratorParams p = Params(ReportGeneratorType.X_Bediener, ReportDataType.X);
+			p.DataEntry = Generators.Generate(Image(1), p);
+			var report = new Microsoft.Reporting.WinForms.LocalReport();
+			new ReportBinding(report).AddDataSource(p);
+			int pages = 0;
+			using (var document = new ReportPrintDocument { LocalReport = report, OutputFormat = format })
+			{
+				document.PrintController = new System.Drawing.Printing.PreviewPrintController();
+				document.EndPrint += (s, e) => pages = ((System.Drawing.Printing.PreviewPrintController)document.PrintController).GetPreviewPageInfo().Length;
+				document.Print();
+			}
+			Assert.True(pages > 1, pages + " pages");
+		}
+
+		/// <summary>
+		/// The names the Reports pane (003) uses reach the report they stand for through the
+		/// positional registry, and the data types it sets are the modes that decide X and Z.
+		/// </summary>
+		[Theory]
+		[InlineData(ReportGeneratorType.Z_Personal3, 2700)]
+		[InlineData(ReportGeneratorType.X_Bediener, 5101)]
+		[InlineData(ReportGeneratorType.ProKassenReport, 6101)]
+		[InlineData(ReportGeneratorType.ProKellnerReport, 7101)]
+		[InlineData(ReportGeneratorType.EodTypeEodFi, 8102)]
+		[InlineData(ReportGeneratorType.PluVerkaufsReport, 9101)]
+		[InlineData(ReportGeneratorType.X_Getraenke, 9402)]
+		[InlineData(ReportGeneratorType.WORKSTATION_BRUTTOUMSATZ, 10001)]
+		[InlineData(ReportGeneratorType.Z_MehrwertStSaetze, 10041)]
+		[InlineData(ReportGeneratorType.Gib, 10401)]
+		[InlineData(ReportGeneratorType.Z_Bonus, 15002)]
+		public void PaneNamesReachTheirReports(ReportGeneratorType name, int number)
+		{
+			Assert.Equal(number, Generators[name].Value.GeneratorDesc.RptNumber);
+		}
+
+		[Fact]
+		public void PaneDataTypesAreTheModesOfTheReports()
+		{
+			DataAccessors data = Image(1);
+			ReportGeneratorParams p = Params(ReportGeneratorType.Rpt10001, ReportDataType.FiscalCompactReport);
+			Assert.True(Generators.CanClearTotals(data, p));
+			p.RptDataType = ReportDataType.ReceiptInter;
+			Assert.Equal("X", p.GetReportModeString());
+			Assert.False(Generators.CanClearTotals(data, p));
+			// a Z series cannot hold an X-only report
+			Assert.False(Generators.CanGenerate(data, Params(ReportGeneratorType.Rpt1500, ReportDataType.ReceiptEod)));
+			// no mode: no report
+			p.RptDataType = ReportDataType.NotSpecific;
+			Assert.False(Generators.CanGenerate(data, p));
+		}
 	}
 }
