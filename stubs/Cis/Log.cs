@@ -53,7 +53,7 @@ namespace Cis
         public static void Status(params object[] args)
         {
             var texts = (args ?? new object[0]).Select(a => Convert.ToString(a)).ToArray();
-            Write("STATUS", args);
+            if (texts.Any(t => !string.IsNullOrEmpty(t))) Write("STATUS", args);
             var h = YieldStatusInfo;
             if (h != null) h(null, new LogEventArgs(texts));
         }
