@@ -3,8 +3,8 @@
 // register memory image (cmos.raw, the layout of 001's StreamFormatter).
 //   mono Register.exe <port> <image file> [<files folder>]
 // The files folder (default: none) holds what the register keeps beside its memory: POS tables (*.DBF)
-// and fiscal files, sent along with the report data and the data backup, and the fiscal USB stick
-// (subfolder "usb") for the USB archive requests.
+// and fiscal files, sent along with the report data and the data backup. Its subfolders "fiscal" (the
+// fiscal store) and "usb" (the USB stick) are kept by Fiscal.cs (beside the image without a files folder).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -21,7 +21,7 @@ using GalleMex.Offset;
 
 namespace Register
 {
-	public class Register
+	public partial class Register
 	{
 		static readonly Encoding Ansi = Encoding.GetEncoding(1252);
 
@@ -33,7 +33,7 @@ namespace Register
 		public Register(string imageFile, string filesFolder)
 		{
 			_imageFile = Path.GetFullPath(imageFile);
-			_filesFolder = filesFolder == null ? null : Path.GetFullPath(filesFolder);
+			_filesFolder = filesFolder == null ? null : Path.GetFullPath(filesFolder).TrimEnd('/', '\\');
 		}
 
 		public static int Main(string[] args)
@@ -113,6 +113,8 @@ namespace Register
 				case "cashup":	// cashing up the waiters' open amounts; the image keeps no separate open amounts
 					return ReportList(lines, 50, (n, from, to) => true);
 				case "zlist":
+					if (lines.Skip(1).Any(l => l.Trim().Length > 0))
+						RecordZ(lines);
 					return ReportList(lines, 60, ClearTotals);
 				case "reports":
 					return param("version") == "simple" ? File.ReadAllBytes(_imageFile) : ReportArchive();
@@ -126,12 +128,21 @@ namespace Register
 				case "daup":
 				case "soup":	// kept beside the image, as the register keeps an update until it installs it
 					int start = Ansi.GetString(body).IndexOf("\n\n", StringComparison.Ordinal) + 2;
-					File.WriteAllBytes(_imageFile + "." + command + (param("dbname") != null ? "." + param("dbname") + ".ino" : ".bin"), body.Skip(start).ToArray());
+					byte[] update = body.Skip(start).ToArray();
+					File.WriteAllBytes(_imageFile + "." + command + (param("dbname") != null ? "." + param("dbname") + ".ino" : ".bin"), update);
+					if (command == "daup")
+						RecordDataUpdate(param("dbname"), update);
 					return "0 Ok";
 				case "savelog":
 					return Ansi.GetBytes(string.Join("\r\n", _log) + "\r\n");
 				case "assignkey":
 					return "90 Ok";
+				case "usb":
+					return UsbArchive();
+				case "fiscalFileList":
+					return FiscalFileList();
+				case "fiscalFile":
+					return FiscalFile(Ansi.GetString(body));
 			}
 			return null;
 		}
