@@ -461,5 +461,22 @@ namespace Tests
 			p.RptDataType = ReportDataType.NotSpecific;
 			Assert.False(Generators.CanGenerate(data, p));
 		}
+
+		[Fact]
+		public void WaiterReportAppendsTheOpenTablesOfEachWaiterWhenSetUpTo()
+		{
+			DataAccessors data = Image(1);
+			ReportGeneratorParams p = Params(ReportGeneratorType.Rpt5101, ReportDataType.X);
+			Func<KeBediener> anna = () => ((RptDataEntry510x)Generators.Generate(data, p)).KeBedienerItems.Single(b => b.Bediener.EndsWith("Anna"));
+			Assert.Null(anna().KeTischAllgItems);
+
+			var ber = data.MemFa.dawAllgBer;
+			ber[data.OffsetManager.GetOffsetItem<Offset_DAW_BER>().tiBerAnhKeBer] = true;
+			data.MemFa.dawAllgBer = ber;
+			// the occupied table 5, not the free table 6 nor the occupied room 7
+			TischAllg table = Assert.Single(anna().KeTischAllgItems);
+			Assert.Equal(5, table.TischNr);
+			Assert.Equal(12.34m, table.SaldoUms);
+		}
 	}
 }
