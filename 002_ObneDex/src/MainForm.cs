@@ -14,7 +14,6 @@ using Cis.Cistalk;
 using Cis.Configuration;
 using Cis.Cmd;
 using Cis.Windows.Forms;
-using Cis.Data;
 using GalleMex;
 using TD.SandBar;
 using ObneDex.Common;

@@ -263,7 +263,7 @@ namespace ObneDex.Cmd {
                 if(renameBackupFile) {
                     // Unattended runs skip the dialog and use the store-name path as it is.
                     if(!Scheduler.TaskRunning) {
-                        Cis.Windows.Forms.SaveFileDialogForm dlg = new Cis.Windows.Forms.SaveFileDialogForm();
+                        SaveFileDialogForm dlg = new SaveFileDialogForm();
 
                         dlg.FileName = archiveFile;
 

@@ -20,7 +20,7 @@ namespace ObneDex.Common
     public AboutBox()
     {
       InitializeComponent();
-      logoPictureBox.Image = Properties.Resources.obnedex;
+      logoPictureBox.Image = Properties.Resources.obnedex.ToBitmap();
       productLabel.Text = AssemblyAttributes.Product;
       versionLabel.Text = Properties.Resources.strVersionInfo + AssemblyAttributes.Version;
       copyrightLabel.Text = AssemblyAttributes.Copyright;
