@@ -27,7 +27,6 @@ namespace Register
 
 		readonly string _imageFile, _filesFolder;
 		readonly List<string> _log = new List<string>();
-		bool _locked;
 		TimeSpan _clock = TimeSpan.Zero;
 
 		public Register(string imageFile, string filesFolder)
@@ -98,13 +97,11 @@ namespace Register
 				case "version":
 					return string.Format("software {0}\r\n", Revision());
 				case "status":
-					return Status();
-				case "lock":
-					_locked = true;
-					return Status();
+					return Status(30);
+				case "lock":	// one program at a time: the lock always succeeds
+					return Status(30);
 				case "unlock":
-					_locked = false;
-					return "40 Ok";
+					return Status(40);
 				case "getdatetime":
 					return (DateTime.Now + _clock).ToString("yyyy-MM-dd\nHH:mm:ss", CultureInfo.InvariantCulture);
 				case "setdatetime":
@@ -163,13 +160,13 @@ namespace Register
 			return BufferConverter.GetUInt32(head, 0, true);
 		}
 
-		/// <summary>"30,aplanz,open tables,...;kanr,key,state;..." with one group per workstation of the image.</summary>
-		string Status()
+		/// <summary>"&lt;code&gt;,aplanz,open tables,...;kanr,key,state;..." with one group per workstation of the image.</summary>
+		string Status(int code)
 		{
 			DataAccessors data = Load();
 			data.MemFa.CurrentRecord = 0;
 			int workstations = Math.Max(1, (int)data.MemFa.aplAnz);
-			StringBuilder sb = new StringBuilder(string.Format("30,{0},0,0,0,0,0,0", workstations));
+			StringBuilder sb = new StringBuilder(string.Format("{0},{1},0,0,0,0,0,0", code, workstations));
 			for (int i = 1; i <= workstations; i++)
 				sb.AppendFormat(";{0},1,0", i);
 			return sb.ToString();
