@@ -436,7 +436,7 @@ namespace Divelements.SandGrid
 				if (cell.Right < line.X || cell.Left > line.Right) continue;
 				bool paintSel = sel;
 				var fore = paintSel ? selFore : ForeColor;
-				var tr = Rectangle.Inflate(cell, -4, 0);
+				var tr = Rectangle.Inflate(cell, -3, 0);
 				var img = row.CellImage(c);
 				object value = row.GetCellValue(c);
 				var bc = c as GridBooleanColumn;
