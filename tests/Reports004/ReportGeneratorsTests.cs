@@ -5,7 +5,9 @@ using System.IO;
 using System.Linq;
 using GalleMex.Accessor;
 using GalleMex.Accessor.Impl;
+using GalleMex.Helper;
 using GalleMex.Offset.Impl;
+using ObneDex.Reports;
 using ObneDex.Reports.Common;
 using ObneDex.Reports.Generators;
 using ObneDex.Reports.Model;
@@ -14,13 +16,13 @@ using Xunit;
 namespace Tests
 {
 	/// <summary>
-	/// The reports of 004 generated as the Reports pane does (ReportPresenter: one static
-	/// ReportGenerators, Generate/CanClearTotals/ClearTotals per ReportGeneratorParams) on the
-	/// accessors of a register image written and loaded again through 001's code.
+	/// The reports of 004 generated as the Reports pane does: ReportPresenter loads a register
+	/// image (cmos.raw, written through 001's code) and generates each ReportGeneratorParams;
+	/// a Z run then clears through the presenter's static ReportGenerators as Reporter does.
 	/// </summary>
 	public class ReportGeneratorsTests
 	{
-		static readonly ReportGenerators Generators = new ReportGenerators();
+		static readonly ReportGenerators Generators = ReportPresenter.ReportGenerators;
 
 		public ReportGeneratorsTests()
 		{
@@ -31,7 +33,7 @@ namespace Tests
 		/// An image with one value of each kind the reports read. aplAnz 2 lets the group and
 		/// combined financial reports run; 1 lets the single register's report clear its totals.
 		/// </summary>
-		static DataAccessors Image(int aplAnz)
+		static ReportPresenter Image(int aplAnz)
 		{
 			DataAccessors data = RegisterImage.Create(2, 2, fa =>
 			{
@@ -136,7 +138,26 @@ namespace Tests
 			data.MemRa.CurrentRecord = 0;
 			data.MemRa.kaNr = 1;
 			data.MemRa.Set_gt31gt(0, 31.31m);
-			return RegisterImage.Load(RegisterImage.ToBytes(data));
+			return Load(RegisterImage.ToBytes(data));
+		}
+
+		/// <summary>A presenter with the image loaded from its .raw file, as Reporter loads it.</summary>
+		static ReportPresenter Load(byte[] image)
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "rpt" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			try
+			{
+				string raw = Path.Combine(dir, "cmos.raw");
+				File.WriteAllBytes(raw, image);
+				var presenter = new ReportPresenter();
+				presenter.LoadAccessors(raw, dir);
+				return presenter;
+			}
+			finally
+			{
+				Directory.Delete(dir, true);
+			}
 		}
 
 		/// <summary>The parameters the selector would make for a generator: its full range.</summary>
@@ -238,7 +259,7 @@ namespace Tests
 		[Fact]
 		public void EveryReportOfTheRegistryGeneratesTheImagesValuesAndItsLayoutShowsThem()
 		{
-			DataAccessors data = Image(2);
+			ReportPresenter presenter = Image(2);
 			var missing = new List<string>();
 			CultureInfo culture = CultureInfo.CurrentCulture;
 			System.Threading.Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
@@ -252,8 +273,8 @@ namespace Tests
 					if (!Expected.ContainsKey(number))
 						continue;
 					ReportGeneratorParams p = Params(pair.Key, ReportDataType.X);
-					Assert.True(Generators.CanGenerate(data, p), number + " refused");
-					p.DataEntry = Generators.Generate(data, p);
+					Assert.True(Generators.CanGenerate(presenter.Accessors, p), number + " refused");
+					p.DataEntry = presenter.GenerateReport(p);
 					Assert.Equal(number, p.DataEntry.RptNumber);
 					Assert.StartsWith("X " + number + " - ", p.DataEntry.RptDesc);
 					string rendered = Render(p);
@@ -278,23 +299,26 @@ namespace Tests
 		[Fact]
 		public void ZRunOfTheDayReportsClearsTheDayTotalsItReportedAndKeepsTheMonth()
 		{
-			DataAccessors data = Image(1);
+			ReportPresenter presenter = Image(1);
 			var run = new[] { ReportGeneratorType.X_Bediener, ReportGeneratorType.X_Betreiber, ReportGeneratorType.X_Store,
 				ReportGeneratorType.Rpt8101, ReportGeneratorType.Rpt9101, ReportGeneratorType.Rpt10001 };
 			var reports = run.Select(type => Params(type, ReportDataType.ReceiptEod)).ToList();
 			// as Reporter does: generate every report, then clear what each may clear
 			foreach (ReportGeneratorParams p in reports)
-				p.DataEntry = Generators.Generate(data, p);
+				p.DataEntry = presenter.GenerateReport(p);
 			foreach (ReportGeneratorParams p in reports)
 			{
-				Assert.True(Generators.CanClearTotals(data, p), p.DataEntry.RptDesc);
-				Generators.ClearTotals(data, p);
+				Assert.True(Generators.CanClearTotals(presenter.Accessors, p), p.DataEntry.RptDesc);
+				Generators.ClearTotals(presenter.Accessors, p);
 			}
 			Assert.True(RowsHold(reports[0].DataEntry, 123.45m));
 			Assert.Equal("Summen gelöscht", reports[0].DataEntry.RptRem);
 			Assert.True(RowsHold(reports[5].DataEntry, 1234.56m));
 
-			data = RegisterImage.Load(RegisterImage.ToBytes(data));
+			// saved as ReportPresenter.SaveAccessors writes it, and loaded again
+			var saved = new MemoryStream();
+			new StreamFormatter(saved).Serialize(presenter.Accessors);
+			DataAccessors data = Load(saved.ToArray()).Accessors;
 			for (int i = 0; i < 3; i++)
 			{
 				data.MemKeR.CurrentRecord = i;
@@ -315,20 +339,20 @@ namespace Tests
 		[Fact]
 		public void XRunNeverClearsTotals()
 		{
-			DataAccessors data = Image(1);
+			ReportPresenter presenter = Image(1);
 			ReportGeneratorParams p = Params(ReportGeneratorType.X_Bediener, ReportDataType.MOD);
-			p.DataEntry = Generators.Generate(data, p);
-			Assert.False(Generators.CanClearTotals(data, p));
-			Assert.Throws<InvalidOperationException>(() => Generators.ClearTotals(data, p));
-			data.MemKeR.CurrentRecord = 0;
-			Assert.Equal(123.45m, data.MemKeR.keUmsT_fiWeg_bar_btr);
+			p.DataEntry = presenter.GenerateReport(p);
+			Assert.False(Generators.CanClearTotals(presenter.Accessors, p));
+			Assert.Throws<InvalidOperationException>(() => Generators.ClearTotals(presenter.Accessors, p));
+			presenter.Accessors.MemKeR.CurrentRecord = 0;
+			Assert.Equal(123.45m, presenter.Accessors.MemKeR.keUmsT_fiWeg_bar_btr);
 			Assert.Null(p.DataEntry.RptRem);
 		}
 
 		[Fact]
 		public void EveryReportExportedToXmlReadsBack()
 		{
-			DataAccessors data = Image(2);
+			ReportPresenter presenter = Image(2);
 			string file = Path.GetTempFileName();
 			try
 			{
@@ -337,7 +361,7 @@ namespace Tests
 					var pair = Generators[i];
 					if (!Expected.ContainsKey(pair.Value.GeneratorDesc.RptNumber))
 						continue;
-					ReportDataEntry entry = Generators.Generate(data, Params(pair.Key, ReportDataType.X));
+					ReportDataEntry entry = presenter.GenerateReport(Params(pair.Key, ReportDataType.X));
 					ReportDataEntry.WriteToXml(entry, file);
 					ReportDataEntry read = ReportDataEntry.ReadFromXml(file);
 					Assert.IsType(entry.GetType(), read);
@@ -359,9 +383,9 @@ namespace Tests
 		[Fact]
 		public void WaiterReportTakesTheBelgianInputsOfItsWaiters()
 		{
-			DataAccessors data = Image(1);
+			ReportPresenter presenter = Image(1);
 			ReportGeneratorParams p = Params(ReportGeneratorType.FinishReportImage, ReportDataType.Z);
-			var entry = (RptDataEntry510x)Generators.Generate(data, p,
+			var entry = (RptDataEntry510x)presenter.GenerateReport(p,
 				new ReportOptionalInfo("BelgienWaiterLog", "Protokoll"),
 				new ReportOptionalInfo("BelgienBedienerData", new List<BelgienBedienerData> { new BelgienBedienerData(1, "BE0123", "05/03/2024 08:00", "05/03/2024 21:55") }));
 			Assert.True(entry.IsBelgien);
@@ -373,20 +397,20 @@ namespace Tests
 				row => Assert.Equal("BE0123", row.BelgienTaxNumber));
 
 			// without the Belgian files the same report is a plain one
-			Assert.False(((RptDataEntry510x)Generators.Generate(data, p)).IsBelgien);
+			Assert.False(((RptDataEntry510x)presenter.GenerateReport(p)).IsBelgien);
 		}
 
 		[Fact]
 		public void TopasExportWritesTheMasterFilesAndTheDaysGrossRevenue()
 		{
-			DataAccessors data = Image(1);
+			ReportPresenter presenter = Image(1);
 			ReportGeneratorParams p = Params(ReportGeneratorType.TopasExport, ReportDataType.Z);
-			p.DataEntry = Generators.Generate(data, p);
+			p.DataEntry = presenter.GenerateReport(p);
 			p.BusinessDate = new DateTime(2024, 3, 5);
 			string root = Path.Combine(Path.GetTempPath(), "topas" + Guid.NewGuid().ToString("N"));
 			try
 			{
-				var export = new TopasExport(data);
+				var export = new TopasExport(presenter.Accessors);
 				export.ExportToFiles(root, " Filiale/1 ", p.BusinessDate, p);
 				string store = Path.Combine(root, "Filiale_1");
 				Assert.Contains("Filiale_1|101|Bier|1|", File.ReadAllText(Path.Combine(store, "P", "MIMASTER.TXT")));
@@ -412,7 +436,7 @@ namespace Tests
 		public void ReportPrintsOnePagePerRenderedImage(ImageOutputFormat format)
 		{
 			ReportGeneratorParams p = Params(ReportGeneratorType.X_Bediener, ReportDataType.X);
-			p.DataEntry = Generators.Generate(Image(1), p);
+			p.DataEntry = Image(1).GenerateReport(p);
 			var report = new Microsoft.Reporting.WinForms.LocalReport();
 			new ReportBinding(report).AddDataSource(p);
 			int pages = 0;
@@ -449,30 +473,30 @@ namespace Tests
 		[Fact]
 		public void PaneDataTypesAreTheModesOfTheReports()
 		{
-			DataAccessors data = Image(1);
+			ReportPresenter presenter = Image(1);
 			ReportGeneratorParams p = Params(ReportGeneratorType.Rpt10001, ReportDataType.FiscalCompactReport);
-			Assert.True(Generators.CanClearTotals(data, p));
+			Assert.True(Generators.CanClearTotals(presenter.Accessors, p));
 			p.RptDataType = ReportDataType.ReceiptInter;
 			Assert.Equal("X", p.GetReportModeString());
-			Assert.False(Generators.CanClearTotals(data, p));
+			Assert.False(Generators.CanClearTotals(presenter.Accessors, p));
 			// a Z series cannot hold an X-only report
-			Assert.False(Generators.CanGenerate(data, Params(ReportGeneratorType.Rpt1500, ReportDataType.ReceiptEod)));
+			Assert.False(Generators.CanGenerate(presenter.Accessors, Params(ReportGeneratorType.Rpt1500, ReportDataType.ReceiptEod)));
 			// no mode: no report
 			p.RptDataType = ReportDataType.NotSpecific;
-			Assert.False(Generators.CanGenerate(data, p));
+			Assert.False(Generators.CanGenerate(presenter.Accessors, p));
 		}
 
 		[Fact]
 		public void WaiterReportAppendsTheOpenTablesOfEachWaiterWhenSetUpTo()
 		{
-			DataAccessors data = Image(1);
+			ReportPresenter presenter = Image(1);
 			ReportGeneratorParams p = Params(ReportGeneratorType.Rpt5101, ReportDataType.X);
-			Func<KeBediener> anna = () => ((RptDataEntry510x)Generators.Generate(data, p)).KeBedienerItems.Single(b => b.Bediener.EndsWith("Anna"));
+			Func<KeBediener> anna = () => ((RptDataEntry510x)presenter.GenerateReport(p)).KeBedienerItems.Single(b => b.Bediener.EndsWith("Anna"));
 			Assert.Null(anna().KeTischAllgItems);
 
-			var ber = data.MemFa.dawAllgBer;
-			ber[data.OffsetManager.GetOffsetItem<Offset_DAW_BER>().tiBerAnhKeBer] = true;
-			data.MemFa.dawAllgBer = ber;
+			var ber = presenter.Accessors.MemFa.dawAllgBer;
+			ber[presenter.Accessors.OffsetManager.GetOffsetItem<Offset_DAW_BER>().tiBerAnhKeBer] = true;
+			presenter.Accessors.MemFa.dawAllgBer = ber;
 			// the occupied table 5, not the free table 6 nor the occupied room 7
 			TischAllg table = Assert.Single(anna().KeTischAllgItems);
 			Assert.Equal(5, table.TischNr);
