@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Cis.Cistalk;
 using ObneDex;
@@ -44,6 +45,14 @@ namespace ObneDex.Cmd
 		{
 			CultureSelector culSel = new CultureSelector();
 			culSel.ShowDialog();
+			// Under Mono the message loop outlives an Application.Exit made inside the dialog, so the
+			// restarting instance saves its settings and ends here as Program.Main would.
+			if (World.View.IsDisposed)
+			{
+				World.Settings.ModSettingsPresenter.SaveItems();
+				Cis.Configuration.Globals.AppSettings.Dispose();
+				Environment.Exit(0);
+			}
 		}
 	}
 
