@@ -123,20 +123,26 @@ namespace Cis
             lock (sync)
             {
                 pending.Add(line);
-                if (Configuration.Globals.AppSettings == null)
-                {
-                    if (pending.Count > 10000) pending.RemoveAt(0);
-                    return;
-                }
-                try
-                {
-                    string file = IoNames.EnsureFolderExistsForFilename(LogFile);
-                    File.AppendAllLines(file, pending);
-                    pending.Clear();
-                }
-                catch (IOException) { }
-                catch (UnauthorizedAccessException) { }
+                if (pending.Count > 10000) pending.RemoveAt(0);
+                Flush();
             }
+        }
+
+        static Log()
+        {
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { lock (sync) Flush(); };
+        }
+
+        static void Flush()
+        {
+            if (Configuration.Globals.AppSettings == null || pending.Count == 0) return;
+            try
+            {
+                File.AppendAllLines(IoNames.EnsureFolderExistsForFilename(LogFile), pending);
+                pending.Clear();
+            }
+            catch (IOException) { }
+            catch (UnauthorizedAccessException) { }
         }
     }
 }
