@@ -26,14 +26,14 @@ namespace Microsoft.Reporting.WinForms
 
 		// the inner control tree: viewer > frame > toolBarPanel > reportToolBar > toolStrip1
 		Panel _frame = new Panel { Name = "winRSviewer", Dock = DockStyle.Fill };
-		Panel _toolBarPanel = new Panel { Name = "toolBarPanel", Dock = DockStyle.Top, Height = 27 };
+		Panel _toolBarPanel = new Panel { Name = "toolBarPanel", Dock = DockStyle.Top, Height = 58 };
 		UserControl _toolBar = new UserControl { Name = "reportToolBar", Dock = DockStyle.Fill };
 		ToolStrip _strip = new ToolStrip { Name = "toolStrip1", Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden };
 		PagePanel _view = new PagePanel { Name = "reportPage", Dock = DockStyle.Fill, AutoScroll = true };
 		ToolStripButton _first, _previous, _next, _last, _refresh, _print, _printLayout;
 		Button _find = new Button { Name = "find", Text = "Suchen", AutoSize = true }, _findNextButton = new Button { Name = "findNext", Text = "Weiter", AutoSize = true };
-		// plain text boxes beside the strip (text boxes hosted in a ToolStrip do not show under Mono)
-		FlowLayoutPanel _inputs = new FlowLayoutPanel { Name = "toolBarInputs", Dock = DockStyle.Right, AutoSize = true, WrapContents = false };
+		// plain text boxes in a second row under the strip (text boxes hosted in a ToolStrip do not show under Mono)
+		FlowLayoutPanel _inputs = new FlowLayoutPanel { Name = "toolBarInputs", Dock = DockStyle.Bottom, Height = 31, WrapContents = false };
 		TextBox _pageBox = new TextBox { Name = "currentPage", Width = 40 }, _findBox = new TextBox { Name = "textToFind", Width = 130 };
 		ToolStripLabel _pageOf = new ToolStripLabel { Name = "totalPages" }, _status = new ToolStripLabel { Name = "status" };
 		ToolStripDropDownButton _export = new ToolStripDropDownButton("Export") { Name = "export" };
@@ -183,6 +183,7 @@ namespace Microsoft.Reporting.WinForms
 			_pageOf.Text = (_messages != null && _messages.PageOf != null ? _messages.PageOf : "von") + " " + total;
 			_first.Enabled = _previous.Enabled = _page > 0;
 			_next.Enabled = _last.Enabled = _page < total - 1;
+			_strip.PerformLayout();	// item texts changed; Mono lays the strip out only on request
 		}
 
 		#region Zoom and painting
