@@ -1426,8 +1426,9 @@ namespace ObneDex.Settings
                 fileNameColumn,
                 fileFullPathColumn
             });
-            inoDataGridView.DataMember = "InoNames";
+            // DataSource goes first: Mono clears DataMember when DataSource is set on a shown grid.
             inoDataGridView.DataSource = bindingSource;
+            inoDataGridView.DataMember = "InoNames";
         }
 
         private void BindPeripheryDataGridView(BindingSource bindingSource)
