@@ -26,6 +26,7 @@ namespace Tests
 			Environment.SetEnvironmentVariable("HOME", home);
 			Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(home, "data"));
 			Cis.Log.Unattended = true;
+			Cis.Log.Shown.Clear();
 			Cis.Configuration.Globals.AppSettings = new Cis.Configuration.AppSettings("QuaviVel", "Obrotro USB Viewer", "2.x");
 			World.Settings = Cis.Configuration.Globals.AppSettings.Load<ObneDexSettings>();
 			World.Settings.EnsureFoldersExistsForPathes();
