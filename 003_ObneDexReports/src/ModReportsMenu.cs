@@ -57,7 +57,7 @@ namespace ObneDex.Reports
 			AddHeader("Fiskal (Belgien)");
 			eFiscalViewContents = AddLink("eFiscalViewContents", "Protokoll und Datenübernahme");
 			eFiscalViewJournals = AddLink("eFiscalViewJournals", "Journale");
-			eFiscalViewReports = AddLink("eFiscalViewReports", "Berichte");
+			eFiscalViewReports = AddLink("eFiscalViewReports", "Fiskalberichte");
 			eFiscalViewChanges = AddLink("eFiscalViewChanges", "Änderungen");
 			eFiscalViewBackup = AddLink("eFiscalViewBackup", "Datensicherungen");
 
