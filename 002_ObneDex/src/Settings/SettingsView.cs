@@ -1617,8 +1617,21 @@ namespace ObneDex.Settings
 
         #region BindingSource Events
 
+        /// <summary>
+        /// Mono's related list keeps the files of the store it was first read for; naming its member
+        /// again reads the current store's files.
+        /// </summary>
+        private void BindingSource_RefreshInoNames(BindingSource bindingSource)
+        {
+            BindingSource inoNames = bindingSource.GetRelatedCurrencyManager("InoNames").List as BindingSource;
+            if (inoNames == null) return;
+            inoNames.DataMember = string.Empty;
+            inoNames.DataMember = "InoNames";
+        }
+
         private void BindingSource_PositionChanged(object sender, EventArgs e)
         {
+            BindingSource_RefreshInoNames((BindingSource)sender);
             BindingSource_ListValidate();
             BindingSource_UpdateControls();
         }
@@ -1629,6 +1642,7 @@ namespace ObneDex.Settings
             // validated again.
             if (e.ListChangedType == ListChangedType.Reset)
             {
+                BindingSource_RefreshInoNames((BindingSource)sender);
                 BindingSource_ListValidate();
             }
 
@@ -2034,6 +2048,8 @@ namespace ObneDex.Settings
 
             ModSettingsWizard modSettingsWizard = new ModSettingsWizard(storeNumber);
             modSettingsWizard.ShowDialog();
+            // As after the add button, the INO grid is refreshed for the files the wizard added.
+            if (dataGridViewBindingSource != null) dataGridViewBindingSource.ResetCurrentItem();
         }
 
         #endregion

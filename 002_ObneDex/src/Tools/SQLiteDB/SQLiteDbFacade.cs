@@ -13,6 +13,7 @@ namespace ObneDex.Tools.SQLiteDB
         real,
         text,
         blob,
+        datetime,
     }
 
     /// <summary>
@@ -23,7 +24,7 @@ namespace ObneDex.Tools.SQLiteDB
     {
         /// <summary>
         /// The SQLite column type for a .NET type: whole numbers and bool are integer, fractions
-        /// real, byte arrays blob, everything else (strings, dates) text.
+        /// real, byte arrays blob, dates datetime (read back as DateTime), everything else text.
         /// </summary>
         public static string SQLiteDataTypeAsString(Type type)
         {
@@ -46,6 +47,8 @@ namespace ObneDex.Tools.SQLiteDB
                 case TypeCode.Double:
                 case TypeCode.Decimal:
                     return SQLiteDataTypes.real.ToString();
+                case TypeCode.DateTime:
+                    return SQLiteDataTypes.datetime.ToString();
                 default:
                     return SQLiteDataTypes.text.ToString();
             }
