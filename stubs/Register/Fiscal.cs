@@ -2,6 +2,9 @@
 // register records every Z run and every received data update in its fiscal store (<files folder>/fiscal),
 // copies the store to the USB stick (<files folder>/usb) on the USB archive request and serves the stick's
 // files to the fiscal backup. Files named *.ecr are encrypted with the cipher that 003's FiscalCrypter reads.
+// Change lines (changes.ecr, inoFormat_*.ecr, inoDump_*.ecr, log.ecr) read
+// "yyyyMMdd_HHmmss|code|id|detail1|detail2|detail3|type|old value|new value|file type|version|revision|info;"
+// with the codes of 003's Fiscal/ChangeTypes; "--- null ---" stands for no value.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -9,13 +12,15 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
+using GalleMex;
 using GalleMex.Accessor;
+using GalleMex.InoCovert;
 
 namespace Register
 {
 	public partial class Register
 	{
-		const string StickId = "M 0001;";
+		const string StickId = "M 000001_20240101-000001;";
 
 		string FiscalStore { get { return Path.Combine(_filesFolder ?? Path.GetDirectoryName(_imageFile), "fiscal"); } }
 
@@ -29,10 +34,10 @@ namespace Register
 			DateTime now = DateTime.Now + _clock;
 			string folder = Path.Combine(FiscalStore, "fs" + Stamp(now));
 			Directory.CreateDirectory(folder);
-			File.WriteAllBytes(Path.Combine(folder, "reports.tar.gz"), Archive(true, dir => File.Copy(_imageFile, Path.Combine(dir, "cmos.raw"))));
+			File.WriteAllBytes(Path.Combine(folder, Stamp(now) + "_reports.tar.gz"), Archive(true, dir => File.Copy(_imageFile, Path.Combine(dir, "cmos.raw"))));
 			List<string> reports = lines.Skip(1).Select(l => l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)).Where(n => n.Length == 3)
 				.Select(n => string.Format("{0}|{1}|{2}|{3};", Stamp(now), n[0], n[1], n[2])).ToList();
-			WriteEncrypted(Path.Combine(folder, "reportInfo.ecr"), string.Join("\r\n", reports) + "\r\n");
+			WriteEncrypted(Path.Combine(folder, Stamp(now) + "_reportInfo.ecr"), string.Join("\r\n", reports) + "\r\n");
 
 			// the journal of the month: the Z with its reports and the register's daily totals
 			string journal = Path.Combine(FiscalStore, string.Format("journal_{0:MMyy}.ecr", now));
@@ -51,7 +56,11 @@ namespace Register
 			WriteEncrypted(journal, text.ToString());
 		}
 
-		/// <summary>A received data update: the INO in backupino and a log line (System / INO received).</summary>
+		/// <summary>
+		/// A received data update: the INO in backupino, a log line (System / INO received) and the programming
+		/// before (the image's; the first time also as the initial programming) and after (the INO's), each as
+		/// definitions (inoFormat: sizes of the tables) and data (inoDump: names and prices).
+		/// </summary>
 		void RecordDataUpdate(string dbName, byte[] ino)
 		{
 			DateTime now = DateTime.Now + _clock;
@@ -60,6 +69,84 @@ namespace Register
 			string folder = Path.Combine(FiscalStore, "fs" + Stamp(now));
 			Directory.CreateDirectory(folder);
 			WriteEncrypted(Path.Combine(folder, "log.ecr"), string.Format("{0}|110|0|2|0|0|INO|--- null ---|{1}|0|{2}|0|Daten empfangen;\r\n", Stamp(now), dbName, Revision()));
+
+			string dir = Path.Combine(Path.GetTempPath(), "register-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			try
+			{
+				File.WriteAllBytes(dir + ".ino", ino);
+				new Packager.Package(true).Decompress(dir + ".ino", dir);
+				DataArchiveEntry entry = new DataArchiveEntry(null, null) { Header = new HeaderAnalyser().AnalyseHeader(Path.Combine(dir, "cmos.bin")) };
+				entry.BuildOffsets(entry.Header);
+				entry.LoadAccessors(Path.Combine(dir, "cmos.bin"));
+				bool first = !Directory.GetFiles(FiscalStore, "*inoDump_*", SearchOption.AllDirectories).Any();
+				foreach (bool dump in new[] { false, true })
+				{
+					string kind = dump ? "inoDump_" : "inoFormat_";
+					if (first)
+						WriteEncrypted(Path.Combine(folder, kind + "init.ecr"), Programming(Load(), now, dump));
+					WriteEncrypted(Path.Combine(folder, Stamp(now) + "_" + kind + "before.ecr"), Programming(Load(), now, dump));
+					WriteEncrypted(Path.Combine(folder, Stamp(now) + "_" + kind + "after.ecr"), Programming(entry.Accessors, now, dump));
+				}
+			}
+			finally
+			{
+				Directory.Delete(dir, true);
+				File.Delete(dir + ".ino");
+			}
+		}
+
+		/// <summary>
+		/// The programming of a memory image as change lines: the definitions (POS format 200: workstations 2,
+		/// waiters 16, product groups 7, articles 17) or the data (waiter 300 / product group 400 / article 500
+		/// names, detail 1, and article prices, detail 12); the file type is 1 for definitions, 5 for data.
+		/// </summary>
+		string Programming(DataAccessors data, DateTime time, bool dump)
+		{
+			StringBuilder text = new StringBuilder();
+			Action<int, ulong, int, string, object> line = (code, id, detail, type, value) => text.AppendFormat(CultureInfo.InvariantCulture,
+				"{0}|{1}|{2}|{3}|0|0|{4}|--- null ---|{5}|{6}|{7}.{8}|{9}|INO;\r\n", Stamp(time), code, id, detail, type, value, dump ? 5 : 1,
+				data.OffsetManager.Header.SoftVerMajor, data.OffsetManager.Header.SoftVerMinor, data.OffsetManager.Header.DataRev);
+			if (!dump)
+			{
+				data.MemFa.CurrentRecord = 0;
+				line(200, 0, 2, "INT", data.MemFa.aplAnz);
+				line(200, 0, 16, "INT", data.MemFa.keAnz);
+				line(200, 0, 7, "INT", data.MemFa.wgAnz);
+				line(200, 0, 17, "INT", data.MemFa.pluAnz);
+				return text.ToString();
+			}
+			for (int i = 0; i < data.MemKeR.Anz; i++)
+			{
+				data.MemKeR.CurrentRecord = i;
+				if (data.MemKeR.kePrg_name_str.Trim().Length > 0)
+					line(300, data.MemKeR.Key, 1, "STR", data.MemKeR.kePrg_name_str.Trim());
+			}
+			for (int i = 0; i < data.MemWgR.Anz; i++)
+			{
+				data.MemWgR.CurrentRecord = i;
+				if (data.MemWgR.text1_str.Trim().Length > 0)
+					line(400, data.MemWgR.Key, 1, "STR", data.MemWgR.text1_str.Trim());
+			}
+			for (int i = 0; i < data.MemPluF.Anz && i < data.MemPluR.Anz; i++)
+			{
+				data.MemPluF.CurrentRecord = data.MemPluR.CurrentRecord = i;
+				if (data.MemPluF.pluNr == 0)
+					continue;
+				line(500, data.MemPluF.pluNr, 1, "STR", data.MemPluR.text1_str.Trim());
+				line(500, data.MemPluF.pluNr, 12, "DEC", data.MemPluR.preis1);
+			}
+			return text.ToString();
+		}
+
+		/// <summary>The register's clock set: a change line (General 701, time 1 and date 2) in the changes of a new fs folder.</summary>
+		void RecordClockChange(DateTime before, DateTime after)
+		{
+			string folder = Path.Combine(FiscalStore, "fs" + Stamp(after));
+			Directory.CreateDirectory(folder);
+			Func<int, string, string> line = (detail, format) => string.Format("{0}|701|0|{1}|0|0|STR|{2}|{3}|4|0|0|ObneDex;\r\n", Stamp(after), detail,
+				before.ToString(format, CultureInfo.InvariantCulture), after.ToString(format, CultureInfo.InvariantCulture));
+			WriteEncrypted(Path.Combine(folder, "changes.ecr"), line(1, "HH:mm:ss") + line(2, "dd.MM.yyyy"));
 		}
 
 		/// <summary>The USB archive: the fiscal store copied to the stick, with the stick's id file.</summary>

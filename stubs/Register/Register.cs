@@ -105,7 +105,9 @@ namespace Register
 				case "getdatetime":
 					return (DateTime.Now + _clock).ToString("yyyy-MM-dd\nHH:mm:ss", CultureInfo.InvariantCulture);
 				case "setdatetime":
+					DateTime before = DateTime.Now + _clock;
 					_clock = DateTime.ParseExact(lines[1] + " " + lines[2], "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) - DateTime.Now;
+					RecordClockChange(before, DateTime.Now + _clock);
 					return "0 Ok";
 				case "cashup":	// cashing up the waiters' open amounts; the image keeps no separate open amounts
 					return ReportList(lines, 50, (n, from, to) => true);

@@ -805,7 +805,8 @@ namespace ObneDex.Reports.Fiscal
             // never changed.
             string s = @"^(([a-zA-Z]\:)|(\\))(\\{1}|((\\{1})[^\\]([^/:*?<>""|]*))+)$";
             System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(s, System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Compiled);
-            return regex.IsMatch(path);
+            // Where '/' separates folders (Mono), a rooted path is valid as well.
+            return regex.IsMatch(path) || (System.IO.Path.DirectorySeparatorChar == '/' && System.IO.Path.IsPathRooted(path));
         }
         #endregion
 

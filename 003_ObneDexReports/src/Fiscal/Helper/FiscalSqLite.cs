@@ -15,7 +15,9 @@ namespace ObneDex.Reports.Fiscal.Helper
     /// </summary>
     public class FiscalSqLite
     {
-        private const string pwd = "Password = <password>;";
+        // No password: change.db is created by the program itself, and the SQLite build in use
+        // has no codec for one (sqlite3_key), so "Password=..." would make every Open fail.
+        private const string pwd = "";
         private string tempConString = string.Empty;
 
         public FiscalSqLite(string connectionString)

@@ -56,9 +56,9 @@ namespace ObneDex.Reports.Fiscal.Helper
 			}catch {
 				return false;
 			}
-			// GetFiles returns full paths, so the marker has to be compared as root plus separator
-			// plus file name.
-			if(!rootPath.EndsWith("\\")) rootPath = rootPath + "\\";
+			// GetFiles returns full paths, so the marker has to be compared as root plus the
+			// separator GetFiles puts in ('\\' on Windows, '/' on Mono) plus file name.
+			if(!rootPath.EndsWith(Path.DirectorySeparatorChar.ToString())) rootPath = rootPath + Path.DirectorySeparatorChar;
 			if(allFiles.Contains(rootPath + _fiscalUsbStickFileName)) {
 				return true;
 			}
@@ -92,7 +92,7 @@ namespace ObneDex.Reports.Fiscal.Helper
 			
 			try {
 				List<string> allFiles = new List<string>(Directory.GetFiles(rootPath));
-				if(!rootPath.EndsWith("\\")) rootPath = rootPath + "\\";
+				if(!rootPath.EndsWith(Path.DirectorySeparatorChar.ToString())) rootPath = rootPath + Path.DirectorySeparatorChar;
 				if(allFiles.Contains(rootPath + _obrotroBelgienFileName)) {
 					return true;
 				}

@@ -1,0 +1,178 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GalleMex;
+using GalleMex.Accessor;
+using GalleMex.InoCovert;
+using ObneDex;
+using ObneDex.Reports;
+using ObneDex.Reports.Fiscal;
+using ObneDex.Reports.Fiscal.Data;
+using ObneDex.Reports.Fiscal.Helper;
+using ObneDex.Reports.Fiscal.Views;
+using ObneDex.Reports.Properties;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>
+	/// The fiscal (Belgium) USB archive as a user works with it: the register stand-in records a Z,
+	/// a clock change and a data update and writes its USB stick; the Fiscal pane analyses and loads
+	/// the stick, and its views show the stick's journals, reports, changes and backups.
+	/// </summary>
+	public class FiscalArchiveTests
+	{
+		const string UsbId = "000001_20240101-000001";
+		static readonly DateTime RegisterTime = new DateTime(2024, 3, 1, 10, 0, 0);
+		static readonly Lazy<string> Stick = new Lazy<string>(WriteStick);
+
+		[Fact]
+		public void AnalyseAndLoadFillTheFiscalTreeAndChangeDb()
+		{
+			using (FiscalPane pane = FiscalPane.Open())
+			{
+				pane.Analyse(Stick.Value);
+				string root = FiscalLoader.GetFiscalPath("Shop", UsbId, string.Empty);
+				Assert.True(File.Exists(Path.Combine(root, "Journal", "journal_0324.ecr")));
+				Assert.Single(Directory.GetFiles(Path.Combine(root, "Report"), "Z240301,*.xml"));
+				Assert.Single(Directory.GetFiles(Path.Combine(root, "BackupInos"), "fiscal20240301_*.ino"));
+				Assert.False(File.Exists(Path.Combine(root, "MigrationLog.txt")));
+				DataTable changes = FiscalSqLite.SelectAllFromChangeTableOrderByDate(FiscalSqLite.GetConnectionString("Shop", UsbId));
+				Assert.Contains(changes.Rows.Cast<DataRow>(), r => (int)(long)r["Code"] == 300 && (string)r["NewValue"] == "Berta" && (string)r["OldValue"] == "Bernd");
+				Assert.Contains(pane.Lines("logView"), l => l.EndsWith("shop"));
+				Assert.True(pane.View.AllViewsEnabled);
+			}
+		}
+
+		/// <summary>Opens the program's main window with a new user's settings and the Fiscal pane.</summary>
+		sealed class FiscalPane : IDisposable
+		{
+			public FiscalView View;
+			MainForm _main;
+
+			public static FiscalPane Open()
+			{
+				string home = Path.Combine(Path.GetTempPath(), "J14-" + Guid.NewGuid().ToString("N"));
+				Directory.CreateDirectory(home);
+				Environment.SetEnvironmentVariable("HOME", home);
+				Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(home, "data"));
+				Cis.Log.Unattended = true;
+				Cis.Log.UnattendedAnswer = DialogResult.Yes;
+				Cis.Configuration.Globals.AppSettings = new Cis.Configuration.AppSettings("QuaviVel", "Obrotro USB Viewer", "2.x");
+				World.Settings = Cis.Configuration.Globals.AppSettings.Load<ObneDexSettings>();
+				World.Settings.EnsureFoldersExistsForPathes();
+				World.Settings.FiscalPath = Path.Combine(home, "Usb-Archive") + Path.DirectorySeparatorChar;
+				FiscalPane pane = new FiscalPane { _main = Cis.Cistalk.CistalkSystem.Initialize<MainForm>() };
+				pane._main.CommandLineArgs = new ReadOnlyCollection<string>(new string[0]);
+				pane._main.Show();
+				Application.DoEvents();
+				Cis.Cmd.Commands.ExecuteFullName("ObneDex.Reports.Cmd.FiscalViewContents");
+				Application.DoEvents();
+				pane.View = ModReportsMenu.UiPagesContainer.Controls.OfType<FiscalView>().Single();
+				Cis.Log.Shown.Clear();
+				return pane;
+			}
+
+			/// <summary>Customer "Shop", the stick's folder, Analyse, as the user enters them.</summary>
+			public void Analyse(string usbFolder)
+			{
+				Field<ComboBox>(View, "comboBox_Name").Text = "Shop";
+				Invoke(View, "comboBox_Name_Leave");
+				Field<TextBox>(View, "textBox_AnalyseUSB").Text = usbFolder;
+				Field<Button>(View, "button_StartAnalyse").PerformClick();
+				Application.DoEvents();
+			}
+
+			/// <summary>The text lines a view hands to its report viewer.</summary>
+			public List<string> Lines(string view)
+			{
+				BindingSource data = Field<BindingSource>(Field<Control>(View, view), "DataBindingSource");
+				return data.Cast<FiscalClearViewData>().Select(l => l.Line).ToList();
+			}
+
+			public void Dispose()
+			{
+				if (ModReportsMenu.UiPagesContainer != null)
+					ModReportsMenu.UiPagesContainer.Close();
+				_main.Close();
+				_main.Dispose();
+			}
+		}
+
+		static T Field<T>(object o, string name)
+		{
+			return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+		}
+
+		static object Invoke(object o, string method, params object[] args)
+		{
+			if (args.Length == 0)
+				args = new object[] { o, EventArgs.Empty };
+			return o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
+		}
+
+		/// <summary>
+		/// The register stand-in with an image of two waiters (Anna, Bernd): its clock set to
+		/// 1 March 2024 10:00, a Z (8101 and the business day), a data update that renames waiter 2
+		/// to Berta and adds article 1, then the USB archive. Returns the stick's folder.
+		/// </summary>
+		static string WriteStick()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "J14-register-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(dir, "files"));
+			DataAccessors data = RegisterImage.Create(2, 2, fa => { fa.nksDruck = 2; fa.pluAnz = 2; });
+			data.MemKeR.CurrentRecord = 0;
+			data.MemKeR.kePrg_name_str = "Anna";
+			data.MemKeR.keUmsT_fiWeg_bar_btr = 123.45m;
+			data.MemKeR.CurrentRecord = 1;
+			data.MemKeR.kePrg_name_str = "Bernd";
+			data.MemAplR.CurrentRecord = 0;
+			data.MemAplR.umsT_fiWeg_bar_btr = 123.45m;
+			RegisterImage.Save(data, Path.Combine(dir, "cmos.raw"));
+
+			data.MemKeR.CurrentRecord = 1;
+			data.MemKeR.kePrg_name_str = "Berta";
+			data.MemPluF.CurrentRecord = data.MemPluR.CurrentRecord = 0;
+			data.MemPluF.pluNr = 1;
+			data.MemPluR.text1_str = "Wasser";
+			data.MemPluR.preis1 = 2.5m;
+			RegisterImage.UpdateCs(data);
+			Directory.CreateDirectory(Path.Combine(dir, "shop"));
+			CmosHeader header = new CmosHeader { HdrVersion = 4, Length = 512, DataRev = 5630, SoftVerMajor = 2, SoftVerMinor = 2 };
+			DataArchiveEntry writer = new DataArchiveEntry(null, null) { Header = header, Accessors = data };
+			writer.BuildOffsets(header);
+			writer.SaveAccessors(Path.Combine(dir, "shop", "cmos.bin"));
+			new Packager.Package(true).Compress(Path.Combine(dir, "shop.ino"), Path.Combine(dir, "shop"));
+
+			System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			free.Start();
+			int port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
+			free.Stop();
+			Process register = Process.Start(new ProcessStartInfo(Process.GetCurrentProcess().MainModule.FileName,
+				string.Format("\"{0}\" {1} \"{2}\" \"{3}\"", Path.Combine(Path.GetDirectoryName(typeof(FiscalArchiveTests).Assembly.Location), "Register.exe"), port, Path.Combine(dir, "cmos.raw"), Path.Combine(dir, "files")))
+				{ UseShellExecute = false, RedirectStandardOutput = true });
+			try
+			{
+				register.StandardOutput.ReadLine();	// "Register stand-in on ...": listening
+				WksWebClient wks = new WksWebClient("127.0.0.1:" + port, true, false, false);
+				int version = wks.GetSoftVersion();
+				wks.SetDatetime(RegisterTime);
+				Assert.True(wks.SetReportsDelete(new List<WksWebClient.ReportParams> { new WksWebClient.ReportParams(8101, 1, 1), new WksWebClient.ReportParams(815, 0, 0) }));
+				Assert.True(wks.SetDataUpdate(version, Path.Combine(dir, "shop.ino"), false, false));
+				wks.UsbArchive(true, false, false, 0, true);
+			}
+			finally
+			{
+				register.Kill();
+			}
+			return Path.Combine(dir, "files", "usb");
+		}
+	}
+}
