@@ -244,6 +244,21 @@ namespace ObneDex.Reports
                             }
                         }
                         break;
+
+                    // Chains and the data backup are no single reports (they generate nothing).
+                    case ReportGeneratorType.RptChain1: case ReportGeneratorType.RptChain2: case ReportGeneratorType.RptChain3:
+                    case ReportGeneratorType.RptChain4: case ReportGeneratorType.RptChain5: case ReportGeneratorType.RptChain6:
+                    case ReportGeneratorType.RptChain7: case ReportGeneratorType.RptChain8: case ReportGeneratorType.RptChain9:
+                    case ReportGeneratorType.RptChain10: case ReportGeneratorType.Dasi100:
+                        break;
+
+                    // Every other report is offered where its data type fits.
+                    default:
+                        if ((info.Value.GeneratorDesc.RptType & dataType) != 0 && (_accessors == null || this.CanGenerate(param)))
+                        {
+                            list.Add(new GeneratorInfo(info));
+                        }
+                        break;
                 }
             }
 
