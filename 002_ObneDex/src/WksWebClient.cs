@@ -225,7 +225,7 @@ namespace ObneDex {
             if (webHeader["content-type"].StartsWith("text")) {
               if (checkResponse) {
                 if (!this.OnCmdIsValidResponse(cmdType, Encoding.Default.GetString(result), out internalErrorMessage)) {
-                  internalErrorMessage = String.Format("{0}{1}", cmdErrorResponse, internalErrorMessage);
+                  internalErrorMessage = String.Format("{0}: {1}", cmdErrorResponse, internalErrorMessage);
                 }
                 else
                 {
@@ -242,7 +242,7 @@ namespace ObneDex {
           }
         } else {
           cmdAccessDenied = (internalErrorMessage.Contains(@"(401)"));
-          internalErrorMessage = String.Format("{0}{1}", cmdErrorNotReachable, internalErrorMessage);
+          internalErrorMessage = String.Format("{0}: {1}", cmdErrorNotReachable, internalErrorMessage);
         }
 
         if (internalErrorMessage != null) {
@@ -317,7 +317,7 @@ namespace ObneDex {
           } else {
             if (checkResponse) {
               if (!this.OnCmdIsValidResponse(cmdType, result, out internalErrorMessage))
-                internalErrorMessage = String.Format("{0}{1}", cmdErrorResponse, internalErrorMessage);
+                internalErrorMessage = String.Format("{0}: {1}", cmdErrorResponse, internalErrorMessage);
               else
                   dialogResult = System.Windows.Forms.DialogResult.OK;
             } else {
@@ -326,7 +326,7 @@ namespace ObneDex {
           }
         } else {
           cmdAccessDenied = (internalErrorMessage.Contains(@"(401)"));
-          internalErrorMessage = String.Format("{0}{1}", cmdErrorNotReachable, internalErrorMessage);
+          internalErrorMessage = String.Format("{0}: {1}", cmdErrorNotReachable, internalErrorMessage);
         }
 
         if (internalErrorMessage != null) {
