@@ -79,6 +79,12 @@ namespace ObneDex.Reports
 			}
 
 			cPeriodStart.Value = World.Settings.DefaultStore.FilterPeriodStart;
+			// The end is kept the same way, so the list and the shown period agree from the start.
+			if (World.Settings.DefaultStore.FilterPeriodEnd < cPeriodStart.Value || World.Settings.DefaultStore.FilterPeriodEnd > cPeriodEnd.MaxDate)
+			{
+				World.Settings.DefaultStore.FilterPeriodEnd = DateTimeUtil.StrokeZero(DateTime.Now);
+			}
+			cPeriodEnd.Value = World.Settings.DefaultStore.FilterPeriodEnd;
 		}
 		/// <summary>
 		/// Erneuert die Auswahlliste mit den im Filial-Werksatz gelisteten Filialen.

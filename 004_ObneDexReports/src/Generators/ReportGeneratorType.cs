@@ -263,7 +263,8 @@ namespace ObneDex.Reports.Generators
         /// <summary>
         /// Reports of a correctable Z set (ReportExplorer.GetRechkorParameters, RechkorPresenter). The
         /// presenter names them by position (reportParams25, 27, 29, 34): waiters, cashiers, stock
-        /// waiters, PLU sales; the set adds the product groups and the financial report.
+        /// waiters, PLU sales. The set's names follow the order in which GetRechkorParameters lists
+        /// them (5101, 6101, [7101], 8101, 9101, 10001/10401); Depots1, the optional one, is the stock.
         /// </summary>
         ProkeReport_WithKeyboardKeys = Rpt5101,
 
@@ -275,13 +276,13 @@ namespace ObneDex.Reports.Generators
 
         Pos1Abschluss = Rpt5101,
 
-        Pos1InHaus = Rpt9101,
+        Pos1InHaus = Rpt6101,
 
-        Pos1Entnahme = Rpt7101,
+        Pos1Entnahme = Rpt8101,
 
-        Diverse1 = Rpt8101,
+        Diverse1 = Rpt9101,
 
-        Depots1 = Rpt6101,
+        Depots1 = Rpt7101,
 
         Gib = Rpt10401,
 
