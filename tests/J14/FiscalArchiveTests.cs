@@ -17,7 +17,7 @@ using ObneDex.Reports.Fiscal;
 using ObneDex.Reports.Fiscal.Data;
 using ObneDex.Reports.Fiscal.Helper;
 using ObneDex.Reports.Fiscal.Views;
-using ObneDex.Reports.Properties;
+using ObneDex.Reports.Generators;
 using Xunit;
 
 namespace Tests
@@ -36,7 +36,7 @@ namespace Tests
 		[Fact]
 		public void AnalyseAndLoadFillTheFiscalTreeAndChangeDb()
 		{
-			using (FiscalPane pane = FiscalPane.Open())
+			using (FiscalPane pane = FiscalPane.Open(null))
 			{
 				pane.Analyse(Stick.Value);
 				string root = FiscalLoader.GetFiscalPath("Shop", UsbId, string.Empty);
@@ -51,13 +51,121 @@ namespace Tests
 			}
 		}
 
+		[Fact]
+		public void JournalViewShowsTheStickJournalOfALoadedArchive()
+		{
+			string fiscalPath;
+			using (FiscalPane pane = FiscalPane.Open(null))
+			{
+				pane.Analyse(Stick.Value);
+				fiscalPath = World.Settings.FiscalPath;
+			}
+			// a later session loads the analysed archive: customer, then the archive, then Load
+			using (FiscalPane pane = FiscalPane.Open(fiscalPath))
+			{
+				ComboBox customers = Field<ComboBox>(pane.View, "comboBox_Name");
+				customers.SelectedItem = "Shop";
+				Field<RadioButton>(pane.View, "radioButton_Load").Checked = true;
+				Field<ComboBox>(pane.View, "comboBox_Load").SelectedItem = UsbId;
+				Field<Button>(pane.View, "button_Load").PerformClick();
+				Assert.True(pane.View.AllViewsEnabled);
+
+				pane.View.ShowFiscalView(FiscalViewType.Journal);
+				ListView journals = Field<ListView>(Field<Control>(pane.View, "journalView"), "listView1");
+				ListViewItem march = Assert.Single(journals.Items.Cast<ListViewItem>());
+				march.Selected = true;
+				List<string> lines = pane.Lines("journalView");
+				Assert.Contains(lines, l => l.StartsWith("neuer Abschnitt - Journal"));
+				Assert.Contains(lines, l => l.StartsWith("Z-Abschluss 01.03.2024 10:00"));
+				Assert.Contains(lines, l => l.Trim() == "Bericht 5101 1 6");
+			}
+		}
+
+		[Fact]
+		public void ReportViewListsTheStickReportsOfTheChosenPeriod()
+		{
+			using (FiscalPane pane = FiscalPane.Open(null))
+			{
+				pane.Analyse(Stick.Value);
+				FiscalReportView reports = Field<FiscalReportView>(pane.View, "reportView");
+				Func<List<ReportGeneratorParams>> shown = () => Field<Divelements.SandGrid.SandGrid>(reports, "cReportsGrid").Rows.Cast<ReportGridRow>().Select(r => r.RptParam).ToList();
+				Assert.Equal(new[] { "Rpt5101 Ok", "Rpt8101 Ok" }, shown().Select(p => (int)p.RptGeneratorType == (int)ReportGeneratorType.Rpt5101 ? "Rpt5101 " + p.Status : "Rpt8101 " + p.Status).OrderBy(x => x));
+				Assert.All(shown(), p => Assert.Equal(RegisterTime.Date, p.BusinessDate));
+
+				reports.FilterReports(RegisterTime.AddDays(1), RegisterTime.AddDays(2));
+				Assert.Empty(shown());
+				reports.FilterReports(RegisterTime.Date, RegisterTime.Date);
+				Assert.Equal(2, shown().Count);
+			}
+		}
+
+		[Fact]
+		public void ChangeViewShowsTheChangesOfTheChosenAreaAndDates()
+		{
+			using (FiscalPane pane = FiscalPane.Open(null))
+			{
+				pane.Analyse(Stick.Value);
+				pane.View.ShowFiscalView(FiscalViewType.Change);
+				FiscalChangesTweaker tweaker = Field<FiscalChangesTweaker>(pane.View, "changeTweaker");
+				Func<List<FiscalChangeData>> shown = () => Field<BindingSource>(Field<Control>(pane.View, "changeView"), "ItemsBindingSource").Cast<FiscalChangeData>().ToList();
+				// after loading: all changes, the initial programming and the clock set among them
+				Assert.Contains(shown(), c => c.Code == 701 && c.Detail1 == 2 && c.NewValue == "01.03.2024");
+				Assert.Contains(shown(), c => c.Code == 300 && c.Id == 1 && c.NewValue == "Anna" && c.OldValue == Text("strFiscalCreated"));
+
+				ComboBox areas = Field<ComboBox>(tweaker, "comboBox_Code");
+				areas.SelectedItem = areas.Items.Cast<ComboboxChangeItem>().Single(i => i.Code == 300);
+				Field<CheckBox>(tweaker, "checkBox_ShowInit").Checked = false;
+				Invoke(tweaker, "button_Search_Click");
+				FiscalChangeData renamed = Assert.Single(shown());
+				Assert.Equal(new object[] { 2, "Bernd", "Berta", Text("strFiscalEmpHeader") + " 2 " + Text("strFiscalEmpName") },
+					new object[] { renamed.Id, renamed.OldValue, renamed.NewValue, renamed.FieldName });
+
+				Field<DateTimePicker>(tweaker, "cPeriodStartTime").Value = RegisterTime.AddDays(1);
+				Field<DateTimePicker>(tweaker, "cPeriodEndTime").Value = RegisterTime.AddDays(2);
+				Invoke(tweaker, "button_Search_Click");
+				Assert.Empty(shown());
+			}
+		}
+
+		[Fact]
+		public void BackupViewShowsEachBackedUpInoWithItsDefinitions()
+		{
+			using (FiscalPane pane = FiscalPane.Open(null))
+			{
+				pane.Analyse(Stick.Value);
+				pane.View.ShowFiscalView(FiscalViewType.Backup);
+				Control backups = Field<Control>(pane.View, "backupView");
+				InoViewItem ino = Assert.Single(Field<Panel>(backups, "panel_Inos").Controls.Cast<InoViewItem>());
+				Assert.StartsWith("fiscal20240301_", ino.Text);
+				ino.Details.PerformClick();
+				List<string> lines = pane.Lines("backupView");
+				Assert.Equal(ino.Text, lines[0]);
+				Assert.Contains(lines, l => l.EndsWith(Text("strFiscalPosHeader") + " " + Text("strFiscalPosNumberOfMenuItem") + " ... 2"));
+			}
+		}
+
+		[Fact]
+		public void AFolderWithoutTheStickFileEndsInTheProgramsMessage()
+		{
+			using (FiscalPane pane = FiscalPane.Open(null))
+			{
+				string folder = Path.Combine(Path.GetTempPath(), "J14-nostick-" + Guid.NewGuid().ToString("N"));
+				Directory.CreateDirectory(Path.Combine(folder, "fs20240301_100000"));
+				pane.Analyse(folder);
+				Assert.Equal(new[] { Text("strFiscalErrorUsbPath") }, Cis.Log.Shown.Where(t => t != Text("strFiscalCustumerFolderDoesNotExsist")));
+				Assert.False(Directory.Exists(Path.Combine(World.Settings.FiscalPath, "Shop")));
+			}
+		}
+
 		/// <summary>Opens the program's main window with a new user's settings and the Fiscal pane.</summary>
 		sealed class FiscalPane : IDisposable
 		{
 			public FiscalView View;
 			MainForm _main;
+			string _oldHome = Environment.GetEnvironmentVariable("HOME"), _oldData = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
 
-			public static FiscalPane Open()
+			/// <param name="fiscalPath">The fiscal folder (null: a new one).</param>
+			public static FiscalPane Open(string fiscalPath)
 			{
 				string home = Path.Combine(Path.GetTempPath(), "J14-" + Guid.NewGuid().ToString("N"));
 				Directory.CreateDirectory(home);
@@ -68,7 +176,7 @@ namespace Tests
 				Cis.Configuration.Globals.AppSettings = new Cis.Configuration.AppSettings("QuaviVel", "Obrotro USB Viewer", "2.x");
 				World.Settings = Cis.Configuration.Globals.AppSettings.Load<ObneDexSettings>();
 				World.Settings.EnsureFoldersExistsForPathes();
-				World.Settings.FiscalPath = Path.Combine(home, "Usb-Archive") + Path.DirectorySeparatorChar;
+				World.Settings.FiscalPath = fiscalPath ?? Path.Combine(home, "Usb-Archive") + Path.DirectorySeparatorChar;
 				FiscalPane pane = new FiscalPane { _main = Cis.Cistalk.CistalkSystem.Initialize<MainForm>() };
 				pane._main.CommandLineArgs = new ReadOnlyCollection<string>(new string[0]);
 				pane._main.Show();
@@ -103,7 +211,15 @@ namespace Tests
 					ModReportsMenu.UiPagesContainer.Close();
 				_main.Close();
 				_main.Dispose();
+				Environment.SetEnvironmentVariable("HOME", _oldHome);
+				Environment.SetEnvironmentVariable("XDG_DATA_HOME", _oldData);
 			}
+		}
+
+		/// <summary>A text of the reports module's resources.</summary>
+		static string Text(string name)
+		{
+			return new System.Resources.ResourceManager("ObneDex.Reports.Properties.Resources", typeof(FiscalView).Assembly).GetString(name);
 		}
 
 		static T Field<T>(object o, string name)
@@ -120,7 +236,7 @@ namespace Tests
 
 		/// <summary>
 		/// The register stand-in with an image of two waiters (Anna, Bernd): its clock set to
-		/// 1 March 2024 10:00, a Z (8101 and the business day), a data update that renames waiter 2
+		/// 1 March 2024 10:00, a Z (8101, 5101 and the business day), a data update that renames waiter 2
 		/// to Berta and adds article 1, then the USB archive. Returns the stick's folder.
 		/// </summary>
 		static string WriteStick()
@@ -128,6 +244,8 @@ namespace Tests
 			string dir = Path.Combine(Path.GetTempPath(), "J14-register-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(Path.Combine(dir, "files"));
 			DataAccessors data = RegisterImage.Create(2, 2, fa => { fa.nksDruck = 2; fa.pluAnz = 2; });
+			data.MemRa.CurrentRecord = 0;
+			data.MemRa.kaNr = 1;
 			data.MemKeR.CurrentRecord = 0;
 			data.MemKeR.kePrg_name_str = "Anna";
 			data.MemKeR.keUmsT_fiWeg_bar_btr = 123.45m;
@@ -164,7 +282,7 @@ namespace Tests
 				WksWebClient wks = new WksWebClient("127.0.0.1:" + port, true, false, false);
 				int version = wks.GetSoftVersion();
 				wks.SetDatetime(RegisterTime);
-				Assert.True(wks.SetReportsDelete(new List<WksWebClient.ReportParams> { new WksWebClient.ReportParams(8101, 1, 1), new WksWebClient.ReportParams(815, 0, 0) }));
+				Assert.True(wks.SetReportsDelete(new List<WksWebClient.ReportParams> { new WksWebClient.ReportParams(8101, 1, 1), new WksWebClient.ReportParams(5101, 1, 6), new WksWebClient.ReportParams(815, 0, 0) }));
 				Assert.True(wks.SetDataUpdate(version, Path.Combine(dir, "shop.ino"), false, false));
 				wks.UsbArchive(true, false, false, 0, true);
 			}
