@@ -76,15 +76,15 @@ namespace ObneDex.Reports
             this.buchErrorProvider.DataMember = null;
             this.buchErrorProvider.DataSource = _presenter;
             this.peComboBox.SelectedValueChanged += new EventHandler(peComboBox_SelectedValueChanged);
-            // Both combo boxes read their items through buchBindingSource, so the lookup paths are
-            // resolved on the presenter object.
-            peComboBox.ValueMember = "PeLookup.Key";
-            peComboBox.DisplayMember = "PeLookup.Value";
-            peComboBox.DataSource = this.buchBindingSource;
+            // Both combo boxes read their items from the presenter's lookup lists (Mono's list
+            // controls do not follow a "PeLookup.Key" path through buchBindingSource).
+            peComboBox.ValueMember = "Key";
+            peComboBox.DisplayMember = "Value";
+            peComboBox.DataSource = _presenter.PeLookup;
             this.rkBuchKeComboBox.SelectedValueChanged += new EventHandler(rkKorKeComboBox_SelectedValueChanged);
-            rkBuchKeComboBox.ValueMember = "KeLookup.Key";
-            rkBuchKeComboBox.DisplayMember = "KeLookup.Value";
-            rkBuchKeComboBox.DataSource = this.buchBindingSource;
+            rkBuchKeComboBox.ValueMember = "Key";
+            rkBuchKeComboBox.DisplayMember = "Value";
+            rkBuchKeComboBox.DataSource = _presenter.KeLookup;
             rkBuchAnzahlTextBox.DataBindings.Add("Text", this.buchBindingSource, "BuchAnzahl", true, DataSourceUpdateMode.OnPropertyChanged, null, "0.00");
             rkBuchGesamtTextBox.DataBindings.Add("Text", this.buchBindingSource, "BuchGesamt", true, DataSourceUpdateMode.OnPropertyChanged, null, "0.00");
             this.buchBindingSource.ResumeBinding();
