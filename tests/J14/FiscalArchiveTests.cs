@@ -82,7 +82,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void ReportViewListsTheStickReportsOfTheChosenPeriod()
+		public void ReportViewListsTheStickReportsOfTheChosenPeriodAndExportsThem()
 		{
 			using (FiscalPane pane = FiscalPane.Open(null))
 			{
@@ -96,6 +96,18 @@ namespace Tests
 				Assert.Empty(shown());
 				reports.FilterReports(RegisterTime.Date, RegisterTime.Date);
 				Assert.Equal(2, shown().Count);
+
+				// export as PDF: generated from the fiscal folder's raw data
+				Divelements.SandGrid.SandGrid grid = Field<Divelements.SandGrid.SandGrid>(reports, "cReportsGrid");
+				grid.Rows.Cast<ReportGridRow>().First(r => (int)r.RptParam.RptGeneratorType == (int)ReportGeneratorType.Rpt8101).Selected = true;
+				Field<CheckBox>(reports, "cPdf").Checked = true;
+				Cis.Log.Shown.Clear();
+				Invoke(reports, "cExport_Click");
+				string pdf = null;
+				for (int i = 0; i < 200 && pdf == null; i++, System.Threading.Thread.Sleep(50), Application.DoEvents())
+					pdf = Directory.GetFiles(World.Settings.ReportsExportPath, "*08101*.pdf").FirstOrDefault();
+				Assert.NotNull(pdf);
+				Assert.Empty(Cis.Log.Shown);
 			}
 		}
 
@@ -177,6 +189,7 @@ namespace Tests
 				World.Settings = Cis.Configuration.Globals.AppSettings.Load<ObneDexSettings>();
 				World.Settings.EnsureFoldersExistsForPathes();
 				World.Settings.FiscalPath = fiscalPath ?? Path.Combine(home, "Usb-Archive") + Path.DirectorySeparatorChar;
+				Directory.CreateDirectory(World.Settings.ReportsExportPath = Path.Combine(home, "Export") + Path.DirectorySeparatorChar);
 				FiscalPane pane = new FiscalPane { _main = Cis.Cistalk.CistalkSystem.Initialize<MainForm>() };
 				pane._main.CommandLineArgs = new ReadOnlyCollection<string>(new string[0]);
 				pane._main.Show();

@@ -258,10 +258,11 @@ namespace ObneDex.Reports.Fiscal.Views
 
 			exportExtension = new ReportExplorerExportExtension();
 
-			List<ReportGeneratorParams> rpts = GetSelectedReports();
+			// The fiscal reports are generated here from the fiscal folder's raw data: the export
+			// extension would look for what is missing in the reports folder.
+			List<ReportGeneratorParams> rpts = GenerateReportsIfNecessary(GetSelectedReports());
 
-            // The workstation-name setting is applied here as well, because export skips
-            // GenerateReportsIfNecessary and only touches entries that already exist.
+            // The workstation-name setting is applied here as well, for entries generated earlier.
             foreach (ReportGeneratorParams p in rpts)
             {
                 if (World.Settings.IpUnvisible_Explorer)
