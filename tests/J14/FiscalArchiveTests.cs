@@ -157,6 +157,26 @@ namespace Tests
 		}
 
 		[Fact]
+		public void AStickWithoutTheInitialProgrammingLoadsAfterTheQuestionAndLogsTheGap()
+		{
+			using (FiscalPane pane = FiscalPane.Open(null))
+			{
+				string stick = Path.Combine(Path.GetTempPath(), "J14-noinit-" + Guid.NewGuid().ToString("N"));
+				foreach (string file in Directory.GetFiles(Stick.Value, "*", SearchOption.AllDirectories).Where(f => !f.EndsWith("_init.ecr")))
+				{
+					Directory.CreateDirectory(Path.GetDirectoryName(stick + file.Substring(Stick.Value.Length)));
+					File.Copy(file, stick + file.Substring(Stick.Value.Length));
+				}
+				pane.Analyse(stick);
+				Assert.Contains(Text("strInitFailure"), Cis.Log.Shown);
+				Assert.True(pane.View.AllViewsEnabled);
+				Assert.Contains(pane.Lines("logView"), l => l.Contains("DefinitionChangeFailure formatInit dumpInit"));
+				DataTable changes = FiscalSqLite.SelectAllFromChangeTableOrderByDate(FiscalSqLite.GetConnectionString("Shop", UsbId));
+				Assert.Contains(changes.Rows.Cast<DataRow>(), r => (string)r["NewValue"] == "Berta");
+			}
+		}
+
+		[Fact]
 		public void AFolderWithoutTheStickFileEndsInTheProgramsMessage()
 		{
 			using (FiscalPane pane = FiscalPane.Open(null))
