@@ -290,7 +290,14 @@ namespace TD.SandBar
 			return ms;
 		}
 
-		public Form OwnerForm { get; set; }
+		private Form ownerForm;
+
+		/// <summary>The form whose main menu this is (a maximized MDI child shows its window buttons in it).</summary>
+		public Form OwnerForm
+		{
+			get { return ownerForm; }
+			set { ownerForm = value; if (value != null) value.MainMenuStrip = (MenuStrip)strip; }
+		}
 		public bool ShowMdiSystemMenu { get; set; }
 		public bool ShowShortcutsInToolTips { get; set; }
 
