@@ -34,6 +34,17 @@ namespace ObneDex.Reports
         {
             Parent.Text = "Rechnungskorrektur";
             ((ObneDexContainerBar)ObneDex.World.View.TaskBar).HideBar();
+            ShowChoice();
+        }
+
+        /// <summary>
+        /// Shows the presenter's price level and waiter in the combo boxes; Mono's combo boxes do
+        /// not select the first item when Load refills the lookup lists.
+        /// </summary>
+        private void ShowChoice()
+        {
+            peComboBox.SelectedValue = _presenter.PeNr;
+            rkBuchKeComboBox.SelectedValue = _presenter.BuchKeNr;
         }
 
         public void DeActivate()
@@ -88,6 +99,9 @@ namespace ObneDex.Reports
             rkBuchAnzahlTextBox.DataBindings.Add("Text", this.buchBindingSource, "BuchAnzahl", true, DataSourceUpdateMode.OnPropertyChanged, null, "0.00");
             rkBuchGesamtTextBox.DataBindings.Add("Text", this.buchBindingSource, "BuchGesamt", true, DataSourceUpdateMode.OnPropertyChanged, null, "0.00");
             this.buchBindingSource.ResumeBinding();
+            // Mono's BindingSource over the single presenter raises no CurrentItemChanged when a
+            // presenter property changes, so the buttons also follow the presenter itself.
+            _presenter.PropertyChanged += delegate { RefreshButtons(); };
 
             this.rkBindingSource.RaiseListChangedEvents = true;
             this.rkBindingSource.SuspendBinding();
@@ -225,6 +239,7 @@ namespace ObneDex.Reports
                         StreamFormatter ms = new StreamFormatter(rechkorDocument);
                         ms.Deserialize(_presenter.RechkorParameters.Accessors);
                         _presenter.Load();
+                        ShowChoice();
 
                         Log.Information("Wiederherstellen erfolgreich beendet.");
                     }

@@ -89,10 +89,12 @@ namespace Tests
 				RechkorPresenter presenter = view.Presenter;
 				Assert.Equal(new[] { "1 Anna", "2 Bert", "3 Cleo" }, presenter.KeLookup.Select(k => k.Value));
 				Assert.Equal(new[] { "Bier", "Wasser" }, presenter.ArtikelItems.Select(a => a.Artikel));
+				Assert.Equal("Preis 1", ((ComboBox)Field(view, "peComboBox")).Text);
 				((ComboBox)Field(view, "rkBuchKeComboBox")).SelectedValue = 2;
-				presenter.BuchAnzahl = 2;
-				((BindingSource)Field(view, "artikelBindingSource")).Position = 0;
-				Click((Control)Field(view, "rkNeuButton"));
+				((TextBox)Field(view, "rkBuchAnzahlTextBox")).Text = "2";
+				Control neu = (Control)Field(view, "rkNeuButton");
+				Assert.True(neu.Enabled);
+				Click(neu);
 				Assert.Equal(7m, presenter.BuchungItems.Single().BuchGesamt);
 				Click((Control)Field(view, "rkBeendenButton"));	// apply the booking? yes; export? yes
 
