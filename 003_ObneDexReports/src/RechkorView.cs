@@ -38,13 +38,14 @@ namespace ObneDex.Reports
         }
 
         /// <summary>
-        /// Shows the presenter's price level and waiter in the combo boxes; Mono's combo boxes do
+        /// Shows the presenter's price level, waiter and quantity after Load; Mono's combo boxes do
         /// not select the first item when Load refills the lookup lists.
         /// </summary>
         private void ShowChoice()
         {
             peComboBox.SelectedValue = _presenter.PeNr;
             rkBuchKeComboBox.SelectedValue = _presenter.BuchKeNr;
+            rkBuchAnzahlTextBox.DataBindings[0].ReadValue();
         }
 
         public void DeActivate()
@@ -99,9 +100,9 @@ namespace ObneDex.Reports
             rkBuchAnzahlTextBox.DataBindings.Add("Text", this.buchBindingSource, "BuchAnzahl", true, DataSourceUpdateMode.OnPropertyChanged, null, "0.00");
             rkBuchGesamtTextBox.DataBindings.Add("Text", this.buchBindingSource, "BuchGesamt", true, DataSourceUpdateMode.OnPropertyChanged, null, "0.00");
             this.buchBindingSource.ResumeBinding();
-            // Mono's BindingSource over the single presenter raises no CurrentItemChanged when a
-            // presenter property changes, so the buttons also follow the presenter itself.
-            _presenter.PropertyChanged += delegate { RefreshButtons(); };
+            // Mono's BindingSource over the single presenter does not pass on the presenter's
+            // PropertyChanged, so the total's box and the buttons follow the presenter here.
+            _presenter.PropertyChanged += (s, e) => { if (e.PropertyName == "BuchGesamt") rkBuchGesamtTextBox.DataBindings[0].ReadValue(); RefreshButtons(); };
 
             this.rkBindingSource.RaiseListChangedEvents = true;
             this.rkBindingSource.SuspendBinding();

@@ -96,6 +96,7 @@ namespace Tests
 				Assert.True(neu.Enabled);
 				Click(neu);
 				Assert.Equal(7m, presenter.BuchungItems.Single().BuchGesamt);
+				Assert.Equal("35.00", ((TextBox)Field(view, "rkBuchGesamtTextBox")).Text);	// the article's turnover, as NeuBuchung adds it
 				Click((Control)Field(view, "rkBeendenButton"));	// apply the booking? yes; export? yes
 
 				Assert.Equal(original, File.ReadAllBytes(Path.ChangeExtension(raw, "bak")));
