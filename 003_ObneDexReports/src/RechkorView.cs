@@ -241,6 +241,8 @@ namespace ObneDex.Reports
                         ms.Deserialize(_presenter.RechkorParameters.Accessors);
                         _presenter.Load();
                         ShowChoice();
+                        // As after an export, the explorer regenerates these reports from the file.
+                        ((ReportExplorer)ModReportsMenu.UiPagesContainer.GetPage(ReportUiPages.ReportExplorer)).ClearDataEntry(_presenter.RechkorParameters.ReportParams);
 
                         Log.Information("Wiederherstellen erfolgreich beendet.");
                     }

@@ -111,11 +111,14 @@ namespace Tests
 				Assert.Equal(56m, corrected.MemAplR.Get_umsT_umsatz12_umsFkt12_ums(1));
 				Assert.Equal(1007m, corrected.MemRa.fiSp_gtSp);
 
+				Assert.Equal(42m, s.ShownBier(explorer));
 				view = s.Rechkor(explorer);
 				Assert.Equal(42m, view.Presenter.ArtikelItems[0].Umsatz);
 				Click((Control)Field(view, "rkRestoreButton"));
 				Assert.Equal(original, File.ReadAllBytes(raw));
 				Assert.Equal(35m, view.Presenter.ArtikelItems[0].Umsatz);
+				Click((Control)Field(view, "rkBeendenButton"));
+				Assert.Equal(35m, s.ShownBier(explorer));
 			}
 		}
 
@@ -269,6 +272,15 @@ namespace Tests
 				RechkorView view = (RechkorView)ModReportsMenu.UiPagesContainer.GetPage(ReportUiPages.RechkorView);
 				Assert.True(view.Visible);
 				return view;
+			}
+
+			/// <summary>Bier's price-1 turnover in the shown PLU report of the Z set.</summary>
+			public decimal ShownBier(ReportExplorer explorer)
+			{
+				Select(explorer, "Z9101", Today);
+				Click(explorer.cView);
+				var plu = (RptDataEntry910x)Rows(explorer).Single(p => Name(p) == "Z9101").DataEntry;
+				return plu.PluAllgItems.Single(p => p.PluTxt == "Bier").Preis1Ums;
 			}
 
 			public string WaitForExport(string pattern)
