@@ -492,6 +492,8 @@ namespace ObneDex.Reports
           this.checkBox_WithDate.Enabled = true;
           break;
         default:
+          if (cJobParam.Items.Count > 0)
+            _jobGridRow.JobParam.Parameter = (string)cJobParam.Items[0];
           cBusinessDateDayBefore.Enabled = false;
           cPrint.Enabled = false;
           this.checkBox_SendToAccountArchive.Enabled = false;
