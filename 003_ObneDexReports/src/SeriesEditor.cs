@@ -483,8 +483,8 @@ namespace ObneDex.Reports
 			bool selected = cSeriesGridView.SelectedRows.Count > 0;
 			cDeleteSeries.Enabled = selected;
 
-			// With no series selected, the selector falls back to plain receipt data.
-			if (!selected)
+			// With no series selected, the selector falls back to plain receipt data (not while Mono clears the selection of the current row in between).
+			if (!selected && cSeriesGridView.CurrentRow == null)
 			{
 				cTweaker.SetReportDataType(ReportDataType.Receipt);
 			}
@@ -577,6 +577,8 @@ namespace ObneDex.Reports
 		/// </summary>
 		private void cSeriesGridView_RowEnter(object sender, DataGridViewCellEventArgs e)
 		{
+			// Mono raises RowEnter for the first row inside Rows.Add, before its cells hold the values: run again once they do
+			if (cSeriesGridView.Rows[e.RowIndex].Cells[0].Value == null) { BeginInvoke(new DataGridViewCellEventHandler(cSeriesGridView_RowEnter), sender, e); return; }
 			object val = cSeriesGridView.Rows[e.RowIndex].Cells[1].Value;
 			// A just-inserted row has a null name cell, and this maps it to an empty name.
 			_seriesName = val == null ? string.Empty : val.ToString();
