@@ -192,6 +192,37 @@ namespace Tests
 		}
 
 		/// <summary>
+		/// A series name must be given, be unique among the series of its kind (an X and a Z series may
+		/// share one: their files differ) and be a valid file name; each refusal shows the program's
+		/// message and keeps the cell open.
+		/// </summary>
+		[Fact]
+		public void SeriesNamesAreCheckedWithTheProgramsMessages()
+		{
+			string folder = Path.Combine(_home, "Series") + Path.DirectorySeparatorChar;
+			Start(() =>
+			{
+				UseFolders();
+				SeriesEditor editor = Open<SeriesEditor>("ReportsEditChains");
+				DataGridView series = Field<DataGridView>(editor, "cSeriesGridView");
+				Click(Field<Button>(editor, "cInsertSeriesZ"));
+				Assert.False(EnterName(series, 0, "Tag:1"));
+				Assert.False(EnterName(series, 0, ""));
+				Assert.True(EnterName(series, 0, "Tag"));
+				Click(Field<Button>(editor, "cInsertSeriesZ"));
+				Assert.False(EnterName(series, 1, "Tag"));
+				Assert.True(EnterName(series, 1, "Nacht"));
+				Click(Field<Button>(editor, "cInsertSeriesX"));
+				Assert.True(EnterName(series, 2, "Tag"));
+			});
+
+			Assert.Equal(new[] { "Der Name enthält Zeichen, die in einem Dateinamen nicht erlaubt sind.",
+				"Bitte einen Namen für die Abrufkette eingeben.", "Es gibt bereits eine Abrufkette mit diesem Namen." }, Cis.Log.Shown);
+			Assert.Equal(new[] { "Tag.rsz", "Nacht.rsz", "Tag.rsx" }, (List<string>)Cis.XmlFileSerializer.Deserialize(typeof(List<string>), folder + "series.xml"));
+			Assert.True(File.Exists(folder + "Tag.rsx") && File.Exists(folder + "Nacht.rsz") && !File.Exists(folder + "Tag:1.rsz"));
+		}
+
+		/// <summary>
 		/// Does the work on the first open form of type T as soon as it shows; used for the modal
 		/// dialogs the program opens.
 		/// </summary>
