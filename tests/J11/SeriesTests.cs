@@ -174,6 +174,8 @@ namespace Tests
 					SeriesReports page = Open<SeriesReports>("ReportsCreateSeriesReports");
 					listed = Field<ComboBox>(page, "cSeries").Items.Cast<string>().ToArray();
 					Click(Field<RadioButton>(page, "cAfterReceiveSaveAndPreview"));
+					Field<CheckBox>(page, "cReportsExport").Checked = true;
+					Field<CheckBox>(page, "cTopasExport").Checked = true;
 					WhenShown<AddressInputDialog>(dialog => Click(Field<Button>(dialog, "okButton")));
 					Click(Field<Button>(page, "cStart"));
 					statuses = Field<SandGrid>(page, "cReportsGrid").Rows.Cast<ReportGridRow>().Select(r => r.RptParam.Status).ToArray();
@@ -184,6 +186,9 @@ namespace Tests
 				Assert.Equal(new[] { "Z - Abend" }, listed);
 				Assert.Contains("POST zlist", register.Output);
 				Assert.Equal(3, previewed);
+				Assert.Contains(Cis.Log.Shown, m => m.StartsWith("Der Topas-Export wurde im Ordner"));
+				Assert.DoesNotContain(Cis.Log.Shown, m => m.StartsWith("Fehler"));
+				Assert.NotEmpty(Directory.GetFiles(World.Settings.ReportsExportPath, "*.TXT", SearchOption.AllDirectories));
 				Assert.All(statuses, s => Assert.Equal("Gelesen, Summen gelöscht", s));
 				string run = Directory.GetFiles(World.Settings.ReportsPath, "Z*.xml").Single();
 				Assert.Equal(Order, ReadSeries(run).Select(p => p.RptGeneratorType).ToArray());
