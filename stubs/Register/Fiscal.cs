@@ -89,6 +89,10 @@ namespace Register
 					WriteEncrypted(Path.Combine(folder, Stamp(now) + "_" + kind + "after.ecr"), Programming(entry.Accessors, now, dump));
 				}
 			}
+			catch (Exception ex)	// the update is kept all the same
+			{
+				Log("  programming not recorded: {0}", ex.Message);
+			}
 			finally
 			{
 				Directory.Delete(dir, true);
