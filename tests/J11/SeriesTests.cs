@@ -143,6 +143,8 @@ namespace Tests
 				AddReport(editor, 10001);
 				AddReport(editor, 8101);
 				AddReport(editor, 12001);
+				AddReport(editor, 9101);
+				Click(Field<Button>(editor, "cDelete"));
 				Field<TextBox>(editor, "cHeader1").Text = "Restaurant Anna";
 
 				Assert.True(EnterName(series, 0, "Abend"));
@@ -199,10 +201,10 @@ namespace Tests
 		/// <summary>
 		/// A series name must be given, be unique among the series of its kind (an X and a Z series may
 		/// share one: their files differ) and be a valid file name; each refusal shows the program's
-		/// message and keeps the cell open.
+		/// message and keeps the cell open. A deleted series leaves the folder and the order.
 		/// </summary>
 		[Fact]
-		public void SeriesNamesAreCheckedWithTheProgramsMessages()
+		public void SeriesNamesAreCheckedAndADeletedSeriesDropsOut()
 		{
 			string folder = Path.Combine(_home, "Series") + Path.DirectorySeparatorChar;
 			Start(() =>
@@ -219,12 +221,14 @@ namespace Tests
 				Assert.True(EnterName(series, 1, "Nacht"));
 				Click(Field<Button>(editor, "cInsertSeriesX"));
 				Assert.True(EnterName(series, 2, "Tag"));
+				series.CurrentCell = series.Rows[1].Cells[0];
+				Click(Field<Button>(editor, "cDeleteSeries"));
 			});
 
 			Assert.Equal(new[] { "Der Name enthält Zeichen, die in einem Dateinamen nicht erlaubt sind.",
 				"Bitte einen Namen für die Abrufkette eingeben.", "Es gibt bereits eine Abrufkette mit diesem Namen." }, Cis.Log.Shown);
-			Assert.Equal(new[] { "Tag.rsz", "Nacht.rsz", "Tag.rsx" }, (List<string>)Cis.XmlFileSerializer.Deserialize(typeof(List<string>), folder + "series.xml"));
-			Assert.True(File.Exists(folder + "Tag.rsx") && File.Exists(folder + "Nacht.rsz") && !File.Exists(folder + "Tag:1.rsz"));
+			Assert.Equal(new[] { "Tag.rsz", "Tag.rsx" }, (List<string>)Cis.XmlFileSerializer.Deserialize(typeof(List<string>), folder + "series.xml"));
+			Assert.True(File.Exists(folder + "Tag.rsx") && !File.Exists(folder + "Nacht.rsz") && !File.Exists(folder + "Tag:1.rsz"));
 		}
 
 		/// <summary>
