@@ -123,6 +123,33 @@ namespace Tests
 		}
 
 		[Fact]
+		public void RebookingReplacesTheRowAndACorrectionBelowZeroTurnoverIsNotWritten()
+		{
+			using (Session s = new Session())
+			{
+				s.Run(ReportDataType.Z, Today, RechkorSet);
+				string raw = Directory.GetFiles(World.Settings.ReportsPath, "Z*.raw").Single();
+				byte[] original = File.ReadAllBytes(raw);
+				ReportExplorer explorer = s.Explorer();
+				s.Filter(explorer, ReportMode.Z, Today, Today);
+				RechkorView view = s.Rechkor(explorer);
+
+				TextBox quantity = (TextBox)Field(view, "rkBuchAnzahlTextBox");
+				quantity.Text = "-5";
+				Click((Control)Field(view, "rkNeuButton"));
+				quantity.Text = "-10";
+				Click((Control)Field(view, "rkNeuButton"));
+				Assert.Equal(-10m, view.Presenter.BuchungItems.Single().BuchAnzahl);
+
+				Click((Control)Field(view, "rkAktualizierenButton"));	// 35.00 - 35.00 leaves no turnover
+				Assert.Equal("Die Buchungen in der Buchungsliste werden ignoriert!", Cis.Log.Shown.Last());
+				Assert.Single(view.Presenter.BuchungItems);
+				Assert.Equal(35m, view.Presenter.ArtikelItems[0].Umsatz);
+				Assert.Equal(original, File.ReadAllBytes(raw));
+			}
+		}
+
+		[Fact]
 		public void OnlySetsOfTheCorrectableReportsAreOfferedAndADayWithoutOneShowsTheMessage()
 		{
 			using (Session s = new Session())
