@@ -105,6 +105,24 @@ namespace Tests
 		}
 
 		[Fact]
+		public void JobForARegisterThatDoesNotAnswerFailsAndIsRetriedAfterTheRepeatInterval()
+		{
+			using (Session s = new Session())
+			{
+				World.Settings.ModSettingsPresenter.Items[0].StoreAddress = "127.0.0.1:" + FreePort();
+				s.NewJob(1);
+
+				TaskParam task = s.RunNow(s.StartScheduler().Single());
+
+				Assert.StartsWith("Fehler beim 1. Versuch: ", task.Status);
+				Assert.Equal(2, task.RunCount);
+				Assert.Equal(World.Settings.SchedulerRepeatInterval, (int)Math.Round((task.RunTime - DateTime.Now).TotalMinutes));
+				Assert.Empty(Directory.GetFiles(World.Settings.DataBackupPath));
+				Assert.Empty(Cis.Log.Shown);
+			}
+		}
+
+		[Fact]
 		public void AutostartRunsTheSchedulerWhenTheProgramStarts()
 		{
 			using (Session s = new Session(autoStart: true))
