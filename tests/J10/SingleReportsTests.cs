@@ -75,7 +75,7 @@ namespace Tests
 			using (Session s = new Session())
 			{
 				World.Settings.ReportAfterReceiveAction = ReportAfterReceiveAction.SAVE;
-				World.Settings.ReportsExport = World.Settings.PdfExport = World.Settings.XmlExport = true;
+				World.Settings.ReportsExport = World.Settings.PdfExport = World.Settings.XmlExport = World.Settings.XlsExport = true;
 				World.Settings.ReportsExportFormat = -1;	// the export formats chosen before
 				SingleReports page = s.Run("ReportsCreateSingleReportsX", s.StartRegister(), 8101);
 
@@ -84,6 +84,10 @@ namespace Tests
 				string xml = File.ReadAllText(Directory.GetFiles(World.Settings.ReportsExportPath, "RE,X08101,*.xml").Single());
 				Assert.Contains("<WgTxt>Getraenke</WgTxt>", xml);
 				Assert.Contains("<Preis1Ums>45.6</Preis1Ums>", xml);
+				// Excel goes through Jet OLEDB, which Mono lacks: the program's message, no crash
+				GC.Collect();
+				GC.WaitForPendingFinalizers();
+				Assert.Contains(Cis.Log.Shown, m => m.Contains("RE,X08101,") && m.Contains(".xls"));
 
 				// printed as ReportPresenter.PrintReports prints, onto images instead of a printer
 				ReportGeneratorParams fetched = Rows(page).Single();
@@ -206,7 +210,7 @@ namespace Tests
 				string exe = Path.Combine(Path.GetDirectoryName(typeof(SingleReportsTests).Assembly.Location), "Register.exe");
 				_register = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} \"{2}\" \"{3}\"", exe, port, Image, Path.Combine(_dir, "files")))
 				{
-					UseShellExecute = false, RedirectStandardOutput = true,
+					UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true,
 				});
 				_register.StandardOutput.ReadLine();	// "Register stand-in on ..." once it listens
 				return "127.0.0.1:" + port;

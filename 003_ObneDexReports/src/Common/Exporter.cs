@@ -401,6 +401,10 @@ namespace ObneDex.Reports.Common
 			// An existing file is deleted first; the Jet provider will not create the sheet again
 			// in an existing workbook.
 			File.Delete(fileName);
+			// Jet OLEDB is Windows only; Mono's OleDbConnection throws even from its finalizer,
+			// which would end the program.
+			if (Type.GetType("Mono.Runtime") != null)
+				throw new PlatformNotSupportedException();
 
 			string connString = string.Format(
 				"Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Extended Properties=\"Excel 8.0;HDR=YES;\"",
