@@ -190,8 +190,8 @@ namespace ObneDex.Reports
                     case ReportGeneratorType.Rpt7131:
                     case ReportGeneratorType.Rpt7161:
                         {
-                            // Darf nur für Transaktion angezeigt werden
-							if (dataType == ReportDataType.Transaction)
+                            // Für Transaktion und wo der Datentyp passt (X/Z-Seiten, Ketten)
+							if (dataType == ReportDataType.Transaction || (info.Value.GeneratorDesc.RptType & dataType) != 0)
                             {
 								if (_accessors == null || this.CanGenerate(param))
 								{

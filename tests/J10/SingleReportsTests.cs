@@ -16,6 +16,7 @@ using ObneDex;
 using ObneDex.Reports;
 using ObneDex.Reports.Common;
 using ObneDex.Reports.Generators;
+using ObneDex.Reports.Model;
 using Xunit;
 
 namespace Tests
@@ -115,6 +116,21 @@ namespace Tests
 				Assert.Null(Rows(page).Single().Status);
 				Assert.Empty(Directory.GetFiles(World.Settings.ReportsPath, "X*.xml"));
 			}
+		}
+
+		[Fact]
+		public void EachPageOffersEveryReportOfItsDataTypeButNoChainOrDataBackup()
+		{
+			ReportPresenter presenter = new ReportPresenter();
+			int[] x = presenter.GetGeneratorInfos(ReportDataType.MOD).Select(i => i.Code).ToArray();
+			int[] z = presenter.GetGeneratorInfos(ReportDataType.Z).Select(i => i.Code).ToArray();
+			Assert.Equal(ReportPresenter.ReportGenerators.Count - 11, x.Length);
+			Assert.Contains(1500, x);
+			Assert.DoesNotContain(1500, z);
+			foreach (int code in new[] { 5101, 6101, 7101, 8101, 10001, 15002 })
+				Assert.Contains(code, z);
+			Assert.DoesNotContain(100, x.Concat(z));
+			Assert.DoesNotContain(1, x.Concat(z));
 		}
 
 		static IEnumerable<ReportGeneratorParams> Rows(SingleReports page)
