@@ -35,13 +35,14 @@ namespace Tests
 		{
 			using (Session s = new Session())
 			{
-				s.Run("ReportsCreateSingleReportsX", s.StartRegister(), 8101, 9101);
+				s.Run("ReportsCreateSingleReportsX", s.StartRegister(), 5101, 8101, 9101);
 
 				string xml = Directory.GetFiles(World.Settings.ReportsPath, "X*.xml").Single();
 				Assert.True(File.Exists(Path.ChangeExtension(xml, ".raw")));
 				var saved = (List<ReportGeneratorParams>)Cis.XmlFileSerializer.Deserialize(typeof(List<ReportGeneratorParams>), xml);
-				Assert.Equal(new[] { 8101, 9101 }, saved.Select(p => ReportPresenter.ReportGenerators[p.RptGeneratorType].Value.GeneratorDesc.RptNumber));
+				Assert.Equal(new[] { 5101, 8101, 9101 }, saved.Select(p => ReportPresenter.ReportGenerators[p.RptGeneratorType].Value.GeneratorDesc.RptNumber));
 				string preview = s.PreviewText();
+				Assert.Contains("\"X 5101 - ", preview);
 				Assert.Contains("\"Getraenke\"", preview);
 				Assert.Contains("\"45.60\"", preview);
 				Assert.Contains("\"Bier\"", preview);
@@ -209,6 +210,8 @@ namespace Tests
 			public string StartRegister()
 			{
 				DataAccessors data = RegisterImage.Create(2, 2, fa => { fa.nksDruck = 2; fa.pluAnz = 2; });
+				data.MemRa.CurrentRecord = 0;
+				data.MemRa.kaNr = 1;	// register number 1
 				data.MemWgF.CurrentRecord = data.MemWgR.CurrentRecord = 0;
 				data.MemWgF.fkt = 1;
 				data.MemWgR.text1_str = "Getraenke";
