@@ -655,7 +655,9 @@ namespace ObneDex.Reports
         {
            
             TextBox tb = sender as TextBox;
-            if (tb == null)
+            // A box disabled only with its window (Mono disables the other windows while a dialog
+            // is shown) keeps its value.
+            if (tb == null || (!tb.Enabled && !tb.Parent.Enabled))
             {
                 return;
             }
