@@ -278,6 +278,11 @@ namespace Tests
 
 			public void Dispose()
 			{
+				if (_register != null && !_register.HasExited)
+				{
+					_register.Kill();
+					_register.WaitForExit();
+				}
 				_answer.Dispose();
 				foreach (PreviewContainer preview in Application.OpenForms.OfType<PreviewContainer>().ToArray())
 					preview.Close();
@@ -285,11 +290,6 @@ namespace Tests
 					ModReportsMenu.UiPagesContainer.Close();
 				_view.Close();
 				_view.Dispose();
-				if (_register != null && !_register.HasExited)
-				{
-					_register.Kill();
-					_register.WaitForExit();
-				}
 				Environment.SetEnvironmentVariable("HOME", _oldHome);
 				Environment.SetEnvironmentVariable("XDG_DATA_HOME", _oldData);
 			}
