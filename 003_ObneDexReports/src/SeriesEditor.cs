@@ -724,6 +724,7 @@ namespace ObneDex.Reports
 				rowPar.RptTo = selPar.RptTo;
 				rowPar.RptZeroSkip = selPar.RptZeroSkip;
 				selRow.Update();
+				SaveSeriesFile();
 			}
 			else
 			{

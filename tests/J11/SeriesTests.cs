@@ -151,12 +151,18 @@ namespace Tests
 				reports.Rows[2].Selected = true;
 				Click(Field<Button>(editor, "cMoveUp"));
 				Assert.Equal(Order, Codes(reports));
+				reports.Rows[1].Selected = false;
+				reports.Rows[2].Selected = true;
+				ReportSelector selector = Field<ReportSelector>(editor, "cTweaker");
+				Field<TextBox>(selector, "cFrom").Text = "5";
+				Click(Field<Button>(selector, "cModifyReport"));
 			});
 
 			Assert.False(File.Exists(folder + "Tag.rsz"));
 			List<ReportGeneratorParams> saved = ReadSeries(folder + "Abend.rsz");
 			Assert.Equal(Order, saved.Select(p => p.RptGeneratorType).ToArray());
 			Assert.Equal(new[] { 1, 2, 3 }, saved.Select(p => p.SequenceNumber).ToArray());
+			Assert.Equal(new[] { 1, 0, 5 }, saved.Select(p => p.RptFrom).ToArray());
 			Assert.All(saved, p => Assert.Equal("Restaurant Anna", p.Header1));
 			Assert.All(saved, p => Assert.Equal(ReportDataType.Z, p.RptDataType));
 			Assert.Equal(new[] { "Abend.rsz" }, (List<string>)Cis.XmlFileSerializer.Deserialize(typeof(List<string>), folder + "series.xml"));
