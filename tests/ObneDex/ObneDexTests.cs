@@ -49,11 +49,13 @@ namespace Tests
 		static void Start(Action<MainForm> work, params string[] args)
 		{
 			Exception failure = null;
+			// Windows that other tests left open are not this start's dialogs.
+			Form[] before = Application.OpenForms.Cast<Form>().ToArray();
 			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
 			timer.Tick += delegate
 			{
 				// The start's own dialogs (command line files) must be done first.
-				if (World.View == null || !World.View.Visible || Application.OpenForms.Cast<Form>().Any(f => f != World.View && f.Visible)) return;
+				if (World.View == null || !World.View.Visible || Application.OpenForms.Cast<Form>().Any(f => f != World.View && f.Visible && !before.Contains(f))) return;
 				timer.Stop();
 				try { work(World.View); }
 				catch (Exception e) { failure = e; }
