@@ -290,6 +290,7 @@ namespace Tests
 					ModReportsMenu.UiPagesContainer.Close();
 				_view.Close();
 				_view.Dispose();
+				ModReportsMenu.UiPagesContainer = null;	// its close does not run where its window was never made
 				Environment.SetEnvironmentVariable("HOME", _oldHome);
 				Environment.SetEnvironmentVariable("XDG_DATA_HOME", _oldData);
 			}

@@ -282,6 +282,7 @@ namespace Tests
 					ModReportsMenu.UiPagesContainer.Close();
 				_view.Close();
 				_view.Dispose();
+				ModReportsMenu.UiPagesContainer = null;	// its close does not run where its window was never made
 				if (!_register.HasExited)
 				{
 					_register.Kill();

@@ -93,7 +93,8 @@ namespace Tests
 				((ComboBox)Field(view, "rkBuchKeComboBox")).SelectedValue = 2;
 				((TextBox)Field(view, "rkBuchAnzahlTextBox")).Text = "2";
 				Control neu = (Control)Field(view, "rkNeuButton");
-				Assert.True(neu.Enabled);
+				Settle(() => neu.Enabled);
+				Assert.True(neu.Enabled, string.Format("Menge {0}, Kellner {1}, Artikel {2}", presenter.BuchAnzahl, presenter.BuchKeNr, ((BindingSource)Field(view, "artikelBindingSource")).Position));
 				Click(neu);
 				Assert.Equal(7m, presenter.BuchungItems.Single().BuchGesamt);
 				Assert.Equal("35.00", ((TextBox)Field(view, "rkBuchGesamtTextBox")).Text);	// the article's turnover, as NeuBuchung adds it
@@ -205,6 +206,16 @@ namespace Tests
 			Application.DoEvents();
 		}
 
+		/// <summary>Lets the window's queued events run until the condition holds, five seconds at most.</summary>
+		static void Settle(Func<bool> done)
+		{
+			for (int i = 0; i < 100 && !done(); i++)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(50);
+			}
+		}
+
 		/// <summary>
 		/// The program in a fresh home folder with its main window, one store pointing at the
 		/// register stand-in, and the date dialog of the correction answered with its first set.
@@ -300,6 +311,7 @@ namespace Tests
 				Select(explorer, "Z5101", Today);
 				Click(explorer.cRechkor);
 				RechkorView view = (RechkorView)ModReportsMenu.UiPagesContainer.GetPage(ReportUiPages.RechkorView);
+				Settle(() => view.Parent.Text == "Rechnungskorrektur");	// the page's Activate has run
 				Assert.True(view.Visible);
 				return view;
 			}
@@ -335,6 +347,7 @@ namespace Tests
 					ModReportsMenu.UiPagesContainer.Close();
 				_view.Close();
 				_view.Dispose();
+				ModReportsMenu.UiPagesContainer = null;	// its close does not run where its window was never made
 				if (!_register.HasExited)
 				{
 					_register.Kill();

@@ -81,6 +81,7 @@ namespace Tests
 					ModReportsMenu.UiPagesContainer.Close();
 				view.Close();
 				view.Dispose();
+				ModReportsMenu.UiPagesContainer = null;	// its close does not run where its window was never made
 				Environment.SetEnvironmentVariable("HOME", oldHome);
 				Environment.SetEnvironmentVariable("XDG_DATA_HOME", oldData);
 			}
