@@ -141,7 +141,7 @@ namespace Tests
 				yield return row.RptParam;
 		}
 
-		static int FreePort()
+		internal static int FreePort()
 		{
 			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
 			listener.Start();

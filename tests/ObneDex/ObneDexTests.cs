@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -253,8 +254,10 @@ namespace Tests
 
 		/// <summary>
 		/// In the Settings pane the store count adds and removes stores, the name box renames one and
-		/// the wizard and the remove button change its INO files; the dialog opened from the address
-		/// dialog shows the same stores. All of it is there again after a restart.
+		/// the wizard and the remove button change its INO files; the connection test against the
+		/// register stand-in shows its result at once, and the USB sync box below the files can be
+		/// clicked. The dialog opened from the address dialog shows the same stores. All of it is
+		/// there again after a restart.
 		/// </summary>
 		[Fact]
 		public void StoreSettingsAddRenameAndRemoveStoresAndFilesAndKeepThem()
@@ -263,60 +266,89 @@ namespace Tests
 			Directory.CreateDirectory(folder);
 			File.WriteAllText(Path.Combine(folder, "a.ino"), "");
 			File.WriteAllText(Path.Combine(folder, "b.ino"), "");
-			Start(view =>
+			string image = Path.Combine(_home, "cmos.raw");
+			RegisterImage.Save(RegisterImage.Create(2, 2), image);
+			int port = SingleReportsTests.FreePort();
+			string exe = Path.Combine(Path.GetDirectoryName(typeof(ObneDexTests).Assembly.Location), "Register.exe");
+			Process register = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} \"{2}\" \"{3}\"", exe, port, image, _home))
 			{
-				view.ModulSelector.SelectPane(ObneDexModuls.Settings);
-				view.ModulSelector.ActivateSelectedModul(null);
-				SettingsView settings = view.ModulSelector.SettingsMenu.View;
-				Application.DoEvents();
-				SettingsTweaker tweaker = (SettingsTweaker)Field(settings, "_tweaker");
-				TextBox maximum = (TextBox)Field(tweaker, "StoreMaximumTextBox");
-				Control apply = (Control)Field(tweaker, "StoreApplyMaximumButton");
-
-				maximum.Text = "3";
-				Click(apply);
-				Assert.Equal(3, World.Settings.ModSettingsPresenter.Items.Count);
-				maximum.Text = "2";
-				Click(apply);
-
-				BindingSource source = (BindingSource)((DataGridView)Field(settings, "settingsDataGridView")).DataSource;
-				source.Position = 1;
-				((TextBox)Field(settings, "storeTextBox")).Text = "Filiale Nord";
-
-				WhenShown<ModSettingsWizard>(wizard =>
-				{
-					((TextBox)Field(wizard, "cFolder")).Text = folder;
-					wizard.Scan();
-					wizard.GetType().GetMethod("OkButton_Click", Any).Invoke(wizard, new object[] { null, EventArgs.Empty });
-				});
-				Click((Control)Field(settings, "inoWizard"));
-
-				DataGridView inoGrid = (DataGridView)Field(settings, "inoDataGridView");
-				Assert.Equal(2, inoGrid.Rows.Count);
-				source.GetRelatedCurrencyManager("InoNames").Position = 0;
-				Click((Control)Field(settings, "inoRemoveButton"));
-				settings.Close();
+				UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true,
 			});
-
+			register.StandardOutput.ReadLine();	// "Register stand-in on ..." once it listens
 			string[] stores = null, files = null, dialogStores = null;
-			Start(view =>
+			bool syncUsb = false;
+			try
 			{
-				stores = World.Settings.ModSettingsPresenter.Items.Select(i => i.StoreName).ToArray();
-				files = World.Settings.ModSettingsPresenter.Items[1].InoNames.Select(n => n.FileName).ToArray();
-				WhenShown<SettingsView>(settings =>
+				Start(view =>
 				{
-					DataGridView grid = (DataGridView)Field(settings, "settingsDataGridView");
-					dialogStores = grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["StoreName"].Value).ToArray();
+					view.ModulSelector.SelectPane(ObneDexModuls.Settings);
+					view.ModulSelector.ActivateSelectedModul(null);
+					SettingsView settings = view.ModulSelector.SettingsMenu.View;
+					Application.DoEvents();
+					SettingsTweaker tweaker = (SettingsTweaker)Field(settings, "_tweaker");
+					TextBox maximum = (TextBox)Field(tweaker, "StoreMaximumTextBox");
+					Control apply = (Control)Field(tweaker, "StoreApplyMaximumButton");
+
+					maximum.Text = "3";
+					Click(apply);
+					Assert.Equal(3, World.Settings.ModSettingsPresenter.Items.Count);
+					maximum.Text = "2";
+					Click(apply);
+
+					BindingSource source = (BindingSource)((DataGridView)Field(settings, "settingsDataGridView")).DataSource;
+					source.Position = 1;
+					((TextBox)Field(settings, "storeTextBox")).Text = "Filiale Nord";
+					((TextBox)Field(settings, "addressTextBox")).Text = "127.0.0.1:" + port;
+					Click((Control)Field(settings, "onlineTestButton"));
+					TextBox status = (TextBox)Field(settings, "onlineTestStatusTextBox");
+					Assert.Contains("5630", status.Text);	// the stand-in's software version
+					Assert.Equal(World.Settings.ModSettingsPresenter.Items[1].OnlineTestStatus, status.Text);
+					Assert.Equal(World.Settings.ModSettingsPresenter.Items[1].OnlineTestDateString, ((TextBox)Field(settings, "onlineTestDateTextBox")).Text);
+					Control usbPanel = (Control)Field(settings, "generalPanel");
+					Assert.True(((Control)Field(settings, "inoGroupBox")).Bottom <= usbPanel.Top && usbPanel.Bottom <= usbPanel.Parent.ClientSize.Height, "the USB sync box shows below the files");
+					Click((Control)Field(settings, "checkBox_SyncUsbArchive"));
+
+					WhenShown<ModSettingsWizard>(wizard =>
+					{
+						((TextBox)Field(wizard, "cFolder")).Text = folder;
+						wizard.Scan();
+						wizard.GetType().GetMethod("OkButton_Click", Any).Invoke(wizard, new object[] { null, EventArgs.Empty });
+					});
+					Click((Control)Field(settings, "inoWizard"));
+
+					DataGridView inoGrid = (DataGridView)Field(settings, "inoDataGridView");
+					Assert.Equal(2, inoGrid.Rows.Count);
+					source.GetRelatedCurrencyManager("InoNames").Position = 0;
+					Click((Control)Field(settings, "inoRemoveButton"));
 					settings.Close();
 				});
-				WhenShown<AddressInputDialog>(dialog =>
-				{
-					Click((Control)Field(dialog, "settingsButton"));
-					dialog.Close();
-				});
-				new AddressInputDialog().ShowDialog();
-			});
 
+				Start(view =>
+				{
+					stores = World.Settings.ModSettingsPresenter.Items.Select(i => i.StoreName).ToArray();
+					syncUsb = World.Settings.ModSettingsPresenter.Items[1].SyncUsbArchive;
+					files = World.Settings.ModSettingsPresenter.Items[1].InoNames.Select(n => n.FileName).ToArray();
+					WhenShown<SettingsView>(settings =>
+					{
+						DataGridView grid = (DataGridView)Field(settings, "settingsDataGridView");
+						dialogStores = grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["StoreName"].Value).ToArray();
+						settings.Close();
+					});
+					WhenShown<AddressInputDialog>(dialog =>
+					{
+						Click((Control)Field(dialog, "settingsButton"));
+						dialog.Close();
+					});
+					new AddressInputDialog().ShowDialog();
+				});
+			}
+			finally
+			{
+				register.Kill();
+				register.WaitForExit();
+			}
+
+			Assert.True(syncUsb);
 			Assert.Equal(2, stores.Length);
 			Assert.Equal("Filiale Nord", stores[1]);
 			Assert.Equal(new[] { "b.ino" }, files);

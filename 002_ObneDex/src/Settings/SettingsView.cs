@@ -1828,6 +1828,9 @@ namespace ObneDex.Settings
         {
             item.OnlineTestDate = DateTime.Now;
             item.OnlineTestStatus = message;
+            // Mono's BindingSource passes neither the item's PropertyChanged nor ResetCurrentItem on
+            // to the bound boxes; a reset of the bindings does.
+            ((BindingSource)settingsDataGridView.DataSource).ResetBindings(false);
         }
 
         private void onlineTestButton_Click(object sender, EventArgs e)
