@@ -73,7 +73,7 @@ namespace Cis.Windows.Forms
     public class NumericTextBox : TextBox
     {
         public bool HandleComma { get; set; }
-        public bool HandleMinus { get; set; }
+        public bool HandleMinus { get; set; } = true;
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {

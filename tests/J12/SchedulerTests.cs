@@ -132,6 +132,12 @@ namespace Tests
 				Assert.True(Scheduler.Activ);
 				Assert.True(s.Get<Timer>(view, "cTimer").Enabled);
 				Assert.Equal("Stopp", s.Get<Button>(view, "cStart").Text);
+				foreach (string box in new[] { "cMaxRunCount", "cRepeatInterval" })
+				{
+					KeyPressEventArgs minus = new KeyPressEventArgs('-');
+					typeof(Control).GetMethod("OnKeyPress", Any).Invoke(s.Get<Control>(view, box), new object[] { minus });
+					Assert.True(minus.Handled, box + " refuses a minus");
+				}
 			}
 		}
 

@@ -136,9 +136,10 @@ namespace Tests
 				RechkorView view = s.Rechkor(explorer);
 
 				TextBox quantity = (TextBox)Field(view, "rkBuchAnzahlTextBox");
-				quantity.Text = "-5";
+				Type(quantity, "-5");
 				Click((Control)Field(view, "rkNeuButton"));
-				quantity.Text = "-10";
+				Type(quantity, "-10");
+				Assert.Equal("-10", quantity.Text);
 				Click((Control)Field(view, "rkNeuButton"));
 				Assert.Equal(-10m, view.Presenter.BuchungItems.Single().BuchAnzahl);
 
@@ -204,6 +205,18 @@ namespace Tests
 		{
 			typeof(Control).GetMethod("OnClick", Any).Invoke(control, new object[] { EventArgs.Empty });
 			Application.DoEvents();
+		}
+
+		/// <summary>Types into an emptied box: each key goes through the box's KeyPress, as a key of the keyboard does.</summary>
+		static void Type(TextBox box, string text)
+		{
+			box.Clear();
+			foreach (char c in text)
+			{
+				KeyPressEventArgs key = new KeyPressEventArgs(c);
+				typeof(Control).GetMethod("OnKeyPress", Any).Invoke(box, new object[] { key });
+				if (!key.Handled) box.SelectedText = c.ToString();
+			}
 		}
 
 		/// <summary>Lets the window's queued events run until the condition holds, five seconds at most.</summary>
