@@ -1,5 +1,5 @@
 // Stand-in for Microsoft.Reporting.WinForms.LocalReport: reads the data set and field names of the
-// embedded .rdlc layout (see /work/notes/rdlc-format.md) and renders the bound rows as a plain table of
+// embedded .rdlc layout and renders the bound rows as a plain table of
 // text: "Image" (EMF, or BMP/PNG/GIF/JPEG/TIFF, one stream per page), "PDF" (Helvetica text pages) and
 // "Excel" (a semicolon-separated text file).
 using System;

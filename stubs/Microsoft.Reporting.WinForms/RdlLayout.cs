@@ -1,5 +1,5 @@
-// Stand-in for the report processing of Microsoft.Reporting.WinForms: reads the small RDL subset of
-// /work/notes/rdlc-format.md (data sets, fields, parameters, page header/footer, tables of fields) and lays
+// Stand-in for the report processing of Microsoft.Reporting.WinForms: reads a small RDL subset
+// (data sets, fields, parameters, page header/footer, tables of fields) and lays
 // out the bound rows as pages of plain text lines.
 using System;
 using System.Collections;

@@ -11,7 +11,7 @@ namespace Tests
 	/// <summary>
 	/// Builds a register memory image (cmos.raw) through 001's own code: the offsets and accessors
 	/// of a software version, every structure with its defaults, the values a test sets through
-	/// the accessors, and StreamFormatter's layout (see /work/notes/image-howto.md).
+	/// the accessors, and StreamFormatter's layout.
 	/// </summary>
 	public static class RegisterImage
 	{
