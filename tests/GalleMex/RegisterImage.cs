@@ -1,5 +1,8 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using GalleMex.Accessor;
 using GalleMex.Accessor.Impl;
 using GalleMex.Helper;
@@ -112,6 +115,33 @@ namespace Tests
 			DataAccessors data = new DataAccessors(manager);
 			new StreamFormatter(new MemoryStream(image)).Deserialize(data);
 			return data;
+		}
+	}
+
+	/// <summary>The register stand-in (bin/Register.exe) on a free port of this machine.</summary>
+	public static class RegisterStandIn
+	{
+		public static int FreePort()
+		{
+			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop();
+			return port;
+		}
+
+		/// <summary>Starts it serving the image and keeping its files in the folder; returns once it listens.</summary>
+		public static Process Start(string image, string files, out string address)
+		{
+			int port = FreePort();
+			string exe = Path.Combine(Path.GetDirectoryName(typeof(RegisterStandIn).Assembly.Location), "Register.exe");
+			Process register = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} \"{2}\" \"{3}\"", exe, port, image, files))
+			{
+				UseShellExecute = false, RedirectStandardOutput = true,
+			});
+			register.StandardOutput.ReadLine();	// "Register stand-in on ..." once it listens
+			address = "127.0.0.1:" + port;
+			return register;
 		}
 	}
 }

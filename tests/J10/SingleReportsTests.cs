@@ -5,8 +5,6 @@ using System.Diagnostics;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -110,7 +108,7 @@ namespace Tests
 		{
 			using (Session s = new Session())
 			{
-				SingleReports page = s.Run("ReportsCreateSingleReportsX", "127.0.0.1:" + FreePort(), 8101);
+				SingleReports page = s.Run("ReportsCreateSingleReportsX", "127.0.0.1:" + RegisterStandIn.FreePort(), 8101);
 
 				Assert.NotNull(s.WebClientMessage);
 				Assert.Single(Cis.Log.Shown);
@@ -139,15 +137,6 @@ namespace Tests
 			var grid = (Divelements.SandGrid.SandGrid)typeof(SingleReports).GetField("cReportsGrid", Any).GetValue(page);
 			foreach (ReportGridRow row in grid.Rows)
 				yield return row.RptParam;
-		}
-
-		internal static int FreePort()
-		{
-			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-			listener.Start();
-			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-			listener.Stop();
-			return port;
 		}
 
 		static void Click(Control control)
@@ -225,14 +214,9 @@ namespace Tests
 				RegisterImage.Save(data, Image);
 
 				Directory.CreateDirectory(Path.Combine(_dir, "files"));
-				int port = FreePort();
-				string exe = Path.Combine(Path.GetDirectoryName(typeof(SingleReportsTests).Assembly.Location), "Register.exe");
-				_register = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} \"{2}\" \"{3}\"", exe, port, Image, Path.Combine(_dir, "files")))
-				{
-					UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true,
-				});
-				_register.StandardOutput.ReadLine();	// "Register stand-in on ..." once it listens
-				return "127.0.0.1:" + port;
+				string address;
+				_register = RegisterStandIn.Start(Image, Path.Combine(_dir, "files"), out address);
+				return address;
 			}
 
 			/// <summary>Opens the page through its pane link, adds the reports and presses Start.</summary>

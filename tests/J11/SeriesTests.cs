@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using Divelements.SandGrid;
@@ -270,10 +268,7 @@ namespace Tests
 				data.MemAplR.CurrentRecord = 0;
 				data.MemAplR.umsT_fiWeg_bar_btr = 1234.56m;
 				RegisterImage.Save(data, Path.Combine(dir, "cmos.raw"));
-				var free = new TcpListener(IPAddress.Loopback, 0);
-				free.Start();
-				int port = ((IPEndPoint)free.LocalEndpoint).Port;
-				free.Stop();
+				int port = RegisterStandIn.FreePort();
 				Address = "127.0.0.1:" + port;
 				string exe = Path.Combine(Path.GetDirectoryName(typeof(SeriesTests).Assembly.Location), "Register.exe");
 				_process = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} \"{2}\"", exe, port, Path.Combine(dir, "cmos.raw")))

@@ -4,8 +4,6 @@ using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using Divelements.SandGrid;
@@ -109,7 +107,7 @@ namespace Tests
 		{
 			using (Session s = new Session())
 			{
-				World.Settings.ModSettingsPresenter.Items[0].StoreAddress = "127.0.0.1:" + FreePort();
+				World.Settings.ModSettingsPresenter.Items[0].StoreAddress = "127.0.0.1:" + RegisterStandIn.FreePort();
 				s.NewJob(1);
 
 				TaskParam task = s.RunNow(s.StartScheduler().Single());
@@ -199,15 +197,10 @@ namespace Tests
 				Image = Path.Combine(Dir, "cmos.raw");
 				RegisterImage.Save(data, Image);
 				Directory.CreateDirectory(Path.Combine(Dir, "files"));
-				int port = FreePort();
-				string exe = Path.Combine(Path.GetDirectoryName(typeof(SchedulerTests).Assembly.Location), "Register.exe");
-				_register = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} \"{2}\" \"{3}\"", exe, port, Image, Path.Combine(Dir, "files")))
-				{
-					UseShellExecute = false, RedirectStandardOutput = true,
-				});
-				_register.StandardOutput.ReadLine();	// "Register stand-in on ..." once it listens
+				string address;
+				_register = RegisterStandIn.Start(Image, Path.Combine(Dir, "files"), out address);
 				SettingsItem store = World.Settings.ModSettingsPresenter.Items[0];
-				store.StoreAddress = "127.0.0.1:" + port;
+				store.StoreAddress = address;
 				store.IsActual = true;
 
 				_view = Cis.Cistalk.CistalkSystem.Initialize<MainForm>();
@@ -303,15 +296,6 @@ namespace Tests
 		{
 			typeof(Control).GetMethod("OnClick", Any).Invoke(control, new object[] { EventArgs.Empty });
 			Application.DoEvents();
-		}
-
-		static int FreePort()
-		{
-			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-			listener.Start();
-			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-			listener.Stop();
-			return port;
 		}
 	}
 }

@@ -268,13 +268,8 @@ namespace Tests
 			File.WriteAllText(Path.Combine(folder, "b.ino"), "");
 			string image = Path.Combine(_home, "cmos.raw");
 			RegisterImage.Save(RegisterImage.Create(2, 2), image);
-			int port = SingleReportsTests.FreePort();
-			string exe = Path.Combine(Path.GetDirectoryName(typeof(ObneDexTests).Assembly.Location), "Register.exe");
-			Process register = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} \"{2}\" \"{3}\"", exe, port, image, _home))
-			{
-				UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true,
-			});
-			register.StandardOutput.ReadLine();	// "Register stand-in on ..." once it listens
+			string address;
+			Process register = RegisterStandIn.Start(image, _home, out address);
 			string[] stores = null, files = null, dialogStores = null;
 			bool syncUsb = false;
 			try
@@ -298,7 +293,7 @@ namespace Tests
 					BindingSource source = (BindingSource)((DataGridView)Field(settings, "settingsDataGridView")).DataSource;
 					source.Position = 1;
 					((TextBox)Field(settings, "storeTextBox")).Text = "Filiale Nord";
-					((TextBox)Field(settings, "addressTextBox")).Text = "127.0.0.1:" + port;
+					((TextBox)Field(settings, "addressTextBox")).Text = address;
 					Click((Control)Field(settings, "onlineTestButton"));
 					TextBox status = (TextBox)Field(settings, "onlineTestStatusTextBox");
 					Assert.Contains("5630", status.Text);	// the stand-in's software version
