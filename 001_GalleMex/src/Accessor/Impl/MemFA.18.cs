@@ -558,7 +558,7 @@ namespace GalleMex.Accessor.Impl
 			// The write goes straight into Buffer at the field start plus idx0. Only the low
 			// nibble (nr) of that byte is meant to change, so the typ in the high nibble shares
 			// the byte.
-			global::GalleMex.Helper.BufferConverter.SetByteLoNibble(Buffer, CurrentOffset + erwAuswRechDrucker_Offset + idx0, value);
+			CurrentModified = global::GalleMex.Helper.BufferConverter.SetByteLoNibble(Buffer, CurrentOffset + erwAuswRechDrucker_Offset + idx0, value);
 		} // Set_erwAuswRechDrucker_nr
 
 
@@ -581,7 +581,7 @@ namespace GalleMex.Accessor.Impl
 			if (idx0 >= erwAuswRechDrucker_Anz) { throw new System.IndexOutOfRangeException("MemFa." + "erwAuswRechDrucker_Anz"); }
 			// The high nibble (typ) of byte idx0 is written in place, next to nr in the low nibble
 			// of the same byte.
-			global::GalleMex.Helper.BufferConverter.SetByteHiNibble(Buffer, CurrentOffset + erwAuswRechDrucker_Offset + idx0, value);
+			CurrentModified = global::GalleMex.Helper.BufferConverter.SetByteHiNibble(Buffer, CurrentOffset + erwAuswRechDrucker_Offset + idx0, value);
 		} // Set_erwAuswRechDrucker_typ
 		#endregion erwAuswRechDrucker
 
