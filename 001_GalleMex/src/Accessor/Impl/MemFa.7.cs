@@ -1140,7 +1140,7 @@ namespace GalleMex.Accessor.Impl
 			}
 			
 			return GalleMex.Helper.BufferConverter.GetString(this.Buffer, 
-				this.CurrentOffset + this.sortGruppen_Offset + idx0 * this.GetOffsetSize<GalleMex.Offset.Impl.Offset_SORTGR>() + (int)this.GetOffset<GalleMex.Offset.Impl.Offset_KSTR20>().str, this.GetOffsetSize<GalleMex.Offset.Impl.Offset_KSTR20>(), this.Data.CodePage);
+				this.CurrentOffset + this.sortGruppen_Offset + idx0 * this.GetOffsetSize<GalleMex.Offset.Impl.Offset_SORTGR>() + (int)this.GetOffset<GalleMex.Offset.Impl.Offset_KSTR20>().str, this.GetOffsetSize<GalleMex.Offset.Impl.Offset_KSTR20>() - (int)this.GetOffset<GalleMex.Offset.Impl.Offset_KSTR20>().str, this.Data.CodePage);
 		}
 		
 		/// <summary>
@@ -1154,7 +1154,7 @@ namespace GalleMex.Accessor.Impl
 			}
 			
 			this.CurrentModified = GalleMex.Helper.BufferConverter.SetString(this.Buffer, this.CurrentOffset
-				+ this.sortGruppen_Offset + idx0 * this.GetOffsetSize<GalleMex.Offset.Impl.Offset_SORTGR>() + (int)this.GetOffset<GalleMex.Offset.Impl.Offset_KSTR20>().str, this.GetOffsetSize<GalleMex.Offset.Impl.Offset_KSTR20>(), 
+				+ this.sortGruppen_Offset + idx0 * this.GetOffsetSize<GalleMex.Offset.Impl.Offset_SORTGR>() + (int)this.GetOffset<GalleMex.Offset.Impl.Offset_KSTR20>().str, this.GetOffsetSize<GalleMex.Offset.Impl.Offset_KSTR20>() - (int)this.GetOffset<GalleMex.Offset.Impl.Offset_KSTR20>().str, 
 				value, this.Data.CodePage);
 		}
 		
