@@ -249,7 +249,7 @@ namespace GalleMex.Accessor.Impl
             }
             // Only the low nibble is written, so the typ value in the high nibble of the same byte
             // is kept.
-            BufferConverter.SetByteLoNibble(this.Buffer, this.CurrentOffset + this.erwAuswRechDrucker_Offset + idx0, value);
+            this.CurrentModified = BufferConverter.SetByteLoNibble(this.Buffer, this.CurrentOffset + this.erwAuswRechDrucker_Offset + idx0, value);
         }
 
         public byte Get_erwAuswRechDrucker_typ(int idx0)
@@ -278,7 +278,7 @@ namespace GalleMex.Accessor.Impl
                 throw new IndexOutOfRangeException("MemFsk.erwAuswRechDrucker_Anz");
             }
             // Only the high nibble is written, so nr in the low nibble of the same byte is kept.
-            BufferConverter.SetByteHiNibble(this.Buffer, this.CurrentOffset + this.erwAuswRechDrucker_Offset + idx0, value);
+            this.CurrentModified = BufferConverter.SetByteHiNibble(this.Buffer, this.CurrentOffset + this.erwAuswRechDrucker_Offset + idx0, value);
         }
 
         /// <summary>
