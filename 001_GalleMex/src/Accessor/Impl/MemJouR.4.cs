@@ -416,12 +416,12 @@ namespace GalleMex.Accessor.Impl
         {
             get
             {
-                return 7;
+                return 6;
             }
         }
         
         /// <summary>
-        /// The getter hands back a separate copy of the 7 bytes, so changing the returned array
+        /// The getter hands back a separate copy of the 6 bytes, so changing the returned array
         /// does not change the record. To store a change, assign the array back through the setter.
         /// </summary>
         public byte[] z06_frei
