@@ -516,7 +516,7 @@ namespace GalleMex.Accessor.Impl {
         public bool z10_frei_IsNull { get { return zCode != 10; } }
 
         public int z10_frei_Offset { get { return (int) this.GetOffset<Offset_JOUR_FRAME>().daten + 22; } }
-        public int z10_frei_Size { get { return 9; } }
+        public int z10_frei_Size { get { return 5; } }
 
         /// <summary>
         /// Returns a copy of the bytes. Writing into it does not change the record unless it is
