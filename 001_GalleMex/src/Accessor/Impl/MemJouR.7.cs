@@ -1218,7 +1218,7 @@ namespace GalleMex.Accessor.Impl
 
 		public int z16_rechnungsnummer_Size { 
 			get {
-				return 1;
+				return 4;
 			}
 		}
 
