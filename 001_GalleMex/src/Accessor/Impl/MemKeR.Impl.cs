@@ -187,7 +187,7 @@ namespace GalleMex.Accessor.Impl
                 park_mpluAnz_CopyCurrent(src);
                 park_mplu_CopyCurrent(src);
                 park_nummer_CopyCurrent(src);
-                boLi_CopyCurrent(src);
+                boLiAnz_CopyCurrent(src);
                 boLi_CopyCurrent(src);
                 anmeldezeit_CopyCurrent(src);
                 astat_CopyCurrent(src);
