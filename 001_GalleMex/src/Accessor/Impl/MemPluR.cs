@@ -1023,7 +1023,7 @@ namespace GalleMex.Accessor.Impl
                 throw new IndexOutOfRangeException("MemFa.erwAusweichDrucker_Anz");
             }
             // Only the low nibble of the byte changes. The typ in the high nibble is kept.
-            BufferConverter.SetByteLoNibble(Buffer, CurrentOffset + pluAusweichDrucker_Offset + idx0, value);
+            CurrentModified = BufferConverter.SetByteLoNibble(Buffer, CurrentOffset + pluAusweichDrucker_Offset + idx0, value);
         }
 
         /// <summary>
@@ -1059,7 +1059,7 @@ namespace GalleMex.Accessor.Impl
                 throw new IndexOutOfRangeException("MemFa.erwAusweichDrucker_Anz");
             }
             // Only the high nibble changes. The nr in the low nibble is kept.
-            BufferConverter.SetByteHiNibble(Buffer, CurrentOffset + pluAusweichDrucker_Offset + idx0, value);
+            CurrentModified = BufferConverter.SetByteHiNibble(Buffer, CurrentOffset + pluAusweichDrucker_Offset + idx0, value);
         }
 
         #endregion
