@@ -190,6 +190,7 @@ namespace GalleMex.Accessor.Impl
         preis2_CopyCurrent(a);
         preis3_CopyCurrent(a);
         awFenst_CopyCurrent(a);
+        wgAusweichDrucker_CopyCurrent(a);
         bestell_CopyCurrent(a);
         lager_CopyCurrent(a);
         preis4_CopyCurrent(a);
