@@ -54,8 +54,11 @@ namespace GalleMex.DataTypes
 
         public override bool Equals(object value)
         {
-            // Casting any other boxed type throws InvalidCastException instead of returning false;
-            // a null argument throws as well.
+            // Null or any other boxed type compares as not equal.
+            if (!(value is bits32<E>))
+            {
+                return false;
+            }
             bits32<E> val = (bits32<E>)value;
             return _data == val._data;
         }
@@ -145,13 +148,13 @@ namespace GalleMex.DataTypes
         /// </summary>
         public int GetInt(uint mask)
         {
-            int value = (int)(_data & mask);
+            uint value = _data & mask;
             while ((mask & 1) == 0)
             {
                 mask >>= 1;
                 value >>= 1;
             }
-            return value;
+            return (int)value;
         }
 
         /// <summary>
