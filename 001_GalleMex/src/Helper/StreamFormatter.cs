@@ -53,6 +53,7 @@ namespace GalleMex.Helper
       // has it.
       _stream.Position = data.OrgRam - data.OrgFlash;
       _stream.Write(mem, 0, mem.Length);
+      _stream.SetLength(_stream.Position);
     }
 
     public void   Deserialize(DataAccessors data)
