@@ -365,7 +365,8 @@ namespace GalleMex.I4DB
     /// <param name="columnIndex">Column index.</param>
     public void RemoveAt(int columnIndex)
     {
-      // Removal does not check the record count, unlike Insert.
+      // Like Insert, removal is refused while records exist.
+      if (_header.RecordsCount > 0) throw new InvalidOperationException("Cannot change columns while table has records.");
       _items.RemoveAt(columnIndex);
       SetModified(true);
     }
