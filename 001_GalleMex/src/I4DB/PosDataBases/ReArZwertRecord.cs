@@ -34,8 +34,8 @@ namespace GalleMex.I4DB.PosDataBases {
         /// </summary>
         public uint ZeilenNr {
             // This is also an unboxing cast and needs a stored uint.
-            get { return (uint)GetValue( "ZeilenNr" ); } 
-            set { SetValue( "ZeilenNr", value ); }
+            get { return (uint)GetValue( "ZeileNr" ); } 
+            set { SetValue( "ZeileNr", value ); }
         }
         #endregion
 
@@ -68,8 +68,8 @@ namespace GalleMex.I4DB.PosDataBases {
         public ulong Wert {
             // Eight bytes are held as ulong, and the stored object must be a ulong for this cast
             // to succeed.
-            get { return (ulong)GetValue( "Wert" ); } 
-            set { SetValue( "Wert", value ); }
+            get { return (ulong)GetValue( "wert" ); } 
+            set { SetValue( "wert", value ); }
         }
         #endregion
 
