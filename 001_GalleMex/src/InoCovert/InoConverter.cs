@@ -119,8 +119,9 @@ namespace GalleMex.InoCovert
                         converters.Add("2_1", new Convert_2_1_To_2_2(this));
                         _cToken.CurrentVersion = "2_2";
                         break;
-                        // Moves the version to 2_3 without registering a converter.
+                        // Registers the 2_2 to 2_3 step and moves the version to 2_3.
                         case "2_2":
+                            converters.Add("2_2", new Convert_2_2_To_2_3(this));
                             _cToken.CurrentVersion = "2_3";
                             break;
                         default:
@@ -289,9 +290,10 @@ namespace GalleMex.InoCovert
             }
             catch (Exception ex)
             {
-                // Any failure stops initialization of the remaining accessors, yet DoConvert
-                // continues.
+                // Any failure stops initialization of the remaining accessors and is passed on
+                // to the caller.
                 Cis.Log.Information("ERROR: in " + accessorName + "\n\n" + ex.StackTrace);
+                throw;
             }
         }
 
