@@ -62,10 +62,10 @@ namespace GalleMex.Offset.Impl
 			pETexteAufRechnung7 = 0x00000008;
 			pETexteAufRechnung8 = 0x00000010;
 			pETexteAufRechnung9 = 0x00000020;
-			// frei3 spans bits 0 to 7 and frei2 spans bits 8 to 12, wider than the single-bit
+			// frei3 spans bits 6 to 7 and frei2 spans bits 8 to 11, wider than the single-bit
 			// entries around them.
-			frei3 = 0x000000ff;
-			frei2 = 0x00001f00;
+			frei3 = 0x000000c0;
+			frei2 = 0x00000f00;
 			fiscalGer = 0x00001000;
 			reArchivOhneKopieText = 0x00002000;
 			ordSkAutoListe = 0x00004000;
