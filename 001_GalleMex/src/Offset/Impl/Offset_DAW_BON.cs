@@ -61,7 +61,7 @@ namespace GalleMex.Offset.Impl
 		/// </summary>
 		protected override void SetOffsetsVersion13()
 		{
-			frei1 = 0x0000001F;
+			frei1 = 0x0000000F;
 			// From here each mask has one bit, one place higher than the last, up to the top bit
 			// at 0x80000000.
 			transferWithoutcheck = 0x00000010;
