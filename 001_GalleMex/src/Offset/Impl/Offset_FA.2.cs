@@ -13,7 +13,8 @@ namespace GalleMex.Offset.Impl
         {
         }
 
-        public Offset_FA(OffsetManager manager, UInt32 revision)
+        public Offset_FA(OffsetManager manager, UInt32 revision) :
+            base(manager)
         {
         }
 
