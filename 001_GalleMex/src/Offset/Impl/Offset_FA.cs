@@ -16,6 +16,7 @@ namespace GalleMex.Offset.Impl
 		{
 		}
 		public Offset_FA(OffsetManager manager, UInt32 revision)
+			: base(manager)
 		{
 		}
 
