@@ -52,7 +52,7 @@ namespace GalleMex.Offset.Impl
         {
             OffsetCalculator calculator = new OffsetCalculator();
             // gtSp starts at offset 0 and takes 4 bytes. The checksum follows at offset 4.
-            gtSp = calculator.GetCurrentAndCalcNext(OffsetHelper.SizeOfUInt32(), 31);
+            gtSp = calculator.GetCurrentAndCalcNext(OffsetHelper.SizeOfUInt32());
             cs = calculator.GetCurrentAndCalcNext(OffsetHelper.SizeOfUInt16());
             // 4 + 2 gives 6 bytes, which matches "groesse 6" and the layout in the header comment.
             SizeOf = calculator.GetSize();
