@@ -36,10 +36,10 @@ namespace GalleMex.Offset.Impl
 
         protected override void SetOffsetsVersion13()
         {
-            // Masks within one 16-bit word: frei1 covers the low byte, frei2 bits 8 to 14, funk
+            // Masks within one 16-bit word: frei1 covers the low byte, frei2 bits 8 to 13, funk
             // bit 14 and verbund bit 15.
             frei1 = 0x0ff;
-            frei2 = 0x07f00;
+            frei2 = 0x03f00;
             funk = 0x04000;
             verbund = 0x08000;
             // SizeOf is 2 because the masks need a ushort.
