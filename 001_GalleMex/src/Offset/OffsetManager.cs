@@ -352,7 +352,7 @@ namespace GalleMex.Offset
 
 		public bool IsBetweenOrEqual(byte majorA, byte minorA, byte majorB, byte minorB)
 		{
-			if (majorA >= Header.SoftVerMajor && Header.SoftVerMinor >= minorA && majorB <= Header.SoftVerMajor && Header.SoftVerMinor <= minorB)
+			if (IsEqualOrHigherThanVersion(majorA, minorA) && IsEqualOrLowerThanVersion(majorB, minorB))
 			{
 				return true;
 			}
