@@ -10,7 +10,7 @@ namespace GalleMex
         {
             public Offset_DAW_TI_GCP() { }
             public Offset_DAW_TI_GCP(OffsetManager manager) : base(manager) { }
-            public Offset_DAW_TI_GCP(OffsetManager manager, uint revision) { }
+            public Offset_DAW_TI_GCP(OffsetManager manager, uint revision) : base(manager) { }
 
             public static OffsetStructureType OffsetStructure = OffsetStructureType.BitStucture;
 
