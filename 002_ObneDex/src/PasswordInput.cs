@@ -22,6 +22,8 @@ namespace ObneDex
       Label label = new Label { Text = "Passwort:", Location = new Point(12, 15), AutoSize = true };
       cPassword.Bounds = new Rectangle(90, 12, 218, 20);
       cPassword.UseSystemPasswordChar = true;
+      // The password is stored in a 10-byte buffer (FileReportPassword).
+      cPassword.MaxLength = 10;
       Button okButton = new Button { Text = "OK", Bounds = new Rectangle(146, 55, 75, 23), DialogResult = DialogResult.OK };
       Button cancelButton = new Button { Text = "Abbrechen", Bounds = new Rectangle(233, 55, 75, 23), DialogResult = DialogResult.Cancel };
       Controls.AddRange(new Control[] { label, cPassword, okButton, cancelButton });

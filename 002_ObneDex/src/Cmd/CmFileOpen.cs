@@ -38,10 +38,11 @@ namespace ObneDex.Cmd
 			}
 			else
 			{
-				// The buffer is zero-padded; non-ASCII characters become '?', and more than 10
-				// bytes makes CopyTo throw ArgumentException.
+				// The buffer is zero-padded; non-ASCII characters become '?', and bytes beyond
+				// the first 10 are dropped.
 				byte [] bufferClosed = new byte[10];
-				System.Text.Encoding.ASCII.GetBytes(pw).CopyTo(bufferClosed, 0);
+				byte [] bufferOpen = System.Text.Encoding.ASCII.GetBytes(pw);
+				Array.Copy(bufferOpen, bufferClosed, Math.Min(bufferOpen.Length, bufferClosed.Length));
 				PasswordManager.IfxReportPasswordConverter(bufferClosed.Length, bufferClosed);
 
 				System.Text.StringBuilder builder = new System.Text.StringBuilder();
