@@ -166,8 +166,11 @@ namespace ObneDex.Configurator.Views.Touch
                 this._selPoint = e.Location;
                 this._selRect.Location = this._selPoint;
 
-                // Fires on press, before the next paint has mapped the click to a cell. At this
-                // moment SelRow and SelColumn may still hold the previous selection.
+                // Paints synchronously first, so the click is mapped to a cell and SelRow and
+                // SelColumn hold the clicked selection when the event fires.
+                this.Invalidate();
+                this.Update();
+
                 if (_colorSelected != null)
                     this._colorSelected(this, EventArgs.Empty);
             }
