@@ -38,6 +38,7 @@ namespace ObneDex
 
     private void cOk_Click(object sender, EventArgs e)
     {
+      if (cCultures.SelectedItem == null) return;
       string newCulture = ((CultureInfo)cCultures.SelectedItem).Name;
       // Choosing the current language again writes nothing and does not restart.
       if (newCulture != World.Settings.Language)
