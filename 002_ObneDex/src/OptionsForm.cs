@@ -29,8 +29,8 @@ namespace ObneDex
     {
       InitializeComponent();
 
-      // The tab is removed, but workstationAddressTextBox still exists and is still validated, so
-      // an address that does not parse disables OK even though the tab is not shown.
+      // The tab is removed. workstationAddressTextBox still exists, but it is validated only while
+      // its tab is shown, so a stored address that does not parse cannot disable OK.
       optionsTabControl.TabPages.Remove(webInterfaceTabPage);
 
       // general
@@ -1124,17 +1124,20 @@ namespace ObneDex
       // ----------------------------------------
       // Web Arbeitsplatz
       // ----------------------------------------
-      try
+      if (optionsTabControl.TabPages.Contains(webInterfaceTabPage))
       {
-        // The instance is used only for its exceptions: UriBuilder throws on text it cannot parse,
-        // which marks the address invalid. Here errorLabel is not updated, only the icon on the
-        // box.
-        UriBuilder uri = new UriBuilder(workstationAddressTextBox.Text);
-      }
-      catch (Exception ex)
-      {
-        this.errorProvider.SetError(this.workstationAddressTextBox, ex.Message);
-        isValid = false;
+        try
+        {
+          // The instance is used only for its exceptions: UriBuilder throws on text it cannot parse,
+          // which marks the address invalid. Here errorLabel is not updated, only the icon on the
+          // box.
+          UriBuilder uri = new UriBuilder(workstationAddressTextBox.Text);
+        }
+        catch (Exception ex)
+        {
+          this.errorProvider.SetError(this.workstationAddressTextBox, ex.Message);
+          isValid = false;
+        }
       }
       // ----------------------------------------
       // OK-Button
