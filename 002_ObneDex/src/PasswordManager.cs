@@ -131,7 +131,7 @@ namespace ObneDex
     {
       return ShowSafeMessageBox( owner, text,
         String.Format( "{0} {1}", Globals.ProductName, Globals.ProductVersion ),
-      MessageBoxButtons.OK, MessageBoxIcon.Question );
+      MessageBoxButtons.YesNo, MessageBoxIcon.Question );
     }
 
     public static DialogResult ShowSafeErrorMessageBox( Form owner, String text )
