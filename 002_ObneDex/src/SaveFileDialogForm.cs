@@ -630,6 +630,10 @@ namespace ObneDex
                 // folder only after the checks below succeed.
                 File.Copy(CurrentProject.WorkingDirectory + "inavss.conf", World.Settings.TempDataPath + "inavss.conf", true);
             }
+            else if (File.Exists(World.Settings.TempDataPath + "inavss.conf"))
+            {
+                File.Delete(World.Settings.TempDataPath + "inavss.conf");
+            }
 
 
             try
@@ -740,9 +744,8 @@ namespace ObneDex
                 //If inavss.conf exists in temp location, then copy the file in the project location after save as
                 if (File.Exists(World.Settings.TempDataPath + "inavss.conf"))
                 {
-                    // Without the overwrite flag this copy throws if the project folder already
-                    // has inavss.conf; the catch then keeps the dialog open.
-                    File.Copy(World.Settings.TempDataPath + "inavss.conf", CurrentProject.BuildWorkingDir(fileName) + "inavss.conf");
+                    // An inavss.conf already in the project folder is overwritten.
+                    File.Copy(World.Settings.TempDataPath + "inavss.conf", CurrentProject.BuildWorkingDir(fileName) + "inavss.conf", true);
                     File.Delete(World.Settings.TempDataPath + "inavss.conf");
                 }
 
