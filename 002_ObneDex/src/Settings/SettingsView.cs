@@ -1988,16 +1988,17 @@ namespace ObneDex.Settings
                                     }
                                 }
                             }
-                            item.InoNames.RemoveAt(filteredBindingSource.Position);
+                            int removedIndex = filteredBindingSource.Position;
+                            item.InoNames.RemoveAt(removedIndex);
                             // The file leaves the recent-files list only when no branch refers to
                             // it any more.
                             if (!World.View.IsFileBelongsToAnyStore(fileName)) World.View.RemoveRecentlyUsedFile(fileName);
                             if (item.InoNamesActualIndex >= 0)
                             {
-                                // The actual index is clamped to the last remaining file. When the
-                                // list becomes empty it becomes -1. A removal before the actual
-                                // file does not move the index, so the actual file can then
-                                // change.
+                                // A removal before or at the actual file moves the index down by
+                                // one. The actual index is then clamped to the last remaining
+                                // file. When the list becomes empty it becomes -1.
+                                if ((removedIndex <= item.InoNamesActualIndex) && (item.InoNamesActualIndex > 0)) item.InoNamesActualIndex--;
                                 if (item.InoNamesActualIndex >= item.InoNames.Count) item.InoNamesActualIndex = item.InoNames.Count - 1;
                             }
                             dataGridViewBindingSource.ResetCurrentItem();
