@@ -547,9 +547,14 @@ namespace ObneDex.Tools.ProgressWindow
 
         private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Runs once the work returns, including after a cancel, so a canceled job ends up in
-            // the Finished state as well.
-            this.ProgressState = ProgressState.Finished;
+            // Runs once the work returns, including after a cancel; the state reflects an error,
+            // a cancel or a normal finish.
+            if (e.Error != null)
+                this.ProgressState = ProgressState.Error;
+            else if (e.Cancelled || worker.CancellationPending)
+                this.ProgressState = ProgressState.Canceled;
+            else
+                this.ProgressState = ProgressState.Finished;
             if (this.Visible)
             {
                 SetProgressBarToEnd();
@@ -637,10 +642,10 @@ namespace ObneDex.Tools.ProgressWindow
         public void AddStepsToCompleteCycle()
         {
             // StepsInCycle must be non-zero here, or the modulo throws DivideByZeroException. When
-            // the counter already sits on a cycle boundary, mod is 0 and a full cycle is added:
-            // with 5 steps per cycle and a counter of 10, need is 5, not 0.
+            // the counter already sits on a cycle boundary, mod is 0 and no step is added:
+            // with 5 steps per cycle and a counter of 10, need is 0.
             int mod = StepCounter % StepsInCycle;
-            int need = StepsInCycle - mod;
+            int need = (StepsInCycle - mod) % StepsInCycle;
 
             for (int i = 0; i < need; i++)
                 AddStep();
