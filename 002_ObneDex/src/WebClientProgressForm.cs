@@ -108,6 +108,8 @@ namespace ObneDex
 
       // The worker starts before ShowDialog. Its completion is delivered on the UI thread through
       // the dialog's message loop and closes the dialog.
+      Result = null;
+      Error = null;
       _worker.RunWorkerAsync(new object[] {"DownloadData", new Uri(_webClient.BaseAddress + uri)});
       ShowDialog();
 
@@ -118,6 +120,8 @@ namespace ObneDex
     {
       progressLabel.Text = desc;
 
+      Result = null;
+      Error = null;
       _worker.RunWorkerAsync(new object[] {"UploadData", new Uri(_webClient.BaseAddress + uri), data});
       ShowDialog();
 
@@ -128,6 +132,8 @@ namespace ObneDex
     {
       progressLabel.Text = desc;
 
+      Result = null;
+      Error = null;
       _worker.RunWorkerAsync(new object[] {"UploadString", new Uri(_webClient.BaseAddress + uri), data});
       ShowDialog();
 
@@ -139,6 +145,8 @@ namespace ObneDex
     {
       progressLabel.Text = desc;
 
+      Result = null;
+      Error = null;
       _worker.RunWorkerAsync(new object[] {"UploadFile", new Uri(_webClient.BaseAddress + uri), fileName});
       ShowDialog();
 
