@@ -1021,7 +1021,7 @@ namespace ObneDex {
     public bool SetReportData(byte[] data) {
       String cmdUri = @"/xfer.cmd?putcmosraw";
       byte[] cmdParams = data;
-      return (this.UploadData(_throwExceptions, _showProgress, _showErrors, _retryCount, true, CommandType.SetReportData, cmdUri, cmdParams) == null);
+      return (this.UploadData(_throwExceptions, _showProgress, _showErrors, _retryCount, true, CommandType.SetReportData, cmdUri, cmdParams) != null);
     }
 
     // Info
@@ -1075,6 +1075,7 @@ namespace ObneDex {
       String cmdParams = "version 1";
       String datetime = this.UploadString(_throwExceptions, _showProgress, _showErrors, _retryCount, true, CommandType.GetDatetime, cmdUri, cmdParams);
       Cis.Log.Trace("Antwort: " + datetime);
+      if (datetime == null) throw new InvalidOperationException(this._errorMessage);
       String[] datetimeItems = datetime.Split("\n-:".ToCharArray());
       if (datetimeItems.Length != 6) throw new Exception("Unerwartetes Datums- oder Uhrzeit-Format. \n" + datetime);
       Int32[] datetimeInt = new Int32[6];
@@ -1142,6 +1143,7 @@ namespace ObneDex {
       if (!Directory.Exists(World.Settings.FiscalUsbBackupPath)) Directory.CreateDirectory(World.Settings.FiscalUsbBackupPath);
 
       byte[] fileList = GetFiscalFileListData();
+      if (fileList == null) throw new InvalidOperationException(this._errorMessage);
       List<string> fileNameList = new List<string>();
       using (FileStream fileStream = new FileStream(World.Settings.TempFiscalUsbBackupPath + storeName, FileMode.Create, FileAccess.ReadWrite)) {
         fileStream.Write(fileList, 0, fileList.Length);
@@ -1156,6 +1158,7 @@ namespace ObneDex {
       string usbFile = "/journal_usb_stick.txt";
       if (fileNameList.Contains(usbFile)) {
         byte[] file = GetFiscalFileData(usbFile);
+        if (file == null) throw new InvalidOperationException(this._errorMessage);
         using (FileStream fileStream = new FileStream(World.Settings.TempFiscalUsbBackupPath + storeName, FileMode.Create, FileAccess.ReadWrite)) {
           fileStream.Write(file, 0, file.Length);
           fileStream.Position = 0;
@@ -1198,6 +1201,7 @@ namespace ObneDex {
 
         if (!string.IsNullOrEmpty(curFiscalFile) && curFiscalFile == fileName) {
           byte[] file = GetFiscalFileData(fileName);
+          if (file == null) throw new InvalidOperationException(this._errorMessage);
           File.WriteAllBytes(World.Settings.FiscalUsbBackupPath + storeName + "_" + usbid + winFileName, file);
           File.WriteAllText(World.Settings.TempFiscalUsbBackupPath + storeName + "_temp", string.Empty);
           curFiscalFile = string.Empty;
@@ -1206,6 +1210,7 @@ namespace ObneDex {
             continue;
           File.WriteAllText(World.Settings.TempFiscalUsbBackupPath + storeName + "_temp", fileName);
           byte[] file = GetFiscalFileData(fileName);
+          if (file == null) throw new InvalidOperationException(this._errorMessage);
           File.WriteAllBytes(World.Settings.FiscalUsbBackupPath + storeName + "_" + usbid + winFileName, file);
           File.WriteAllText(World.Settings.TempFiscalUsbBackupPath + storeName + "_temp", string.Empty);
         }
@@ -1240,6 +1245,7 @@ namespace ObneDex {
       if (softVersion >= SoftVer2416) {
 
         Dictionary<String, Int32> status = this.GetStatus();
+        if (status == null) throw new InvalidOperationException(this._errorMessage);
         Int32 iT = (status.ContainsKey(@"aplanz")) ? status[@"aplanz"] : 0;
         Int32 iN = (status.ContainsKey(@"kanr_01")) ? status[@"kanr_01"] : 0;
                   if (iT > 1 && iN > 1) 
