@@ -23,8 +23,8 @@ namespace ObneDex.Reports.Common
 		#region topas export
 
 		/// <summary>
-		/// Tries every report even after a failure. Returns false if any report had no accessors,
-		/// but ignores the export's own result.
+		/// Tries every report even after a failure. Returns false if any report had no accessors
+		/// or failed to export.
 		/// </summary>
 		public bool TopasExport(List<ReportGeneratorParams> rptParams)
 		{
@@ -40,7 +40,8 @@ namespace ObneDex.Reports.Common
 					continue;
 				}
 
-				TopasExport(rptParam, dataAccessors);
+				if (!TopasExport(rptParam, dataAccessors))
+					ok = false;
 			}
 
 			return ok;
@@ -139,9 +140,8 @@ namespace ObneDex.Reports.Common
 					if ((fi910x == null) && (rptParam.RptGeneratorType == ReportGeneratorType.EodTypeEodFiEuro))
 						fi910x = rptParam;
 
-					// storeId and businessDate come from the lowest-index report examined once any
-					// type has matched, which may be a report of another type.
-					if ((eod810x != null) || (fi810x != null) || (eod910x != null) || (fi910x != null))
+					// storeId and businessDate come from the latest end-of-day report found.
+					if (!created && ((eod810x == rptParam) || (fi810x == rptParam) || (eod910x == rptParam) || (fi910x == rptParam)))
 					{
 						storeId = string.IsNullOrEmpty(rptParam.RptStoreName) ? rptParam.RptWksName : rptParam.RptStoreName;
 						businessDate = rptParam.BusinessDate;
