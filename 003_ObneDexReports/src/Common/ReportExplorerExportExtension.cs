@@ -203,16 +203,21 @@ namespace ObneDex.Reports.Common
                 }
             }
             
+            SimpleProgressForm form = spf;
             if (_view)
             {
-                spf.InProgressText = "Bitte warten Anzeige wird vorbereitet.";
+                if (form != null)
+                    form.InProgressText = "Bitte warten Anzeige wird vorbereitet.";
                 PreviewContainer.ShowReports(rptParams);
             }
 
 
-            spf.ChangeInfoText("Export beendet.", false);
-            spf.ChangeInfo2Text(string.Empty);
-            spf.ChangeProgressText(string.Empty);
+            if (form != null)
+            {
+                form.ChangeInfoText("Export beendet.", false);
+                form.ChangeInfo2Text(string.Empty);
+                form.ChangeProgressText(string.Empty);
+            }
             return rptParams;
         }
 
