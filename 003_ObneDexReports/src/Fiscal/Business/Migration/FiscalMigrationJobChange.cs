@@ -193,6 +193,8 @@ namespace ObneDex.Reports.Fiscal.Business.Migration
             DataTable afterChangeTable = DataTableMethods.GetDataTableFromObjects(_afterTableName, _blackList, afterChangeData.Items.ToArray());
 
             
+            try
+            {
             SQLiteGeneralQueries.CreateSQLiteTable(_migrator.ConnectionString, beforeChangeTable);
             SQLiteGeneralQueries.CreateSQLiteTable(_migrator.ConnectionString, afterChangeTable);
             SQLiteGeneralQueries.FillDataToSQLiteTable(_migrator.ConnectionString, beforeChangeTable);
@@ -218,9 +220,13 @@ namespace ObneDex.Reports.Fiscal.Business.Migration
             SQLiteGeneralQueries.FillDataToSQLiteTable(_migrator.ConnectionString, tmpChanged);
 
             
+            }
+            finally
+            {
             // Dropped so the next pair starts from empty snapshot tables.
             SQLiteGeneralQueries.DropTable(_migrator.ConnectionString, beforeChangeTable.TableName);
             SQLiteGeneralQueries.DropTable(_migrator.ConnectionString, afterChangeTable.TableName);
+            }
 
             return true;
             
