@@ -72,12 +72,12 @@ namespace ObneDex.Reports.Fiscal.Data
         public string Extension
         {
             get { return _extension; }
-            // Compares against "ecr" without a leading dot. ChangeLocation writes the field
-            // directly and leaves _crypted unchanged.
+            // Compares against "ecr" with or without a leading dot. ChangeLocation sets it
+            // through this property, so _crypted follows the extension.
             set 
             { 
                 _extension = value;
-                if(value == "ecr")
+                if(value == "ecr" || value == ".ecr")
                     _crypted = true;
                 else
                     _crypted = false;
@@ -142,7 +142,7 @@ namespace ObneDex.Reports.Fiscal.Data
             string folderPath = Path.GetDirectoryName(this._fullPath);
             this._foldername = Path.GetFileName(folderPath);
             this._fileName = Path.GetFileName(fullPath);
-            this._extension = Path.GetExtension(this._fileName);
+            this.Extension = Path.GetExtension(this._fileName);
             this._fileNameWithoutExtension = Path.GetFileNameWithoutExtension(this._fileName);
         }
 
