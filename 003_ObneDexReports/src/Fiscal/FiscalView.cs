@@ -157,6 +157,7 @@ namespace ObneDex.Reports.Fiscal
             // analysed folders are offered for loading.
             if (System.IO.Directory.Exists(path + "\\" + this.comboBox_Name.Text))
             {
+                this.portfolioName = this.comboBox_Name.Text;
                 string[] fiscalPaths = System.IO.Directory.GetDirectories(path + "\\" + this.portfolioName);
                 foreach (string fiscalPath in fiscalPaths)
                 {
