@@ -1172,24 +1172,28 @@ namespace ObneDex.Reports.Fiscal.Views
                 return;
 
             DataTable dtMinDate = FiscalSqLite.SelectMinDate(_loader.ConnectionString);
-            // Takes the first cell of the first row, so the query result is expected to contain
-            // one row with the timestamp in its first column.
-            string minDate = dtMinDate.Rows[0].ItemArray[0].ToString();
+            // Takes the first cell of the first row, which holds the timestamp. An empty log
+            // yields no row or an empty cell, and the date range is then left as it is.
+            string minDate = dtMinDate.Rows.Count > 0 ? dtMinDate.Rows[0].ItemArray[0].ToString() : string.Empty;
+            bool hasMinDate = minDate.Length > 0;
             // Padding is needed because the stored text may carry fewer than three fraction
             // digits, while ParseExact demands exactly the ".fff" form.
             minDate = DateTimeCorrection(minDate);
 
             // Going through BeginDate rather than the picker directly drops the time part and
             // starts the range at midnight of the earliest day.
-            this.BeginDate = DateTime.ParseExact(minDate, "yyyy-MM-dd HH:mm:ss.fff", null);
+            if (hasMinDate)
+                this.BeginDate = DateTime.ParseExact(minDate, "yyyy-MM-dd HH:mm:ss.fff", null);
 
             DataTable dtMaxDate = FiscalSqLite.SelectMaxDate(_loader.ConnectionString);
-            string maxDate = dtMaxDate.Rows[0].ItemArray[0].ToString();
+            string maxDate = dtMaxDate.Rows.Count > 0 ? dtMaxDate.Rows[0].ItemArray[0].ToString() : string.Empty;
+            bool hasMaxDate = maxDate.Length > 0;
             maxDate = DateTimeCorrection(maxDate);
 
             // Going through EndDate widens the range to the very end of the latest day, so the
             // last change is not cut off by its own time of day.
-            this.EndDate = DateTime.ParseExact(maxDate, "yyyy-MM-dd HH:mm:ss.fff", null);
+            if (hasMaxDate)
+                this.EndDate = DateTime.ParseExact(maxDate, "yyyy-MM-dd HH:mm:ss.fff", null);
 
 
             // All four kinds are ticked again, which is also the state Search requires before it
