@@ -254,6 +254,12 @@ namespace ObneDex.Reports.Fiscal.Views
 
 		private void cExport_Click(object sender, EventArgs e)
 		{
+			if (Scheduler.Activ && !PasswordManager.ReportsGranted())
+			{
+				Log.Warning(Resources.strNoModulPermission);
+				return;
+			}
+
 			ReportExplorerExportExtension exportExtension;
 
 			exportExtension = new ReportExplorerExportExtension();
