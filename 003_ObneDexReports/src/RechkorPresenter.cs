@@ -894,7 +894,7 @@ namespace ObneDex.Reports
                     // booked in their own fkt34 fields below.
                     memKeR.keUmsT_fiWeg_bar_btr += (fkt == 3 || fkt == 4) ? 0 : btr;
                 }
-                if (fkt != 3 || fkt != 4 || fkt != 5 && stgr != 0)
+                if (fkt != 3 && fkt != 4 && fkt != 5 && stgr != 0)
                 {
                     decimal val = memKeR.Get_keUmsT_umsatz12_umsFkt12_ums(stgr);
                     memKeR.Set_keUmsT_umsatz12_umsFkt12_ums(stgr, val + btr);
@@ -936,7 +936,7 @@ namespace ObneDex.Reports
                     } // if (gtPr)
                 }
 
-                if (fkt != 3 || fkt != 4 || fkt != 5 && stgr != 0)
+                if (fkt != 3 && fkt != 4 && fkt != 5 && stgr != 0)
                 {
                     decimal val = memAplR.Get_umsT_umsatz12_umsFkt12_ums(stgr);
                     memAplR.Set_umsT_umsatz12_umsFkt12_ums(stgr, val + btr);
