@@ -317,6 +317,7 @@ namespace ObneDex.Reports
                     catch (Exception e2)
                     {
                         Log.Error("Export Fehler: " + e2.Message);
+                        return;
                     }
                 }
             }
