@@ -75,9 +75,8 @@ namespace ObneDex.Reports
 
         internal static DataAccessors LoadAccessorsFromRawFile(string fileName, string dbPath)
         {
-            // The check is case-sensitive and looks only at the end of the name, so ".RAW" in
-            // capitals fails and "xraw" passes.
-            if (!fileName.EndsWith("raw"))
+            // The check ignores case and looks only at the end of the name, so "xraw" passes.
+            if (!fileName.EndsWith("raw", StringComparison.OrdinalIgnoreCase))
                 throw new ArgumentException(string.Format("File name '{0}' must be with '.RAW' extension.", fileName));
 
             byte[] fileBuffer = File.ReadAllBytes(fileName);
@@ -130,7 +129,7 @@ namespace ObneDex.Reports
 
         internal void SaveAccessors(string fileName)
         {
-            if (!fileName.EndsWith("raw"))
+            if (!fileName.EndsWith("raw", StringComparison.OrdinalIgnoreCase))
                 throw new ArgumentException(string.Format("File name '{0}' must be with '.RAW' extension.", fileName));
 
             MemoryStream stream = new MemoryStream();
