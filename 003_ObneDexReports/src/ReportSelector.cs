@@ -478,6 +478,12 @@ namespace ObneDex.Reports
                 // description and range fields.
                 cAvailableReports_SelectedIndexChanged(null, null);
             }
+            else
+            {
+                // The list already shows this entry, so the boxes keep their values; take them over again.
+                cFrom_TextChanged(null, null);
+                cTo_TextChanged(null, null);
+            }
         }
 
         void cFrom_TextChanged(object sender, EventArgs e)
