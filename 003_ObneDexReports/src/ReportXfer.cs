@@ -199,11 +199,11 @@ namespace ObneDex.Reports
             }
             catch (Exception ex)
             {
-                // Assumes the client was created; a failure in the constructor leaves it null
-                // here.
-                Log.Trace(_wksWebClient.ErrorMessage);
+                // A failure in the constructor leaves the client null here.
+                if (_wksWebClient != null)
+                    Log.Trace(_wksWebClient.ErrorMessage);
 
-                if (_softVersion >= 2416)
+                if (_wksWebClient != null && _softVersion >= 2416)
                     _wksWebClient.SetUnlock(false, true, false, 0, false);   
 
 				if (Scheduler.TaskRunning)
@@ -211,7 +211,8 @@ namespace ObneDex.Reports
 					Scheduler.Canceled = true;
 					// In a scheduled run the error is handed to the scheduler along with the retry
 					// count instead of being logged.
-					Scheduler.RepeatCount = _wksWebClient.Retries;
+					if (_wksWebClient != null)
+						Scheduler.RepeatCount = _wksWebClient.Retries;
 					Scheduler.Exception = ex.Message != null ? ex : null;
 				}
 				else
