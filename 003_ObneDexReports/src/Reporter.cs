@@ -210,6 +210,8 @@ namespace ObneDex.Reports
 				string belgienWaiterLog = string.Empty;
 				List<BelgienBedienerData> belgienBedienerData = null;
 
+				try
+				{
 				// 3.de-Serialize BelgienData
 				bool hasBelgienFiles = File.Exists(tempDataPath + "\\belgien_bericht_werte.txt");
 				if (hasBelgienFiles)
@@ -223,8 +225,6 @@ namespace ObneDex.Reports
 				}
 				// 4050}
                 
-				try
-				{
 					// 3398{
 					List<ReportOptionalInfo> optionalInfos = new List<ReportOptionalInfo>();
 					if (rptParam.RptGeneratorType == ReportGeneratorType.Z_MwStSaetze)
@@ -312,6 +312,8 @@ namespace ObneDex.Reports
 				catch (Exception ex)
 				{
 					success = false;
+					foreach (WksWebClient.ReportParams wksParam in list)
+						wksParam.Status = WksWebClient.WksStatus.Error;
 					if (Scheduler.TaskRunning)
 						Scheduler.Exception = ex;
 					else
