@@ -586,6 +586,10 @@ namespace ObneDex.Reports
 			cReportTypeLabel.Text = _seriesMode;
 			// clear report rows
 			cReportsGrid.Rows.Clear();
+			_seriesHeader1 = string.Empty;
+			_seriesHeader2 = string.Empty;
+			cHeader1.Text = _seriesHeader1;
+			cHeader2.Text = _seriesHeader2;
 			// Z series take end-of-day receipt data and X series take interim data. The selector
 			// is switched to match before reports are added.
 			ReportDataType reportDataType = _seriesMode == "Z" ? ReportDataType.ReceiptEod : ReportDataType.ReceiptInter;
