@@ -61,7 +61,7 @@ namespace ObneDex.Reports.Common
             var sb = new StringBuilder();
             // The first field is the store date; the fields after it are the settings flags in a
             // fixed order.
-            sb.AppendFormat("{0:yyyyMMddhhmmss}|",    storeDate);
+            sb.AppendFormat("{0:yyyyMMddHHmmss}|",    storeDate);
             // Each flag is written as 1 or 0 and followed by a pipe. The last flag also gets a
             // pipe before the CRLF, so a reader that splits on pipes finds an empty last field.
             sb.AppendFormat("{0}|",                   memFa.softwFo[Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_VBD_SOFT_FO>().lager]          ? 1 : 0);
