@@ -74,9 +74,9 @@ namespace ObneDex.Reports.Generators {
             int result;
             int restbetragOfset = fa.restbetrag_Offset;
             int steuerNumTxtOffset = fa.steuerNumTxt_Offset + fa.steuerNumTxt_Size;
-            if (restbetragOfset >= bonTxtOffset && bonTxtOffset < steuerNumTxtOffset) {
+            if (bonTxtOffset >= 0 && restbetragOfset + bonTxtOffset + 1 < steuerNumTxtOffset) {
                 result = restbetragOfset + bonTxtOffset + 1;
-                int length = steuerNumTxtOffset - bonTxtOffset;
+                int length = steuerNumTxtOffset - result;
                 return GalleMex.Helper.BufferConverter.GetString(fa.Buffer, result, length, codepage);
             } else {
                 return string.Format("BONTEXT {0:06X}", bonTxtOffset);
@@ -943,6 +943,7 @@ namespace ObneDex.Reports.Generators {
 
             byte eintTc = 0;
             int eintNr = 0;
+            string pluText = string.Empty;
             KeyboardConverter.GetEintrag(eintrag, ref eintTc, ref eintNr);
             switch (eintTc) {
                 case 10:
@@ -956,6 +957,7 @@ namespace ObneDex.Reports.Generators {
                         }
                         if (pluR.Find(0, (uint)eintNr) != -1) {
                             jourTxt.AppendFormat("{0}", this.GetSonderbonText(fa, flags));
+                            pluText = ReportText.Normalize(pluR.text1_str);
                         }
                     }
                     break;
@@ -973,9 +975,9 @@ namespace ObneDex.Reports.Generators {
                     jourTxt.AppendFormat("{0}", KeyboardConverter.Get_tasText_str(fa, (int)eintTc));
                     break;
             }
-            // pluR.text1_str is read for every entry code. For non-PLU codes it comes from
-            // whichever PLU record the accessor last held.
-            jourTxt.AppendFormat("{0} {1}", jouR.z01_orgFaktor, ReportText.Normalize(pluR.text1_str));
+            // The PLU text is printed only when a PLU record was found for this entry; for other
+            // entry codes it stays empty.
+            jourTxt.AppendFormat("{0} {1}", jouR.z01_orgFaktor, pluText);
             jourTxt.AppendLine();
             jourZahl.AppendFormat("{0:" + sarg + "}", ReportMath.CalcMul(jouR.z01_preis, jouR.z01_orgFaktor, fa.nksDruck));
             DataTypes.bits8<Offset_JOUR_Z01_BITS> dawJour = jouR.z01_bits;
