@@ -1023,9 +1023,9 @@ namespace ObneDex.Reports.Generators
                     {
                         fiKassensoll2 = new FiKassensoll();
                         // Rows for the further currencies are indexed by currency number times ten
-                        // plus row. For example, currency i = 1 gives 10, 11 and 12 (the total
+                        // plus row. For example, currency 3 (i = 0) gives 30, 31 and 32 (the total
                         // row).
-                        fiKassensoll2.Index = i * 10 + j;
+                        fiKassensoll2.Index = (i + 3) * 10 + j;
                         fiKassensoll2.KassensollText = waeKurz_str == null
                             ? ReportText.Normalize(sollText)
                             : string.Format("{0}, {1}",
