@@ -599,9 +599,9 @@ namespace ObneDex.Reports.Generators
                     if (!entry.RptZeroSkip || val5 != 0.0m)
                     {
                         var item = new FiKassensoll();
-                        // Indices k*10+i overlap those of the two fixed currency blocks for the
-                        // first currencies, e.g. k=0 gives 0 to 2 and k=1 gives 10 to 12.
-                        item.Index = k * 10 + i;
+                        // Indices (k+2)*10+i follow the two fixed currency blocks, e.g. k=0 gives
+                        // 20 to 22 and k=1 gives 30 to 32.
+                        item.Index = (k + 2) * 10 + i;
                         item.KassensollText = ((txt2 == null) ? ReportText.Normalize(txt1) : string.Format("{0}, {1}", ReportText.Normalize(txt2), ReportText.Normalize(txt1)));
                         item.KassensollUms = val5;
                         fiKasse.FiKassensollItems = ReportArray.Add(fiKasse.FiKassensollItems, item);
