@@ -89,8 +89,8 @@ namespace ObneDex.Reports.Generators
 					// bediener
 					int kellNr = memTiR.aktKe;
 					// Waiter numbers are 1-based against 0-based records. A number of 0, or one
-					// not below Anz, leaves the waiter fields empty.
-					if (0 < kellNr && kellNr < memKeR.Anz)
+					// above Anz, leaves the waiter fields empty.
+					if (0 < kellNr && kellNr <= memKeR.Anz)
 					{
 						memKeR.CurrentRecord = kellNr - 1;
 						t.KellnerNr = kellNr;
