@@ -312,9 +312,9 @@ namespace ObneDex.Reports.Generators
 
                 int aktKe = memTiR.aktKe;
 
-                // Only waiter numbers from 1 up to one below the waiter count are shown; 0 or
+                // Only waiter numbers from 1 up to the waiter count are shown; 0 or
                 // anything larger leaves the waiter fields empty.
-                if ((0 < aktKe) && (aktKe < memKeR.Anz))
+                if ((0 < aktKe) && (aktKe <= memKeR.Anz))
                 {
                     // Display numbers start at 1 and record positions at 0, so waiter 5 is record
                     // 4.
