@@ -133,12 +133,12 @@ namespace ObneDex.Reports.Generators
 							{
 								if ((long)memKndR.kndNr == zimmerNr)
 								{
-									// This loop is bounded by the customer's kndAdr_Anz but reads
-									// the room's own guest text lines. The lines found here are
-									// then appended again by the loop below.
+									// This loop reads the customer's address lines, bounded by the
+									// customer's kndAdr_Anz. The room's own guest text lines are
+									// appended by the loop below.
 									for (int i = (firstLine ? 1 : 0); i < memKndR.kndAdr_Anz; i++)
 									{
-										string gastTxt = ReportText.Normalize(memTiR.Get_gastText_str(i));
+										string gastTxt = ReportText.Normalize(memKndR.Get_kndAdr_str(i));
 										if (!String.IsNullOrEmpty(gastTxt))
 										{
 											if (z.GastTxt == null) z.GastTxt = String.Empty;
