@@ -190,10 +190,11 @@ namespace ObneDex.Reports.Generators
 						wgAllg.Preis3Ums = memWgR.ums3T_btr;
 						wgAllg.Preis3Anz = memWgR.ums3T_anz;
 					}
-					// The total is set from levels 1 to 3 only when level 2 or 3 is active;
+					// The total is set from levels 1 to 3 only when any level above 1 is active;
 					// otherwise it starts at zero, so with level 1 alone and no higher levels the
 					// total stays empty rather than repeating level 1.
-					if ((preis2) || (preis3))
+					if ((preis2) || (preis3) || (preis4) || (preis5) || (preis6) ||
+						(preis7) || (preis8) || (preis9))
 					{
 						wgAllg.GesamtUms = gesUms;
 						wgAllg.GesamtAnz = gesAnz;
