@@ -152,9 +152,10 @@ namespace ObneDex.Reports.Generators
 						item.Preis3Ums = memPluR.ums3T_btr;
 						item.Preis3Anz = memPluR.ums3T_anz;
 					}
-					// With level 1 alone, the total starts unset and is filled only if one of
-					// levels 4 to 9 adds to it.
-					if (hasPreis2 || hasPreis3)
+					// With level 1 alone, the total stays unset; otherwise it starts from
+					// levels 1 to 3 and levels 4 to 9 add to it.
+					if (hasPreis2 || hasPreis3 || hasPreis4 || hasPreis5 || hasPreis6
+						|| hasPreis7 || hasPreis8 || hasPreis9)
 					{
 						item.GesamtUms = umsatz;
 						item.GesamtAnz = anzahl;
