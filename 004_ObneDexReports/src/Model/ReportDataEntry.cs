@@ -268,7 +268,7 @@ namespace ObneDex.Reports.Model
 
 		public override Type GetReportViewType()
 		{
-			return typeof(HgAllg);
+			return typeof(RptViewEntry1200x);
 		}
 
 		private RptViewEntry1200x CreateViewEntry()
