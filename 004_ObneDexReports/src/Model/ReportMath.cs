@@ -197,7 +197,7 @@ namespace ObneDex.Reports.Model
 					p1Serv = (int)((val - p1Mwst) * dnServProz / (1 + dnServProz) + round);
 				}
 				p1 = NachtrRundung(p1, variRund);
-				p1Steu = p1 - p1Mwst;
+				p1Steu = p1 - p1Serv - p1Mwst;
 			}
 			else if ((tNetto) && (sNetto))
 			{
