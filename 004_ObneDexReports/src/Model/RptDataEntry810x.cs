@@ -35,7 +35,7 @@ namespace ObneDex.Reports.Model
 
         public override Type GetReportViewType()
         {
-            return typeof(WgAllg);
+            return typeof(RptViewEntry810x);
         }
 
         private RptViewEntry810x CreateViewEntry()
