@@ -274,6 +274,7 @@ namespace GalleMex.Accessor.Impl
                 preis2_CopyCurrent(src);
                 preis3_CopyCurrent(src);
                 awFenst_CopyCurrent(src);
+                pluAusweichDrucker_CopyCurrent(src);
                 bestell_CopyCurrent(src);
                 // lager is copied by both branches. With both flags set it is copied twice from
                 // the same source, which gives the same bytes.
@@ -928,8 +929,6 @@ namespace GalleMex.Accessor.Impl
         /// </summary>
         public void pluAusweichDrucker_CopyCurrent(MemPluR src)
         {
-            // Fallback printers are not part of OnMerge. This method is reached only through
-            // direct calls.
             if (!pluAusweichDrucker_IsNull && !src.pluAusweichDrucker_IsNull)
             {
                 CurrentModified = BufferConverter.Copy(Buffer, CurrentOffset + pluAusweichDrucker_Offset,
