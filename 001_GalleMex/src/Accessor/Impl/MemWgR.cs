@@ -427,7 +427,7 @@ namespace GalleMex.Accessor.Impl
       if (idx0 >= wgAusweichDrucker_Anz) throw new IndexOutOfRangeException("MemFa.erwAusweichDrucker_Anz");
       // Writes only the low nibble of byte idx0. The high nibble, the type, in the same byte is
       // kept.
-      BufferConverter.SetByteLoNibble(this.Buffer, this.CurrentOffset + this.wgAusweichDrucker_Offset + idx0, value);
+      this.CurrentModified = BufferConverter.SetByteLoNibble(this.Buffer, this.CurrentOffset + this.wgAusweichDrucker_Offset + idx0, value);
     }
     ///<summary>&gt; DATA_DECL:8225, ATT:01, OFFSET_TYPE:0610 Nibbles - 'typ'+(ushort)idx0(hi nibble) INIT36                 /* Verbindungstyp d. Ausweichdruckers'+0(0)+' */'</summary>
     public byte Get_wgAusweichDrucker_typ(int idx0)
@@ -444,7 +444,7 @@ namespace GalleMex.Accessor.Impl
       if (wgAusweichDrucker_IsNull) throw new InvalidOperationException("MemFa.wgAusweichDrucker_IsNull");
       if (idx0 >= wgAusweichDrucker_Anz) throw new IndexOutOfRangeException("MemFa.erwAusweichDrucker_Anz");
       // Writes only the high nibble, leaving the printer number in the same byte untouched.
-      BufferConverter.SetByteHiNibble(this.Buffer, this.CurrentOffset + this.wgAusweichDrucker_Offset + idx0, value);
+      this.CurrentModified = BufferConverter.SetByteHiNibble(this.Buffer, this.CurrentOffset + this.wgAusweichDrucker_Offset + idx0, value);
     }
     public void bestell_CopyCurrent(MemWgR src) { if (bestell_IsNull || src.bestell_IsNull) return; this.CurrentModified = BufferConverter.Copy(this.Buffer, this.CurrentOffset + this.bestell_Offset, src.Buffer, src.CurrentOffset + src.bestell_Offset, bestell_Size, src.bestell_Size); }
     
