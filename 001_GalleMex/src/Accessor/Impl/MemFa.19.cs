@@ -551,7 +551,8 @@ throw new System.IndexOutOfRangeException("MemFa.drParamListe_Anz");
             this.drParamListe_Offset +
             offs
             ,
-            this.GetOffsetSize<Offset_KSTR10>(),
+            this.GetOffsetSize<Offset_KSTR10>() -
+            (int)this.GetOffset<Offset_KSTR10>().str,
             Data.CodePage);
 }
 
@@ -585,7 +586,8 @@ throw new System.IndexOutOfRangeException("MemFa.drParamListe_Anz");
             this.drParamListe_Offset +
             offs
             ,
-            this.GetOffsetSize<Offset_KSTR10>(),
+            this.GetOffsetSize<Offset_KSTR10>() -
+            (int)this.GetOffset<Offset_KSTR10>().str,
             value,
             Data.CodePage);
 }
@@ -945,7 +947,8 @@ throw new System.IndexOutOfRangeException("MemFa.drParamListe_Anz");
             this.drParamListe_Offset +
             offs
             ,
-            this.GetOffsetSize<Offset_KSTR20>(),
+            this.GetOffsetSize<Offset_KSTR20>() -
+            (int)this.GetOffset<Offset_KSTR20>().str,
             Data.CodePage);
 }
 
@@ -979,7 +982,8 @@ throw new System.IndexOutOfRangeException("MemFa.drParamListe_Anz");
             this.drParamListe_Offset +
             offs
             ,
-            this.GetOffsetSize<Offset_KSTR20>(),
+            this.GetOffsetSize<Offset_KSTR20>() -
+            (int)this.GetOffset<Offset_KSTR20>().str,
             value,
             Data.CodePage);
 }
