@@ -88,8 +88,11 @@ namespace GalleMex.DataTypes
 		/// <param name="value">Das Object, das mit der aktuellen Instanz verglichen wird.</param>
 		public override bool Equals(object value)
 		{
-			// This cast throws on null or on any object that is not a bits8<E> instead of
-			// returning false.
+			// Null or any other boxed type compares as not equal.
+			if (!(value is bits8<E>))
+			{
+				return false;
+			}
 			bits8<E> bits = (bits8<E>)value;
 			return _data == bits._data;
 		}
