@@ -59,10 +59,14 @@ namespace GalleMex.DataTypes
 		}
 
 		/// <summary>
-		/// Throws on a value that is not a bits16 of the same E, and on null.
+		/// A value that is not a bits16 of the same E, or null, compares as not equal.
 		/// </summary>
 		public override bool Equals(object value)
 		{
+			if (!(value is bits16<E>))
+			{
+				return false;
+			}
 			bits16<E> b = (bits16<E>)value;
 			return _data == b._data;
 		}
