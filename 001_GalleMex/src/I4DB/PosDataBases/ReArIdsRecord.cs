@@ -18,13 +18,11 @@ namespace GalleMex.I4DB.PosDataBases
 		{
 			get
 			{
-				// The getter reads "IdTyp" and the setter writes "Idtyp"; the column names differ
-				// in case.
 				return (Byte)GetValue("IdTyp");
 			}
 			set
 			{
-				SetValue("Idtyp", value);
+				SetValue("IdTyp", value);
 			}
 		}
 
