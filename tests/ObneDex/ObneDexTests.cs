@@ -349,5 +349,33 @@ namespace Tests
 			Assert.Equal(new[] { "b.ino" }, files);
 			Assert.Equal(stores, dialogStores);
 		}
+
+		/// <summary>
+		/// Removing a file listed before the store's actual file keeps that file the actual one.
+		/// </summary>
+		[Fact]
+		public void RemovingAFileBeforeTheActualOneKeepsTheActualFile()
+		{
+			string actual = null;
+			Start(view =>
+			{
+				SettingsItem store = World.Settings.ModSettingsPresenter.Items[0];
+				foreach (string name in new[] { "a.ino", "b.ino", "c.ino" })
+					store.InoNames.Add(new SettingsInoNameItem(store, Path.Combine(_home, name)));
+				store.InoNamesActualIndex = 1;
+				view.ModulSelector.SelectPane(ObneDexModuls.Settings);
+				view.ModulSelector.ActivateSelectedModul(null);
+				SettingsView settings = view.ModulSelector.SettingsMenu.View;
+				Application.DoEvents();
+				BindingSource source = (BindingSource)((DataGridView)Field(settings, "settingsDataGridView")).DataSource;
+				source.GetRelatedCurrencyManager("InoNames").Position = 0;
+				Click((Control)Field(settings, "inoRemoveButton"));
+				SettingsItem item = (SettingsItem)source.Current;
+				actual = item.InoNames[item.InoNamesActualIndex].FileName;
+				settings.Close();
+			});
+
+			Assert.Equal("b.ino", actual);
+		}
 	}
 }
