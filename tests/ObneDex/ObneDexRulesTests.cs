@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using ObneDex;
 using ObneDex.Tools;
@@ -84,6 +85,28 @@ namespace Tests
 			Assert.True(presenter.Items[2].IsActual);
 			Assert.False(presenter.Items[0].IsActual);
 			Assert.Equal(2, presenter.ItemsActualIndex);
+		}
+
+		/// <summary>
+		/// Writing the report data back (the transfer of registers below 2416) tells success as
+		/// true, as ReportXfer reads it.
+		/// </summary>
+		[Fact]
+		public void WritingTheReportDataBackToTheRegisterReturnsTrue()
+		{
+			string image = Path.Combine(_home, "cmos.raw");
+			RegisterImage.Save(RegisterImage.Create(2, 2), image);
+			string address;
+			Process register = RegisterStandIn.Start(image, _home, out address);
+			try
+			{
+				Assert.True(new WksWebClient(address, true, false, false).SetReportData(File.ReadAllBytes(image)));
+			}
+			finally
+			{
+				register.Kill();
+				register.WaitForExit();
+			}
 		}
 	}
 }
