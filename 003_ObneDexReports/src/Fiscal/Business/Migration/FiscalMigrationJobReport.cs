@@ -165,6 +165,8 @@ namespace ObneDex.Reports.Fiscal.Business.Migration
         string belglienWaiterLogBelgien = string.Empty;
         List<BelgienBedienerData> belgienBedienerdata = null;
 
+        try
+        {
         // Belgian data is optional; its presence is detected by this file, and the waiter log is
         // then expected beside it.
         bool hasBelgien = File.Exists(path + "\\belgien_bericht_werte.txt");
@@ -181,8 +183,7 @@ namespace ObneDex.Reports.Fiscal.Business.Migration
           belgienBedienerdata = FiscalBelgium.ReadBelgienBedienerdata(path, rgp.RptFrom, rgp.RptTo);
         }
 
-        try
-        {//optionalInfo
+          //optionalInfo
           List<ReportOptionalInfo> optionalInfo = new List<ReportOptionalInfo>();
           if (rgp.RptGeneratorType == ReportGeneratorType.FiscalBelgiumReport_C_1_001_002)
           {
