@@ -337,6 +337,8 @@ namespace ObneDex.Reports
 					// cDelete_Click and GetRechkorParameters. ReportsPath is concatenated
 					// directly, so it has to end with a separator.
 					string rawPath = string.Format("{0}{1}{2:yyMMdd},{3:yyMMdd,HHmmss,fff}", storePath, rgp.GetReportModeString(), rgp.BusinessDate, rgp.ReceiveTime);
+					string archive = rawPath + ".raw";
+					try {
 					Dictionary<string, string> rptInfo = null;
 					string waiterLog = string.Empty;
 					List<BelgienBedienerData> belgienBedienerData = null;
@@ -345,14 +347,12 @@ namespace ObneDex.Reports
 					    rptInfo = FiscalBelgium.ReadBelgienBerichtWerte(rawPath + "\\belgien_bericht_werte.txt");
 					    // This file is opened without an existence check. A Belgian archive that
 					    // has belgien_bericht_werte.txt but lacks waiterlogBelgien.txt throws
-					    // here, outside the try block.
+					    // here and ends in the catch below.
 					    using (StreamReader sr = new StreamReader(rawPath + "\\waiterlogBelgien.txt")) {
 					        waiterLog = sr.ReadToEnd();
 					    }
 					    belgienBedienerData = FiscalBelgium.ReadBelgienBedienerdata(rawPath, rgp.RptFrom, rgp.RptTo);
 					}
-					string archive = rawPath + ".raw";
-					try {
 						ReportPresenter pr = new ReportPresenter();
 						pr.LoadAccessors(archive, rawPath);
 						foreach (ReportGeneratorParams src in srcRgps) {
