@@ -305,12 +305,17 @@ namespace ObneDex.Reports.Fiscal.Views
 					string exportReportPathWithDataBindingFilter = string.Format("{0}{1}{2:yyMMdd},{3:yyMMdd,HHmmss,fff}",
 						exportRootPathForReports, p.GetReportModeString(), p.BusinessDate, p.ReceiveTime);
 
+					// Raw accessor data sits in a sibling folder with the ".raw" suffix.
+					string rootPath = exportReportPathWithDataBindingFilter + ".raw";
+					
+					try
+					{
 					Dictionary<string, string> belgienWerte = null;
 					string belgienWaiterLog = string.Empty;
 					List<BelgienBedienerData> belgienBedienerData = null;
 					// Belgian data is optional and keyed only on this marker file. When it exists,
-					// the waiter log file below must also exist or the StreamReader throws outside
-					// the try block.
+					// the waiter log file below must also exist or the StreamReader throws into
+					// the catch below.
 					bool isBelgienFiscal = File.Exists(exportReportPathWithDataBindingFilter + "\\belgien_bericht_werte.txt");
 					if(isBelgienFiscal)
 					{
@@ -323,11 +328,6 @@ namespace ObneDex.Reports.Fiscal.Views
 					}
 					
 
-					// Raw accessor data sits in a sibling folder with the ".raw" suffix.
-					string rootPath = exportReportPathWithDataBindingFilter + ".raw";
-					
-					try
-					{
 						ReportPresenter rptpresenter = new ReportPresenter();
 						rptpresenter.LoadAccessors(rootPath, exportReportPathWithDataBindingFilter);
 						foreach (ReportGeneratorParams param in dataBindingFilter)
