@@ -123,6 +123,9 @@ namespace ObneDex.Reports.Common
                 {
                     List<ReportGeneratorParams> paramsList = param.FindAllInList(_rptParams);
                     string dbPath  = GetDbPath(param);
+                    string raw = dbPath + ".raw";
+                    try
+                    {
                     Dictionary<string, string> kvp = null;
                     string waiterLog = string.Empty;
                     List<BelgienBedienerData> bbd = null;
@@ -137,9 +140,6 @@ namespace ObneDex.Reports.Common
                         }
    
 
-                    string raw = dbPath + ".raw";
-                    try
-                    {
                         ReportPresenter presenter = new ReportPresenter();
                         presenter.LoadAccessors(raw, dbPath);                     
                         foreach (ReportGeneratorParams par in paramsList)
