@@ -177,6 +177,46 @@ namespace Tests
 			}
 		}
 
+		[Fact]
+		public void ACorrectionInAProductGroupOfFunction3LeavesTheTaxGroupTurnovers()
+		{
+			using (Session s = new Session(data => { data.MemWgF.CurrentRecord = 0; data.MemWgF.fkt = 3; }))
+			{
+				s.Run(ReportDataType.Z, Today, RechkorSet);
+				string raw = Directory.GetFiles(World.Settings.ReportsPath, "Z*.raw").Single();
+				ReportExplorer explorer = s.Explorer();
+				s.Filter(explorer, ReportMode.Z, Today, Today);
+				RechkorView view = s.Rechkor(explorer);
+				((ComboBox)Field(view, "rkBuchKeComboBox")).SelectedValue = 2;
+				((TextBox)Field(view, "rkBuchAnzahlTextBox")).Text = "2";
+				Control neu = (Control)Field(view, "rkNeuButton");
+				Settle(() => neu.Enabled);
+				Click(neu);
+				Click((Control)Field(view, "rkBeendenButton"));	// apply the booking? yes; export? yes
+
+				DataAccessors corrected = RegisterImage.Load(File.ReadAllBytes(raw));
+				corrected.MemPluR.CurrentRecord = corrected.MemAplR.CurrentRecord = 0;
+				corrected.MemKeR.CurrentRecord = 1;
+				Assert.Equal(42m, corrected.MemPluR.ums1T_btr);
+				Assert.Equal(49m, corrected.MemAplR.Get_umsT_umsatz12_umsFkt12_ums(1));
+				Assert.Equal(0m, corrected.MemKeR.Get_keUmsT_umsatz12_umsFkt12_ums(1));
+			}
+		}
+
+		[Fact]
+		public void AZRunWithTheBelgianValuesButNoWaiterLogFailsItsReportsAndKeepsTheTotals()
+		{
+			using (Session s = new Session())
+			{
+				File.WriteAllText(Path.Combine(s.Dir, "files", "belgien_bericht_werte.txt"), "Umsatz;;1");
+				byte[] image = File.ReadAllBytes(Path.Combine(s.Dir, "cmos.raw"));
+				ReportGeneratorParams rpt = new ReportGeneratorParams { RptDataType = ReportDataType.Z, RptGeneratorType = ReportGeneratorType.Rpt8101 };
+				Assert.False(new Reporter(new List<ReportGeneratorParams> { rpt }, Today) { WksIpAddress = s.Address }.GetReports());
+				Assert.NotEqual("Ok", rpt.Status);
+				Assert.Equal(image, File.ReadAllBytes(Path.Combine(s.Dir, "cmos.raw")));
+			}
+		}
+
 		static IEnumerable<ReportGeneratorParams> Rows(ReportExplorer explorer)
 		{
 			SandGrid grid = (SandGrid)Field(explorer, "cReportsGrid");
@@ -242,8 +282,10 @@ namespace Tests
 			readonly Process _register;
 			readonly string _address;
 			public string[] DateChoices;
+			public string Dir { get { return _dir; } }
+			public string Address { get { return _address; } }
 
-			public Session()
+			public Session(Action<DataAccessors> change = null)
 			{
 				Directory.CreateDirectory(Path.Combine(_dir, "files"));
 				Environment.SetEnvironmentVariable("HOME", _dir);
@@ -264,7 +306,10 @@ namespace Tests
 				_answer.Start();
 
 				string image = Path.Combine(_dir, "cmos.raw");
-				RegisterImage.Save(RechkorImage.Create(), image);
+				DataAccessors data = RechkorImage.Create();
+				if (change != null)
+					change(data);
+				RegisterImage.Save(data, image);
 				TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
 				listener.Start();
 				int port = ((IPEndPoint)listener.LocalEndpoint).Port;
