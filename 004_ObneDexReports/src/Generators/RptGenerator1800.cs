@@ -106,10 +106,9 @@ namespace ObneDex.Reports.Generators
 							}
 							tableInfo.GastTxt = null;
 							int aktKe = memTiR.aktKe;
-							// The waiter number is 1-based and must be below memKeR.Anz, so waiter
-							// number Anz is never shown. Outside that range the waiter fields stay
-							// empty.
-							if ((0 < aktKe) && (aktKe < memKeR.Anz))
+							// The waiter number is 1-based and must not exceed memKeR.Anz. Outside
+							// that range the waiter fields stay empty.
+							if ((0 < aktKe) && (aktKe <= memKeR.Anz))
 							{
 								// Selects the waiter record so that kePrg_name_str reads that
 								// waiter's name.
