@@ -86,9 +86,9 @@ public override ReportDataEntry Generate(DataAccessors accessors, ReportGenerato
 
             int aktKe = memTiR.aktKe;
 
-            // Staff number aktKe is one-based; 0 means none, and values at or above Anz are not
+            // Staff number aktKe is one-based; 0 means none, and values above Anz are not
             // looked up, leaving staff fields empty.
-            if (0 < aktKe && aktKe < memKeR.Anz) {
+            if (0 < aktKe && aktKe <= memKeR.Anz) {
                 // Positions the staff record for the name read below; the record index is aktKe
                 // minus one.
                 memKeR.CurrentRecord = aktKe - 1;
