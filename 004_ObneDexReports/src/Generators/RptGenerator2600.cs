@@ -169,9 +169,8 @@ namespace ObneDex.Reports.Generators
 					// bediener
 					int kellNr = memTiR.aktKe;
 					// Waiter numbers are 1-based while the waiter records are 0-based, so waiter 3
-					// is record 2. The upper bound is strict, so a waiter equal to Anz is shown
-					// with no waiter text.
-					if (0<kellNr && kellNr<memKeR.Anz)
+					// is record 2. A waiter above Anz is shown with no waiter text.
+					if (0<kellNr && kellNr<=memKeR.Anz)
 					{
 						memKeR.CurrentRecord = kellNr - 1;
 						z.KellnerNr = kellNr;
