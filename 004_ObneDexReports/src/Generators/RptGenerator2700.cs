@@ -202,9 +202,9 @@ namespace ObneDex.Reports.Generators
 				}
 				// KellnerNr
 				int aktKe = tiR.aktKe;
-				// Only waiter numbers from 1 to keR.Anz - 1 are accepted; the record index is one
+				// Only waiter numbers from 1 to keR.Anz are accepted; the record index is one
 				// below the number, so waiter 3 reads record 2.
-				if (0 < aktKe && aktKe < keR.Anz)
+				if (0 < aktKe && aktKe <= keR.Anz)
 				{
 					keR.CurrentRecord = aktKe - 1;
 					zimmer.KellnerNr = aktKe;
