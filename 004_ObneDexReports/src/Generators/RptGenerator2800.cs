@@ -95,9 +95,9 @@ namespace ObneDex.Reports.Generators
 							roomInfo.ZimmerNr = tiNr;
 							roomInfo.GastTxt = null;
 							int aktKe = memTiR.aktKe;
-							// The waiter number is 1-based and must be below memKeR.Anz. Outside
+							// The waiter number is 1-based and must not exceed memKeR.Anz. Outside
 							// that range the waiter fields stay empty.
-							if ((0 < aktKe) && (aktKe < memKeR.Anz))
+							if ((0 < aktKe) && (aktKe <= memKeR.Anz))
 							{
 								// Positions the waiter accessor so that kePrg_name_str reads this
 								// waiter's name.
