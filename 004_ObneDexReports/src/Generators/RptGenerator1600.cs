@@ -248,12 +248,11 @@ namespace ObneDex.Reports.Generators
                                 if (memKndR.kndNr == tiNr)
                                 {
                                     // Leading index 1 instead of 0 drops the first line when the
-                                    // option asks for texts from line 2 on. The count comes from
-                                    // the customer record, but the lines are read from the table
-                                    // memory.
+                                    // option asks for texts from line 2 on. The count and the
+                                    // lines come from the customer record.
                                     for (int i = optGastTextAbZeile2 ? 1 : 0; i < memKndR.kndAdr_Anz; ++i)
                                     {
-                                        string gatTxt = ReportText.Normalize(memTiR.Get_gastText_str(i));
+                                        string gatTxt = ReportText.Normalize(memKndR.Get_kndAdr_str(i));
 
                                         if (!String.IsNullOrEmpty(gatTxt))
                                         {
