@@ -164,7 +164,7 @@ namespace ObneDex.Reports.Generators
 							// it is the only one.
 							for (int I = (tiR_gastText_printMode1 ? 1 : 0); I < kndR.kndAdr_Anz; I++)
 							{
-								string tmp = ReportText.Normalize(tiR.Get_gastText_str(I));
+								string tmp = ReportText.Normalize(kndR.Get_kndAdr_str(I));
 								if (!string.IsNullOrEmpty(tmp))
 								{
 									if (zimmer.GastTxt == null)
