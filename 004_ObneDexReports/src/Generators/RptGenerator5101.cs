@@ -1542,10 +1542,10 @@ namespace ObneDex.Reports.Generators
                     {
                         arbeitsZeit = (t.Subtract(anmeldeZeit)).Add(arbeitsZeit);
                     }
-                    // Only Hours and Minutes are printed, so a span of a day or more loses its
-                    // days; 25:10 of work shows as 01:10.
+                    // Total hours and minutes are printed, so a span of a day or more keeps its
+                    // days; 25:10 of work shows as 25:10.
                     item.StatistikAnz = string.Format("{0:00}:{1:00}",
-                                                      arbeitsZeit.Hours, arbeitsZeit.Minutes);
+                                                      (int) arbeitsZeit.TotalHours, arbeitsZeit.Minutes);
                 }
 
                 // Privatumsatz, when the setup lists it on the waiter report
