@@ -223,8 +223,8 @@ namespace ObneDex.Reports.Generators
             wgAllgNew.Preis3Anz = memWgR.ums3M_anz;
           }
 
-          // Insgesamt nur belegen, wenn P2 und/oder P3 vorhanden sind.
-          if (has2 || has3) {
+          // Insgesamt nur belegen, wenn eine Preisebene über P1 vorhanden ist.
+          if (has2 || has3 || has4 || has5 || has6 || has7 || has8 || ah9) {
             wgAllgNew.GesamtUms = gesamtUms;
             wgAllgNew.GesamtAnz = gesamtAnz;
           }
