@@ -169,11 +169,11 @@ namespace ObneDex.Reports.Generators
                             pluAllg.Preis3Ums = memPluR.ums3M_btr;
                             pluAllg.Preis3Anz = memPluR.ums3M_anz;
                         }
-                        // The total starts from levels 1 to 3 only when level 2 or 3 is enabled;
-                        // otherwise it starts at the field's default and only levels 4 to 9 are
-                        // added. Example: level 1 = 10.00, level 4 = 5.00, no level 2 or 3 gives a
-                        // total of 5.00.
-                        if (preis2 || preis3)
+                        // The total starts from levels 1 to 3 when any level above 1 is enabled,
+                        // and levels 4 to 9 add to it. Example: level 1 = 10.00, level 4 = 5.00,
+                        // no level 2 or 3 gives a total of 15.00.
+                        if (preis2 || preis3 || preis4 || preis5 || preis6
+                            || preis7 || preis8 || preis9)
                         {
                             pluAllg.GesamtUms = umsPreis1;
                             pluAllg.GesamtAnz = umsAnzahl;
