@@ -128,11 +128,9 @@ namespace ObneDex.Reports.Generators {
 							ra.Preis3Ums = memPluR.ums3T_btr;
 							ra.Preis3Anz = memPluR.ums3T_anz;
 						}
-						// The total is set from levels 1 to 3 only when level 2 or 3 is on. If
-						// neither is on, it starts from default and level 1 is left out, so with
-						// only level 1 and level 4 active the total shows just the level 4
-						// figures.
-						if(wgPreis2 || wgPreis3) {
+						// The total is set from levels 1 to 3 when any level above 1 is on, so
+						// with only level 1 and level 4 active the total shows both.
+						if(wgPreis2 || wgPreis3 || wgPreis4 || wgPreis5 || wgPreis6 || wgPreis7 || wgPreis8 || wgPreis9) {
 							ra.GesamtUms = gesamtUms;
 							ra.GesamtAnz = gesamtAnz;
 						}
