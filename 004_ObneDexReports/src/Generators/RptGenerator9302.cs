@@ -170,9 +170,10 @@ namespace ObneDex.Reports.Generators
                         pluAllg.Preis3Ums = memPluR.ums3M_btr;
                         pluAllg.Preis3Anz = memPluR.ums3M_anz;
                     }
-                    // The total is set here only when level 2 or level 3 is on. Otherwise it
-                    // starts at zero, and levels 4 to 9 add onto it without level 1.
-                    if (preis2 || preis3)
+                    // The total is set here when any level above 1 is on, and levels 4 to 9
+                    // add onto it.
+                    if (preis2 || preis3 || preis4 || preis5 || preis6
+                        || preis7 || preis8 || preis9)
                     {
                         pluAllg.GesamtUms = ums;
                         pluAllg.GesamtAnz = anz;
