@@ -33,7 +33,7 @@ namespace Tests
 		/// An image with one value of each kind the reports read. aplAnz 2 lets the group and
 		/// combined financial reports run; 1 lets the single register's report clear its totals.
 		/// </summary>
-		static ReportPresenter Image(int aplAnz)
+		static ReportPresenter Image(int aplAnz, Action<MemFa> layout = null)
 		{
 			DataAccessors data = RegisterImage.Create(2, 2, fa =>
 			{
@@ -50,6 +50,8 @@ namespace Tests
 				var fiBer = fa.dawFiBer;
 				fiBer[fa.Accessors.OffsetManager.GetOffsetItem<Offset_DAW_FI_BER>().anzFiWeg] = true;
 				fa.dawFiBer = fiBer;
+				if (layout != null)
+					layout(fa);
 			});
 			var off = data.OffsetManager;
 
@@ -501,6 +503,84 @@ namespace Tests
 			TischAllg table = Assert.Single(anna().KeTischAllgItems);
 			Assert.Equal(5, table.TischNr);
 			Assert.Equal(12.34m, table.SaldoUms);
+		}
+
+		[Fact]
+		public void LineTotalsTakeLevelOneWhenOnlyAHigherPriceLevelIsOn()
+		{
+			ReportPresenter presenter = Image(1);
+			DataAccessors data = presenter.Accessors;
+			var bits = data.MemFa.newPriceBit;
+			bits[data.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl._2_2.Offset_NEW_PRICE_BIT>().preis4] = true;
+			data.MemFa.newPriceBit = bits;
+			data.MemWgR.CurrentRecord = 0;
+			data.MemWgR.ums4T_btr = 4.4m;
+			data.MemPluR.CurrentRecord = 0;
+			data.MemPluR.ums4T_btr = 2.5m;
+			var groups = (RptDataEntry810x)presenter.GenerateReport(Params(ReportGeneratorType.Rpt8101, ReportDataType.X));
+			Assert.Equal(50m, groups.WgAllgItems.First(row => row.WgNr == 1).GesamtUms);
+			var articles = (RptDataEntry910x)presenter.GenerateReport(Params(ReportGeneratorType.Rpt9101, ReportDataType.X));
+			Assert.Equal(10m, articles.PluAllgItems.First(row => row.PluNr == 101).GesamtUms);
+		}
+
+		[Fact]
+		public void WorkingTimeOfMoreThanADayKeepsItsHours()
+		{
+			ReportPresenter presenter = Image(1);
+			presenter.Accessors.MemKeR.CurrentRecord = 0;
+			presenter.Accessors.MemKeR.keUmsM_umsatz12_arbZeit = 25 * 60 + 10;
+			var entry = (RptDataEntry510x)presenter.GenerateReport(Params(ReportGeneratorType.Rpt5102, ReportDataType.X));
+			KeBediener anna = entry.KeBedienerItems.Single(b => b.Bediener.EndsWith("Anna"));
+			Assert.Equal("25:10", anna.KeStatistikItems.Single(item => item.Index == 0).StatistikAnz);
+		}
+
+		[Fact]
+		public void NetOfGrossTaxAndGrossServiceLeavesOutBoth()
+		{
+			MemFa fa = Image(1).Accessors.MemFa;
+			fa.Set_steuServ_steuProz(0, 19m);
+			fa.Set_steuServ_servProz(0, 10m);
+			fa.Set_steuServ_steuNetto(0, false);
+			fa.Set_steuServ_servNetto(0, false);
+			Assert.Equal(ReportMath.CalcBrutto(119m, fa, 1),
+				ReportMath.CalcNetto(119m, fa, 1) + ReportMath.CalcMwst(119m, fa, 1) + ReportMath.CalcServ(119m, fa, 1));
+		}
+
+		[Fact]
+		public void CombinedFinancialReportKeepsTheFurtherCurrencyApartFromTheFirst()
+		{
+			ReportPresenter presenter = Image(2, fa => fa.whAnz = 3);
+			DataAccessors data = presenter.Accessors;
+			data.MemAplR.CurrentRecord = 0;
+			data.MemAplR.Set_fiwegWh_bar(0, 5m);
+			data.MemAplR.CurrentRecord = 1;
+			data.MemAplR.sollDM_bar = 7m;
+			ReportGeneratorParams p = Params(ReportGeneratorType.Rpt10041, ReportDataType.X);
+			p.RptZeroSkip = true;
+			var entry = (RptDataEntry1000x)presenter.GenerateReport(p);
+			decimal[] group = entry.FiKasseItems.Last().FiKassensollItems.Select(item => item.KassensollUms).ToArray();
+			Assert.Equal(new[] { 7m, 7m, 5m, 5m }, group);
+		}
+
+		[Fact]
+		public void RoomReportWithGuestTextsShowsTheCustomersAddress()
+		{
+			ReportPresenter presenter = Image(1, fa =>
+			{
+				fa.kndAnz = 1;
+				var soft = fa.softwFo;
+				soft[fa.Accessors.OffsetManager.GetOffsetItem<Offset_VBD_SOFT_FO>().gastText] = true;
+				fa.softwFo = soft;
+			});
+			DataAccessors data = presenter.Accessors;
+			var ber = data.MemFa.dawAllgBer;
+			ber[data.OffsetManager.GetOffsetItem<Offset_DAW_BER>().tischBerichtMitGasttext] = true;
+			data.MemFa.dawAllgBer = ber;
+			data.MemKndR.CurrentRecord = 0;
+			data.MemKndR.kndNr = 7;
+			data.MemKndR.Set_kndAdr_str(0, "Herr Muster");
+			var entry = (RptDataEntry2x00)presenter.GenerateReport(Params(ReportGeneratorType.Rpt2600, ReportDataType.X));
+			Assert.Equal("Herr Muster", entry.ZimmerAllgItems.Single(z => z.ZimmerNr == 7).GastTxt);
 		}
 	}
 }
