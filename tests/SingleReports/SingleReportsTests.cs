@@ -152,7 +152,7 @@ namespace Tests
 		/// </summary>
 		sealed class Session : IDisposable
 		{
-			readonly string _dir = Path.Combine(Path.GetTempPath(), "J10-" + Guid.NewGuid().ToString("N"));
+			readonly string _dir = Path.Combine(Path.GetTempPath(), "SingleReports-" + Guid.NewGuid().ToString("N"));
 			readonly string _oldHome = Environment.GetEnvironmentVariable("HOME"), _oldData = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
 			readonly MainForm _view;
 			readonly Timer _answer = new Timer { Interval = 100 };

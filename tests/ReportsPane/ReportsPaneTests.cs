@@ -19,7 +19,7 @@ namespace Tests
 		[Fact]
 		public void EachLinkOfTheReportsPaneOpensItsPage()
 		{
-			string home = Path.Combine(Path.GetTempPath(), "Reports003-" + Guid.NewGuid().ToString("N"));
+			string home = Path.Combine(Path.GetTempPath(), "ReportsPane-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(home);
 			string oldHome = Environment.GetEnvironmentVariable("HOME");
 			string oldData = Environment.GetEnvironmentVariable("XDG_DATA_HOME");

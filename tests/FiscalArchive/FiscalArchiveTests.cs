@@ -160,7 +160,7 @@ namespace Tests
 		{
 			using (FiscalPane pane = FiscalPane.Open(null))
 			{
-				string stick = Path.Combine(Path.GetTempPath(), "J14-noinit-" + Guid.NewGuid().ToString("N"));
+				string stick = Path.Combine(Path.GetTempPath(), "FiscalArchive-noinit-" + Guid.NewGuid().ToString("N"));
 				foreach (string file in Directory.GetFiles(Stick.Value, "*", SearchOption.AllDirectories).Where(f => !f.EndsWith("_init.ecr")))
 				{
 					Directory.CreateDirectory(Path.GetDirectoryName(stick + file.Substring(Stick.Value.Length)));
@@ -180,7 +180,7 @@ namespace Tests
 		{
 			using (FiscalPane pane = FiscalPane.Open(null))
 			{
-				string folder = Path.Combine(Path.GetTempPath(), "J14-nostick-" + Guid.NewGuid().ToString("N"));
+				string folder = Path.Combine(Path.GetTempPath(), "FiscalArchive-nostick-" + Guid.NewGuid().ToString("N"));
 				Directory.CreateDirectory(Path.Combine(folder, "fs20240301_100000"));
 				pane.Analyse(folder);
 				Assert.Equal(new[] { Text("strFiscalErrorUsbPath") }, Cis.Log.Shown.Where(t => t != Text("strFiscalCustumerFolderDoesNotExsist")));
@@ -198,7 +198,7 @@ namespace Tests
 			/// <param name="fiscalPath">The fiscal folder (null: a new one).</param>
 			public static FiscalPane Open(string fiscalPath)
 			{
-				string home = Path.Combine(Path.GetTempPath(), "J14-" + Guid.NewGuid().ToString("N"));
+				string home = Path.Combine(Path.GetTempPath(), "FiscalArchive-" + Guid.NewGuid().ToString("N"));
 				Directory.CreateDirectory(home);
 				Environment.SetEnvironmentVariable("HOME", home);
 				Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(home, "data"));
@@ -274,7 +274,7 @@ namespace Tests
 		/// </summary>
 		static string WriteStick()
 		{
-			string dir = Path.Combine(Path.GetTempPath(), "J14-register-" + Guid.NewGuid().ToString("N"));
+			string dir = Path.Combine(Path.GetTempPath(), "FiscalArchive-register-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(Path.Combine(dir, "files"));
 			DataAccessors data = RegisterImage.Create(2, 2, fa => { fa.nksDruck = 2; fa.pluAnz = 2; });
 			data.MemRa.CurrentRecord = 0;

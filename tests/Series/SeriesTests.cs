@@ -15,14 +15,14 @@ using Xunit;
 namespace Tests
 {
 	/// <summary>
-	/// Report series (issue #11) from Program.Main as the user works: the chain editor (SeriesEditor
+	/// Report series from Program.Main as the user works: the chain editor (SeriesEditor
 	/// with its ReportSelector) makes, renames and orders a series and its reports; the series page
 	/// (SeriesReports) runs it against the register stand-in. Every test has its own settings folder.
 	/// </summary>
 	public class SeriesTests : IDisposable
 	{
 		static readonly BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-		readonly string _home = Path.Combine(Path.GetTempPath(), "J11Tests", Guid.NewGuid().ToString("N"));
+		readonly string _home = Path.Combine(Path.GetTempPath(), "SeriesTests", Guid.NewGuid().ToString("N"));
 
 		public SeriesTests()
 		{

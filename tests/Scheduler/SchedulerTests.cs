@@ -164,7 +164,7 @@ namespace Tests
 		/// </summary>
 		sealed class Session : IDisposable
 		{
-			public readonly string Dir = Path.Combine(Path.GetTempPath(), "J12-" + Guid.NewGuid().ToString("N"));
+			public readonly string Dir = Path.Combine(Path.GetTempPath(), "Scheduler-" + Guid.NewGuid().ToString("N"));
 			public string Image;
 			public DataAccessors Data;
 			/// <summary>The time a minute ahead that new jobs are made for.</summary>
