@@ -5,7 +5,6 @@ using GalleMex.Accessor;
 using GalleMex.Helper;
 using GalleMex.InoCovert.Converter;
 using GalleMex.Accessor.Impl;
-using IFileStream = System.IO.Stream;
 
 namespace GalleMex.InoCovert
 {
