@@ -16,12 +16,12 @@ namespace GalleMex.Accessor.Impl
     #region Attribute
 
     /// <summary>
-    /// These cast the shared entries to MemFa and MemRa, so they throw InvalidCastException if Data
-    /// holds other types.
+    /// These return the shared entries as MemFa and MemRa; DataAccessors.Get casts them, so they
+    /// throw InvalidCastException if Data holds other types.
     /// </summary>
-    public MemFa MemFa { get { return (MemFa)Data.MemFa; } }
+    public MemFa MemFa { get { return Data.MemFa; } }
 
-    public MemRa MemRa { get { return (MemRa)Data.MemRa; } }
+    public MemRa MemRa { get { return Data.MemRa; } }
 
     #endregion
 

@@ -102,7 +102,7 @@ namespace GalleMex.Accessor.Impl
 				if( unused_IsNull ) throw new InvalidOperationException( "MemLogLiR.unused_IsNull" );
                 // The getter returns a 26-byte copy, so changes to the array only take effect when
                 // the array is assigned back.
-                return (byte[])BufferConverter.Clone( Buffer, CurrentOffset + unused_Offset, unused_Size );
+                return BufferConverter.Clone( Buffer, CurrentOffset + unused_Offset, unused_Size );
 			}
 			set
 			{

@@ -16,7 +16,7 @@ namespace GalleMex.I4DB.PosDataBases
 			}
 			set
 			{
-				base.SetValue("AnzSp", (object)value);
+				base.SetValue("AnzSp", value);
 			}
 		}
 		/// <summary>
@@ -31,7 +31,7 @@ namespace GalleMex.I4DB.PosDataBases
 			}
 			set
 			{
-				base.SetValue("AnzDs", (object)value);
+				base.SetValue("AnzDs", value);
 			}
 		}
 		public byte DrkBon
@@ -42,7 +42,7 @@ namespace GalleMex.I4DB.PosDataBases
 			}
 			set
 			{
-				base.SetValue("DrkBon", (object)value);
+				base.SetValue("DrkBon", value);
 			}
 		}
 		public byte DrkRech
@@ -53,7 +53,7 @@ namespace GalleMex.I4DB.PosDataBases
 			}
 			set
 			{
-				base.SetValue("DrkRech", (object)value);
+				base.SetValue("DrkRech", value);
 			}
 		}
 		public byte DrkBer
@@ -64,7 +64,7 @@ namespace GalleMex.I4DB.PosDataBases
 			}
 			set
 			{
-				base.SetValue("DrkBer", (object)value);
+				base.SetValue("DrkBer", value);
 			}
 		}
 		public byte TxtBreit
@@ -75,7 +75,7 @@ namespace GalleMex.I4DB.PosDataBases
 			}
 			set
 			{
-				base.SetValue("TxtBreit", (object)value);
+				base.SetValue("TxtBreit", value);
 			}
 		}
 	}
