@@ -118,8 +118,7 @@ namespace GalleMex.Accessor
         {
             get
             {
-                var type = miGet.ReturnType;
-                return type;
+                return miGet.ReturnType;
             }
         }
 
@@ -127,8 +126,7 @@ namespace GalleMex.Accessor
         {
             get
             {
-                var value = (bool)miIsNull.Invoke(_owner.Accessor, null);
-                return value;
+                return (bool)miIsNull.Invoke(_owner.Accessor, null);
             }
         }
 
@@ -136,8 +134,7 @@ namespace GalleMex.Accessor
         {
             get
             {
-                var value = (int)miOffset.Invoke(_owner.Accessor, null);
-                return value;
+                return (int)miOffset.Invoke(_owner.Accessor, null);
             }
         }
 
@@ -145,8 +142,7 @@ namespace GalleMex.Accessor
         {
             get
             {
-                var value = (int)miSize.Invoke(_owner.Accessor, null);
-                return value;
+                return (int)miSize.Invoke(_owner.Accessor, null);
             }
         }
 
@@ -157,8 +153,7 @@ namespace GalleMex.Accessor
             get
             {
                 // A missing count method means the field is not an array, reported as length 0.
-                int value = (IsArray1) ? (int)miAnz1.Invoke(_owner.Accessor, null) : 0;
-                return value;
+                return (IsArray1) ? (int)miAnz1.Invoke(_owner.Accessor, null) : 0;
             }
         }
 
@@ -168,8 +163,7 @@ namespace GalleMex.Accessor
         {
             get
             {
-                int value = (IsArray2) ? (int)miAnz2.Invoke(_owner.Accessor, null) : 0;
-                return value;
+                return (IsArray2) ? (int)miAnz2.Invoke(_owner.Accessor, null) : 0;
             }
         }
 
@@ -215,8 +209,7 @@ namespace GalleMex.Accessor
                 return result;
             }
 
-            var r = miGet.Invoke(_owner.Accessor, null);
-            return r;
+            return miGet.Invoke(_owner.Accessor, null);
         }
 
         public void SetValue(object value)

@@ -24,15 +24,13 @@ namespace GalleMex.InoCovert
 
         public CmosHeader AnalyseHeader(byte[] buffer)
         {
-            var header = new CmosHeader(buffer);
-            return header;
+            return new CmosHeader(buffer);
 
         }
 
         public CmosHeader AnalyseHeader(byte[] buffer, int codepage)
         {
-            var header = new CmosHeader(buffer);
-            return header;
+            return new CmosHeader(buffer);
 
         }
     }

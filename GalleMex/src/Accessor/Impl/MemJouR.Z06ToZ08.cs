@@ -63,8 +63,7 @@ namespace GalleMex.Accessor.Impl
                 // Offset_JOUR_FRAME.daten. The entry at +0 is followed by proz at +4, btr at +8,
                 // tischBtr at +12, bezFkt at +16, vatCode at +20, frei at +21 and cs at +27.
                 // Moving one field means checking all of these.
-                int offset =  (int) GetOffset<Offset_JOUR_FRAME>().daten + 4; 
-                return offset;
+                return (int) GetOffset<Offset_JOUR_FRAME>().daten + 4; 
             }
         }
         
@@ -130,8 +129,7 @@ namespace GalleMex.Accessor.Impl
             get
             {
             
-                int offset =  (int) GetOffset<Offset_JOUR_FRAME>().daten + 8; 
-                return offset;
+                return (int) GetOffset<Offset_JOUR_FRAME>().daten + 8; 
             }
         }
         
@@ -185,8 +183,7 @@ namespace GalleMex.Accessor.Impl
             
                 // tischBtr lies directly after btr, at +12 against +8. Both are 4 bytes wide, so
                 // any change to the btr width would shift this field.
-                int offset =  (int) GetOffset<Offset_JOUR_FRAME>().daten + 12; 
-                return offset;
+                return (int) GetOffset<Offset_JOUR_FRAME>().daten + 12; 
             }
         }
         
@@ -242,8 +239,7 @@ namespace GalleMex.Accessor.Impl
             
                 // vatCode starts at +20, four bytes after this entry. If the size reported for
                 // Offset_EINTRAG grew past 4, the entry would run into vatCode.
-                int offset =  (int) GetOffset<Offset_JOUR_FRAME>().daten + 16; 
-                return offset;
+                return (int) GetOffset<Offset_JOUR_FRAME>().daten + 16; 
             }
         }
         
@@ -253,8 +249,7 @@ namespace GalleMex.Accessor.Impl
             {
                 // The size comes from the entry layout rather than a constant. The z06, z07 and
                 // z08 key entries all share whatever Offset_EINTRAG reports.
-                int size = GetOffsetSize<Offset_EINTRAG>();
-                return size;
+                return GetOffsetSize<Offset_EINTRAG>();
             }
         }
         
@@ -355,8 +350,7 @@ namespace GalleMex.Accessor.Impl
             get
             {
             
-                int offset =  (int) GetOffset<Offset_JOUR_FRAME>().daten + 20; 
-                return offset;
+                return (int) GetOffset<Offset_JOUR_FRAME>().daten + 20; 
             }
         }
         
@@ -407,8 +401,7 @@ namespace GalleMex.Accessor.Impl
             get
             {
             
-                int offset =  (int) GetOffset<Offset_JOUR_FRAME>().daten + 21; 
-                return offset;
+                return (int) GetOffset<Offset_JOUR_FRAME>().daten + 21; 
             }
         }
         
@@ -467,8 +460,7 @@ namespace GalleMex.Accessor.Impl
             
                 // cs is the last byte of the data area, at +27, in both kinds 6 and 7. That gives
                 // those records 28 data bytes counted from daten.
-                int offset =  (int) GetOffset<Offset_JOUR_FRAME>().daten + 27; 
-                return offset;
+                return (int) GetOffset<Offset_JOUR_FRAME>().daten + 27; 
             }
         }
         
@@ -528,8 +520,7 @@ namespace GalleMex.Accessor.Impl
                 // In kind 7 the key entry sits at the very start of the data area, at +0. The
                 // amounts follow from +4 in 4-byte steps: btr at +4, whbtr at +8 and eurobtr at
                 // +12.
-                int offset =  (int) GetOffset<Offset_JOUR_FRAME>().daten; 
-                return offset;
+                return (int) GetOffset<Offset_JOUR_FRAME>().daten; 
             }
         }
         
@@ -537,8 +528,7 @@ namespace GalleMex.Accessor.Impl
         {
             get
             {
-                int size = GetOffsetSize<Offset_EINTRAG>();
-                return size;
+                return GetOffsetSize<Offset_EINTRAG>();
             }
         }
         
@@ -637,8 +627,7 @@ namespace GalleMex.Accessor.Impl
             get
             {
             
-                int offset =  (int) GetOffset<Offset_JOUR_FRAME>().daten + 4; 
-                return offset;
+                return (int) GetOffset<Offset_JOUR_FRAME>().daten + 4; 
             }
         }
         
@@ -692,8 +681,7 @@ namespace GalleMex.Accessor.Impl
             get
             {
             
-                int offset =  (int) GetOffset<Offset_JOUR_FRAME>().daten + 8; 
-                return offset;
+                return (int) GetOffset<Offset_JOUR_FRAME>().daten + 8; 
             }
         }
         
@@ -745,8 +733,7 @@ namespace GalleMex.Accessor.Impl
             get
             {
             
-                int offset =  (int) GetOffset<Offset_JOUR_FRAME>().daten + 12; 
-                return offset;
+                return (int) GetOffset<Offset_JOUR_FRAME>().daten + 12; 
             }
         }
         
@@ -800,8 +787,7 @@ namespace GalleMex.Accessor.Impl
             
                 // frei fills the gap from +16 up to cs. Here 16 + 11 = 27, so it ends just before
                 // the checksum at +27.
-                int offset =  (int) GetOffset<Offset_JOUR_FRAME>().daten + 16; 
-                return offset;
+                return (int) GetOffset<Offset_JOUR_FRAME>().daten + 16; 
             }
         }
         
@@ -854,8 +840,7 @@ namespace GalleMex.Accessor.Impl
             get
             {
             
-                int offset =  (int) GetOffset<Offset_JOUR_FRAME>().daten + 27; 
-                return offset;
+                return (int) GetOffset<Offset_JOUR_FRAME>().daten + 27; 
             }
         }
         
@@ -915,8 +900,7 @@ namespace GalleMex.Accessor.Impl
             
                 // Kind 8 uses the same entry at +0 and amount at +4 as kind 7. It has no further
                 // amounts.
-                int offset =  (int) GetOffset<Offset_JOUR_FRAME>().daten; 
-                return offset;
+                return (int) GetOffset<Offset_JOUR_FRAME>().daten; 
             }
         }
         
@@ -924,8 +908,7 @@ namespace GalleMex.Accessor.Impl
         {
             get
             {
-                int size = GetOffsetSize<Offset_EINTRAG>();
-                return size;
+                return GetOffsetSize<Offset_EINTRAG>();
             }
         }
         
@@ -1024,8 +1007,7 @@ namespace GalleMex.Accessor.Impl
             get
             {
             
-                int offset =  (int) GetOffset<Offset_JOUR_FRAME>().daten + 4; 
-                return offset;
+                return (int) GetOffset<Offset_JOUR_FRAME>().daten + 4; 
             }
         }
         
@@ -1080,8 +1062,7 @@ namespace GalleMex.Accessor.Impl
                 // frei starts right after btr and takes up the rest of the layout. Here 8 + 19 =
                 // 27, so it ends where the checksum byte sits in kinds 6 and 7. Kind 8 defines no
                 // cs field.
-                int offset =  (int) GetOffset<Offset_JOUR_FRAME>().daten + 8; 
-                return offset;
+                return (int) GetOffset<Offset_JOUR_FRAME>().daten + 8; 
             }
         }
         
