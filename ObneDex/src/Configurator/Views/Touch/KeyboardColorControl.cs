@@ -372,9 +372,7 @@ namespace ObneDex.Configurator.Views.Touch
               TKey  tkey  = _tkeys.Keys[ndxTKey];
 
               Color dlgCol = Color.FromArgb(System.Convert.ToInt32(tkey.Color, 16));
-              Color drwCol = Color.FromArgb(255, dlgCol);
-
-              return drwCol;
+              return Color.FromArgb(255, dlgCol);
             }
             set
             {
