@@ -507,33 +507,33 @@ namespace ObneDex.Reports
     private void UpdateJobParam()
     {
       string existingParam = cJobParam.Text;
-      // These cases use the same indices as JobType. Case 1 shows the date checkbox instead of the
+      // The combo index is the JobType value. Backup shows the date checkbox instead of the
       // parameter combo. It returns before the text is restored because that combo then has no
       // items.
-      switch (cJobType.SelectedIndex )
+      switch ((JobType)cJobType.SelectedIndex )
       {
-        case 0:
+        case JobType.ReportConsole:
           cJobParamLabel.Text = "Abrufkette:";
           this.checkBox_WithDate.Visible = false;
           cJobParamLabel.Visible = true;
           cJobParam.Visible = true;
           FillParamWithSeries();
           break;
-        case 2:
+        case JobType.StoreImport:
           cJobParamLabel.Text = "Filialdatei:";
           this.checkBox_WithDate.Visible = false;
           cJobParamLabel.Visible = true;
           cJobParam.Visible = true;
           FillParamWithInoFiles();
           break;
-        case 3:
+        case JobType.StoreExport:
           cJobParamLabel.Text = "Filialdatei:";
           this.checkBox_WithDate.Visible = false;
           cJobParamLabel.Visible = true;
           cJobParam.Visible = true;
           FillParamWithInoFiles();
           break;
-        case 1:
+        case JobType.Backup:
           this.checkBox_WithDate.Visible = true;
           cJobParamLabel.Visible = false;
           cJobParam.Visible = false;
