@@ -169,13 +169,13 @@ namespace ObneDex.Reports
 
 				if (World.Settings.WarnDaysBefore == 0)
 					return;
-				if (!warnedJobs.Contains(taskParam.JobParam as JobParam))
+				if (!warnedJobs.Contains(taskParam.JobParam))
 				{
 					DateTime nextDate = now.Add(TimeSpan.FromDays(World.Settings.WarnDaysBefore)).Date;
 					// EndDate is compared to a date with no time part, so a match needs EndDate to
 					// be a pure date. With WarnDaysBefore 3 on the 10th, a job ending on the 13th
 					// is warned.
-					if (nextDate == (taskParam.JobParam as JobParam).EndDate)
+					if (nextDate == taskParam.JobParam.EndDate)
 					{
 						PutOutWarnMessage(taskParam, World.Settings.WarnDaysBefore);
 						return;
@@ -187,7 +187,7 @@ namespace ObneDex.Reports
 						// look for the next previous day
 						for (int i = World.Settings.WarnDaysBefore; i >= 1; i--)
 						{
-							if (now.Add(TimeSpan.FromDays(i)).Date == (taskParam.JobParam as JobParam).EndDate)
+							if (now.Add(TimeSpan.FromDays(i)).Date == taskParam.JobParam.EndDate)
 							{
 								PutOutWarnMessage(taskParam, i);
 								return;
@@ -205,12 +205,12 @@ namespace ObneDex.Reports
 				"Der Job {0} von {1} wird in {2} am {3} um {4} gestoppt. \n\n"
 				+ "Zeitpunkt der Warnung: {5} {6}",
 				taskParam.Job, taskParam.StoreName,daysString,
-				(taskParam.JobParam as JobParam).EndDate.ToLongDateString(),
+				taskParam.JobParam.EndDate.ToLongDateString(),
 				taskParam.RunTime.ToShortTimeString(), DateTime.Now.ToLongDateString(),
 				DateTime.Now.ToLongTimeString());
 			// The box is shown modeless, so the timer keeps running while it is open.
 			new SchedulerWarnBox(text).Show(); // warnbox.show doesn't return a dialogresult
-			warnedJobs.Add(taskParam.JobParam as JobParam);
+			warnedJobs.Add(taskParam.JobParam);
 		}
 
 		private void CheckRunTask(TaskParam taskParam)
@@ -231,7 +231,7 @@ namespace ObneDex.Reports
 			// TaskRunning blocks UpdateTasks from starting another task until this one returns.
 			Scheduler.TaskRunning = true;
 			Scheduler.RepeatCount = 0;
-			JobType jobType = (taskParam.JobParam as JobParam).JobType;
+			JobType jobType = taskParam.JobParam.JobType;
 			switch (jobType)
 			{
 				case JobType.Backup:
@@ -280,7 +280,7 @@ namespace ObneDex.Reports
 		{
 			try
 			{
-				JobParamEx jobParam = taskParam.JobParam as JobParamEx;
+				JobParamEx jobParam = taskParam.JobParam;
 				string parameter = jobParam.Parameter;
 				// The parameter holds a one-letter version first and the file name from index 4
 				// on; "Z" picks the .rsz series, anything else .rsx.
@@ -380,7 +380,7 @@ namespace ObneDex.Reports
 			try
 			{
 				XferKapro xferKapro = new XferKapro();
-				bool success = xferKapro.SyncAllWithPcPriority(taskParam.IpAddress, (taskParam.JobParam as JobParam).Parameter);
+				bool success = xferKapro.SyncAllWithPcPriority(taskParam.IpAddress, taskParam.JobParam.Parameter);
 				taskParam.Status = "Ok";
 				return success;
 			}
@@ -396,7 +396,7 @@ namespace ObneDex.Reports
 		{
 			try
 			{
-				string fileName = (taskParam.JobParam as JobParam).Parameter;
+				string fileName = taskParam.JobParam.Parameter;
 
 				// check decompress
 				string dir = DataArchiveEntry.GetArchiveDirectoryName(World.Settings.TempDataPath, fileName, false);
@@ -436,7 +436,7 @@ namespace ObneDex.Reports
 				bool success = xferCommand.ReceiveIno(taskParam.IpAddress, false, false, false, path, true);
 				// && binds tighter than ||, so a "(Backup)" parameter copies the file even when
 				// the receive failed.
-				if (World.Settings.DataBackupByReceiveIno && success != false || (taskParam.JobParam as JobParam).Parameter == "(Backup)")
+				if (World.Settings.DataBackupByReceiveIno && success != false || taskParam.JobParam.Parameter == "(Backup)")
 				{
 					File.Copy(xferCommand.FileName, xferCommand.FormatBackupFileName(World.Settings.DataBackupPath,
 						xferCommand.FileName, taskParam.IpAddress, DateTime.Now));
@@ -456,7 +456,7 @@ namespace ObneDex.Reports
 		{
 			// create date/time
 			DateTime now = DateTime.Now;
-			JobParamEx jp = taskParam.JobParam as JobParamEx;
+			JobParamEx jp = taskParam.JobParam;
 
 			bool ready = false;
 			DateTime date = default (DateTime);
