@@ -114,7 +114,7 @@ namespace ObneDex.Reports
     {
       Parent.Text = Resources.strJobsEditorTitle;
 
-      ((ObneDexContainerBar)World.View.TaskBar).HideBar();
+      World.View.TaskBar.HideBar();
 
       List<JobParamEx> jobParams = null;
       // The file is read only while the grid is empty. Later activations keep the rows in memory,

@@ -33,7 +33,7 @@ namespace ObneDex.Reports
         public void Activate()
         {
             Parent.Text = "Rechnungskorrektur";
-            ((ObneDexContainerBar)ObneDex.World.View.TaskBar).HideBar();
+            ObneDex.World.View.TaskBar.HideBar();
             ShowChoice();
         }
 

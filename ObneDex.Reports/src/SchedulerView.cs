@@ -48,7 +48,7 @@ namespace ObneDex.Reports
 		public void Activate()
 		{
 			Parent.Text = Resources.strSchedulerViewTitle;
-			((ObneDexContainerBar)World.View.TaskBar).HideBar();
+			World.View.TaskBar.HideBar();
 	
 			if (Scheduler.Activ)
 				return;	

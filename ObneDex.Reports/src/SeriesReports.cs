@@ -78,7 +78,7 @@ namespace ObneDex.Reports
   		public void Activate()
 		{
 			Parent.Text = ObneDex.Reports.Properties.Resources.strSeriesReportsTitle;
-			((ObneDex.ObneDexContainerBar) World.View.TaskBar).HideBar();
+			World.View.TaskBar.HideBar();
 
 			// Loading these values raises the CheckedChanged handlers, which write the same values
 			// back to the settings.

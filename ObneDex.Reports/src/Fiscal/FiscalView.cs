@@ -286,7 +286,7 @@ namespace ObneDex.Reports.Fiscal
             this.reportView.Visible = false;
             this.journalView.Visible = false;
             this.backupView.Visible = false;
-            ((ObneDex.ObneDexContainerBar)ObneDex.World.View.TaskBar).HideBar();
+            ObneDex.World.View.TaskBar.HideBar();
 
             switch (viewType)
             {
