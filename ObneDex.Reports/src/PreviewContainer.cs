@@ -103,7 +103,7 @@ namespace ObneDex.Reports
 		{
 			mySelf = this;
 			InitializeComponent();
-			this.Icon = ((Form)World.View).Icon;
+			this.Icon = World.View.Icon;
 		}
 		protected override void OnLoad(EventArgs e)
 		{
