@@ -97,8 +97,7 @@ namespace ObneDex.Reports
         {
             {
                 // Uses the client and version left by BeginZ, so BeginZ must have succeeded first.
-                bool success = SendReportsTotals(list, decrementBusinessDate);
-                return success;
+                return SendReportsTotals(list, decrementBusinessDate);
             }
         }
         /// <summary>

@@ -223,8 +223,7 @@ namespace ObneDex.Reports.Common
 
         string GetDbPath(ReportGeneratorParams rptParam)
         {
-            string dbPath = string.Format("{0}{1}{2:yyMMdd},{3:yyMMdd,HHmmss,fff}", World.Settings.ReportsPath, rptParam.GetReportModeString(), rptParam.BusinessDate, rptParam.ReceiveTime);
-            return dbPath; 
+            return string.Format("{0}{1}{2:yyMMdd},{3:yyMMdd,HHmmss,fff}", World.Settings.ReportsPath, rptParam.GetReportModeString(), rptParam.BusinessDate, rptParam.ReceiveTime);
         }
 
         bool Export(ReportGeneratorParams param)

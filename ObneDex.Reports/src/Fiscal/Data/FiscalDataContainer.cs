@@ -187,8 +187,7 @@ namespace ObneDex.Reports.Fiscal.Data
         public FiscalData FindFiscalData(string fileName)
         {
             // Returns the first entry with that file name, or null when none matches.
-            FiscalData fd = _fiscaldataList.Find(toFind => { return toFind.FileName == fileName; });
-            return fd;
+            return _fiscaldataList.Find(toFind => { return toFind.FileName == fileName; });
         }
 
         private FiscalData[] GetFiscalDataFromSameFolder(string folderName)
