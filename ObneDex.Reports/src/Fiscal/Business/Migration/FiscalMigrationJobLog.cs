@@ -32,8 +32,9 @@ namespace ObneDex.Reports.Fiscal.Business.Migration
             var flcDataColl = new FiscalChangeDataCollection();
             flcDataColl.AddRange(data);
 
-            // These property names become the table columns; a name not matching a property of the
-            // items changes the table schema.
+            // These property names are left out of the table; every other public property of the
+            // items becomes a column. The names match case-sensitively, so "PK" leaves out nothing
+            // (the property is Pk); that column is removed below instead.
             var flcProperties = new string[] { "PK", "DateStr", "TimeStr", "DateTimeStr", "Ok", "Line", "FieldName" };
             var flcTable = DataTableMethods.GetDataTableFromObjects("Log", flcProperties, flcDataColl.Items.ToArray());
             // A null table means nothing could be built, so no database table or index is created.
