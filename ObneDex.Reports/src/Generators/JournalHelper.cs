@@ -839,7 +839,7 @@ namespace ObneDex.Reports.Generators {
             bool isPrivatStornoRetour = separatePrivatSales && privatSales;
 
             if (isPrivatStornoRetour) {
-                jourTxt.AppendFormat("{0}", KeyboardConverter.Get_tasText_str(fa, (int)17));
+                jourTxt.AppendFormat("{0}", KeyboardConverter.Get_tasText_str(fa, TasIndex.Privat));
                 return true;
             }
             return this.AppendFormatStornoRetour(jourTxt, status, fa);
@@ -855,7 +855,7 @@ namespace ObneDex.Reports.Generators {
                 return true;
             }
             if (status[fa.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().retour] || status[fa.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zretour]) {
-                jourTxt.AppendFormat("{0}", KeyboardConverter.Get_tasText_str(fa, (int)20));
+                jourTxt.AppendFormat("{0}", KeyboardConverter.Get_tasText_str(fa, TasIndex.Retour));
                 return true;
             }
             return false;
@@ -928,7 +928,7 @@ namespace ObneDex.Reports.Generators {
             if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().ausshaus]) {
                 jourTxt.AppendLine();
                 jourZahl.AppendLine();
-                jourTxt.AppendFormat("{0}", KeyboardConverter.Get_tasText_str(fa, (int)18));
+                jourTxt.AppendFormat("{0}", KeyboardConverter.Get_tasText_str(fa, TasIndex.Ah));
             }
             if (jourTxt.Length > 0) {
                 jourTxt.AppendLine();
@@ -1375,12 +1375,12 @@ namespace ObneDex.Reports.Generators {
 
             jourXls.AppendFormat("{0}\t{1}\t{2}\t", zimmerTischText, ti, tc);
             if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().privat]) {
-                jourXls.AppendFormat("{0}\t", KeyboardConverter.Get_tasText_str(fa, (byte)17));
+                jourXls.AppendFormat("{0}\t", KeyboardConverter.Get_tasText_str(fa, TasIndex.Privat));
             } else {
                 jourXls.Append("\t");
             }
             if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().ausshaus]) {
-                jourXls.AppendFormat("{0}\t", KeyboardConverter.Get_tasText_str(fa, (byte)18));
+                jourXls.AppendFormat("{0}\t", KeyboardConverter.Get_tasText_str(fa, TasIndex.Ah));
             } else {
                 jourXls.Append("\t");
             }
@@ -1484,7 +1484,7 @@ namespace ObneDex.Reports.Generators {
                     if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().sastorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().sstorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().pstorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zstorno]) {
                         eintText = KeyboardConverter.Get_tasText_str(fa, (byte)21);
                     } else if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().retour] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zretour]) {
-                        eintText = KeyboardConverter.Get_tasText_str(fa, (byte)20);
+                        eintText = KeyboardConverter.Get_tasText_str(fa, TasIndex.Retour);
                     }
                     jourXls.AppendFormat("{0}\t", eintText);
                     eintText = string.Empty;
@@ -1686,7 +1686,7 @@ namespace ObneDex.Reports.Generators {
                     if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().sastorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().sstorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().pstorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zstorno]) {
                         eintText2 = KeyboardConverter.Get_tasText_str(fa, (byte)21);
                     } else if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().retour] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zretour]) {
-                        eintText2 = KeyboardConverter.Get_tasText_str(fa, (byte)20);
+                        eintText2 = KeyboardConverter.Get_tasText_str(fa, TasIndex.Retour);
                     }
                     jourXls.AppendFormat("{0}\t", eintText2);
                     break;
@@ -1752,7 +1752,7 @@ namespace ObneDex.Reports.Generators {
                     if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().sastorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().sstorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().pstorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zstorno]) {
                         eintText = KeyboardConverter.Get_tasText_str(fa, (byte)21);
                     } else if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().retour] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zretour]) {
-                        eintText = KeyboardConverter.Get_tasText_str(fa, (byte)20);
+                        eintText = KeyboardConverter.Get_tasText_str(fa, TasIndex.Retour);
                     }
                     jourXls.AppendFormat("{0}\t", eintText);
                     break;
@@ -1891,7 +1891,7 @@ namespace ObneDex.Reports.Generators {
                     if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().sastorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().sstorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().pstorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zstorno]) {
                         eintText = KeyboardConverter.Get_tasText_str(fa, (byte)21);
                     } else if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().retour] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zretour]) {
-                        eintText = KeyboardConverter.Get_tasText_str(fa, (byte)20);
+                        eintText = KeyboardConverter.Get_tasText_str(fa, TasIndex.Retour);
                     }
                     jourXls.AppendFormat("{0}\t", eintText);
                     break;
