@@ -4,6 +4,7 @@ namespace ObneDex.Reports.Generators {
     using Cis;
     using GalleMex;
     using GalleMex.Accessor.Impl;
+    using GalleMex.Constants;
     using GalleMex.Helper;
     using GalleMex.Offset.Impl;
     using ObneDex.Reports.Model;
@@ -514,7 +515,7 @@ namespace ObneDex.Reports.Generators {
                     if (jouR.z08_taste_nr1 > 0) {
                         jourTxt.AppendFormat("Z-{0} {1}", ReportText.Normalize(fa.umsatz_str), jouR.z08_taste_nr1 - 1);
                     } else {
-                        jourTxt.AppendFormat("{0}", KeyboardConverter.Get_tasText_str(fa, (int)33));
+                        jourTxt.AppendFormat("{0}", KeyboardConverter.Get_tasText_str(fa, TC.TC_ZWSU));
                     }
                     jourZahl.AppendFormat("{0:" + sarg + "}", jouR.z08_btr);
                     break;
@@ -809,7 +810,7 @@ namespace ObneDex.Reports.Generators {
             if (nr != -1) {
                 int tischNr = nr % 10000;
                 int tischTc = nr / 10000;
-                string tischText = KeyboardConverter.Get_tasText_str(fa, (byte)23);
+                string tischText = KeyboardConverter.Get_tasText_str(fa, TC.TC_TISCH);
                 ulong tischKey = BufferConverter.MakeUInt64((uint)tischTc, (uint)tischNr);
                 if (tiR.Find(0, tischKey) != -1) {
                     if (tiR.bits[fa.Accessors.OffsetManager.GetOffsetItem<Offset_TI_BITS>().zimmer]) {
@@ -851,7 +852,7 @@ namespace ObneDex.Reports.Generators {
         /// </summary>
         private bool AppendFormatStornoRetour(StringBuilder jourTxt, DataTypes.bits16<Offset_ASTAT>status, MemFa fa) {
             if (status[fa.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().sastorno] || status[fa.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().sstorno] || status[fa.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().pstorno] || status[fa.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zstorno]) {
-                jourTxt.AppendFormat("{0}", KeyboardConverter.Get_tasText_str(fa, (int)21));
+                jourTxt.AppendFormat("{0}", KeyboardConverter.Get_tasText_str(fa, TC.TC_STORNO));
                 return true;
             }
             if (status[fa.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().retour] || status[fa.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zretour]) {
@@ -1351,7 +1352,7 @@ namespace ObneDex.Reports.Generators {
             int tc = orgTi / 10000;
             string zimmerTischText = string.Empty;
             if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().tisch]) {
-                zimmerTischText = KeyboardConverter.Get_tasText_str(fa, (byte)23);
+                zimmerTischText = KeyboardConverter.Get_tasText_str(fa, TC.TC_TISCH);
                 if (tiR.Find(0, BufferConverter.MakeUInt64((uint)tc, (uint)ti)) != -1) {
                     DataTypes.bits8<GalleMex.Offset.Impl.Offset_TI_BITS> bits = tiR.bits;
                     if (bits[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_TI_BITS>().zimmer]) {
@@ -1364,7 +1365,7 @@ namespace ObneDex.Reports.Generators {
             tc = aktTi / 10000;
             zimmerTischText = string.Empty;
             if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().tisch]) {
-                zimmerTischText = KeyboardConverter.Get_tasText_str(fa, (byte)23);
+                zimmerTischText = KeyboardConverter.Get_tasText_str(fa, TC.TC_TISCH);
                 if (tiR.Find(0, BufferConverter.MakeUInt64((uint)tc, (uint)ti)) != -1) {
                     DataTypes.bits8<GalleMex.Offset.Impl.Offset_TI_BITS> bits2 = tiR.bits;
                     if (bits2[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_TI_BITS>().zimmer]) {
@@ -1482,7 +1483,7 @@ namespace ObneDex.Reports.Generators {
                     jourXls.AppendFormat("{0}\t{1}\t", prGrp[0], prGrp[1]);
                     eintText = string.Empty;
                     if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().sastorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().sstorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().pstorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zstorno]) {
-                        eintText = KeyboardConverter.Get_tasText_str(fa, (byte)21);
+                        eintText = KeyboardConverter.Get_tasText_str(fa, TC.TC_STORNO);
                     } else if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().retour] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zretour]) {
                         eintText = KeyboardConverter.Get_tasText_str(fa, TasIndex.Retour);
                     }
@@ -1684,7 +1685,7 @@ namespace ObneDex.Reports.Generators {
                     jourXls.AppendFormat("{0}\t{1}\t{2}\t", eintTc2, eintNr2, eintText2);
                     eintText2 = string.Empty;
                     if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().sastorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().sstorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().pstorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zstorno]) {
-                        eintText2 = KeyboardConverter.Get_tasText_str(fa, (byte)21);
+                        eintText2 = KeyboardConverter.Get_tasText_str(fa, TC.TC_STORNO);
                     } else if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().retour] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zretour]) {
                         eintText2 = KeyboardConverter.Get_tasText_str(fa, TasIndex.Retour);
                     }
@@ -1750,7 +1751,7 @@ namespace ObneDex.Reports.Generators {
                     }
                     eintText = string.Empty;
                     if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().sastorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().sstorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().pstorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zstorno]) {
-                        eintText = KeyboardConverter.Get_tasText_str(fa, (byte)21);
+                        eintText = KeyboardConverter.Get_tasText_str(fa, TC.TC_STORNO);
                     } else if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().retour] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zretour]) {
                         eintText = KeyboardConverter.Get_tasText_str(fa, TasIndex.Retour);
                     }
@@ -1760,7 +1761,7 @@ namespace ObneDex.Reports.Generators {
                     if (jouR.z08_taste_nr1 > 0) {
                         jourXls.AppendFormat("Z-{0} {1}\t", ReportText.Normalize(fa.umsatz_str), jouR.z08_taste_nr1 - 1);
                     } else {
-                        jourXls.AppendFormat("{0}\t", KeyboardConverter.Get_tasText_str(fa, (int)33));
+                        jourXls.AppendFormat("{0}\t", KeyboardConverter.Get_tasText_str(fa, TC.TC_ZWSU));
                     }
                     jourXls.Append(ReportText.NormalizeComma(string.Format("{0:" + sarg + "}\t", jouR.z08_btr)));
                     break;
@@ -1889,7 +1890,7 @@ namespace ObneDex.Reports.Generators {
                     jourXls.Append(ReportText.NormalizeComma(string.Format("{0:0.00}\t", jouR.z11_tischFaktor)));
                     eintText = string.Empty;
                     if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().sastorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().sstorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().pstorno] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zstorno]) {
-                        eintText = KeyboardConverter.Get_tasText_str(fa, (byte)21);
+                        eintText = KeyboardConverter.Get_tasText_str(fa, TC.TC_STORNO);
                     } else if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().retour] || status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().zretour]) {
                         eintText = KeyboardConverter.Get_tasText_str(fa, TasIndex.Retour);
                     }
@@ -1924,7 +1925,7 @@ namespace ObneDex.Reports.Generators {
                     int tc2 = jouR.z13_qTischNr / 10000;
                     string zimmerTischText2 = string.Empty;
                     if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().tisch]) {
-                        zimmerTischText2 = KeyboardConverter.Get_tasText_str(fa, (byte)23);
+                        zimmerTischText2 = KeyboardConverter.Get_tasText_str(fa, TC.TC_TISCH);
                         if (tiR.Find(0, BufferConverter.MakeUInt64((uint)tc2, (uint)tischNr)) != -1) {
                             DataTypes.bits8<GalleMex.Offset.Impl.Offset_TI_BITS> bits2 = tiR.bits;
                             if (bits2[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_TI_BITS>().zimmer]) {
@@ -1938,7 +1939,7 @@ namespace ObneDex.Reports.Generators {
                     tc2 = jouR.z13_zTischNr / 10000;
                     zimmerTischText2 = string.Empty;
                     if (status[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_ASTAT>().tisch]) {
-                        zimmerTischText2 = KeyboardConverter.Get_tasText_str(fa, (byte)23);
+                        zimmerTischText2 = KeyboardConverter.Get_tasText_str(fa, TC.TC_TISCH);
                         if (tiR.Find(0, BufferConverter.MakeUInt64((uint)tc2, (uint)tischNr)) != -1) {
                             DataTypes.bits8<GalleMex.Offset.Impl.Offset_TI_BITS> bits3 = tiR.bits;
                             if (bits3[jouR.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_TI_BITS>().zimmer]) {
