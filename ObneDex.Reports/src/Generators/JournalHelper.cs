@@ -58,11 +58,11 @@ namespace ObneDex.Reports.Generators {
         /// the cast to decimal, so they are unsigned differences.
         /// </summary>
         private decimal GetJourPercent(uint jourAnfPtr, uint jourAktPtr, uint jourEndPtr) {
-            decimal ret = (decimal)(100.0M);
+            decimal ret = 100.0M;
             if (jourEndPtr != jourAnfPtr) {
                 decimal m = (decimal)(jourEndPtr - jourAnfPtr);
                 decimal a = (decimal)(jourAktPtr - jourAnfPtr);
-                ret = (a * (decimal)(100.0M)) / m;
+                ret = (a * 100.0M) / m;
             }
             return ret;
         }
