@@ -113,7 +113,7 @@ namespace ObneDex.Reports.Generators
                     memZeitFrqR.Set_umsT_btr(index, 0.00M);
                 }
 
-                memZeitFrqR.csT = (ushort)0;
+                memZeitFrqR.csT = 0;
                 memZeitFrqR.UpdateCs();
             }
         }

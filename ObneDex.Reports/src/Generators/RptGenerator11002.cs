@@ -171,7 +171,7 @@ namespace ObneDex.Reports.Generators
 
                 // The checksum is cleared and then recomputed after each record's totals are
                 // zeroed.
-                memZeitFrqR.csM = (ushort)0;
+                memZeitFrqR.csM = 0;
                 memZeitFrqR.UpdateCs();
             }
         }

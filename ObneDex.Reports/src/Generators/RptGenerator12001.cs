@@ -120,7 +120,7 @@ namespace ObneDex.Reports.Generators
                 {
                     memHgR.Set_umsT_anz(index, 0.00M);
                     memHgR.Set_umsT_btr(index, 0.00M);
-                    memHgR.csT = (ushort)0;
+                    memHgR.csT = 0;
                     memHgR.UpdateCs();
                 }
             }

@@ -121,7 +121,7 @@ public override ReportDataEntry Generate(DataAccessors accessors, ReportGenerato
                     memHgR.Set_umsM_btr(index, 0.00M);
                     // csM is cleared before UpdateCs so the checksum is rebuilt from the zeroed
                     // data.
-                    memHgR.csM = (ushort)0;
+                    memHgR.csM = 0;
                     memHgR.UpdateCs();
                 }
             }
