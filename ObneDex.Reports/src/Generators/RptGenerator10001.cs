@@ -362,7 +362,7 @@ namespace ObneDex.Reports.Generators
                 memFsk.CurrentRecord = iPos - 1;
                 // The till totals record is positioned on the same index as the till record, so
                 // both describe the same till. GenerateFiKasse relies on this pairing.
-                memAplR.CurrentRecord = (int)memFsk.CurrentRecord;
+                memAplR.CurrentRecord = memFsk.CurrentRecord;
 
                 #region Tage/Kassennummer und Kassenname
 
@@ -527,7 +527,7 @@ namespace ObneDex.Reports.Generators
             FiKasse fiKasse = new FiKasse();
             // The row index is the 0-based record index, which differs from the number printed in
             // the label.
-            fiKasse.Index = (int)fsk.CurrentRecord;
+            fiKasse.Index = fsk.CurrentRecord;
             // The till label is the 1-based till number followed by the normalised till name. For
             // example, record 0 named "Bar" gives "1 Bar".
             fiKasse.Kasse = string.Format("{0} {1}", fsk.CurrentRecord + 1, 
