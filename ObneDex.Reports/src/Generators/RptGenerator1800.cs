@@ -75,9 +75,9 @@ namespace ObneDex.Reports.Generators
 			
 			RptDataEntry1x00 entry = CreateDataEntry(parameters);
 
-			MemFa   memFa   = (MemFa)accessors.MemFa;
-			MemTiR  memTiR  = (MemTiR)accessors.MemTiR;
-			MemKeR  memKeR  = (MemKeR)accessors.MemKeR;
+			MemFa   memFa   = accessors.MemFa;
+			MemTiR  memTiR  = accessors.MemTiR;
+			MemKeR  memKeR  = accessors.MemKeR;
 			// The seat part of the table number is copied only when this setting is on; otherwise
 			// TischPlatz keeps its default.
 			bool    platzTi = memFa.bitSp[accessors.OffsetManager.GetOffsetItem<Offset_BIT_SP>().platzTi];

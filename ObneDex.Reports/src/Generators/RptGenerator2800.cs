@@ -73,8 +73,8 @@ namespace ObneDex.Reports.Generators
 
 			RptDataEntry2x00 entry = CreateDataEntry(parameters);
 
-			MemTiR  memTiR  = (MemTiR)accessors.MemTiR;
-			MemKeR  memKeR  = (MemKeR)accessors.MemKeR;
+			MemTiR  memTiR  = accessors.MemTiR;
+			MemKeR  memKeR  = accessors.MemKeR;
 
 			memTiR.Reset();
 			while (memTiR.MoveNext())
