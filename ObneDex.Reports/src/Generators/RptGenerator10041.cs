@@ -70,13 +70,13 @@ namespace ObneDex.Reports.Generators
                 // Each register is summed into the group row before being appended, so the group
                 // row holds the total of every register row.
                 rptDataEntry.SummarizeFiKasse(mainFiKasse, fRec);
-                rptDataEntry.FiKasseItems = (FiKasse[])ReportArray.Add(rptDataEntry.FiKasseItems, fRec);
+                rptDataEntry.FiKasseItems = ReportArray.Add(rptDataEntry.FiKasseItems, fRec);
                 // Index counts registers, so after the loop it equals memFsk.Anz.
                 mainFiKasse.Index++;
             }
             // The group row is appended last, after all register rows. With memFsk.Anz of 0 it is
             // the only row.
-            rptDataEntry.FiKasseItems = (FiKasse[])ReportArray.Add(rptDataEntry.FiKasseItems, mainFiKasse);
+            rptDataEntry.FiKasseItems = ReportArray.Add(rptDataEntry.FiKasseItems, mainFiKasse);
             return rptDataEntry;
         }
 

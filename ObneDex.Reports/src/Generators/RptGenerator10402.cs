@@ -86,7 +86,7 @@ namespace ObneDex.Reports.Generators
 
 			// Only the combined total is added; the per-register results are folded into it and
 			// not listed separately.
-			entry.FiKasseItems = (FiKasse[])ReportArray.Add(entry.FiKasseItems, allInKasse);
+			entry.FiKasseItems = ReportArray.Add(entry.FiKasseItems, allInKasse);
 
 			return entry;
 		}

@@ -358,7 +358,7 @@ namespace ObneDex.Reports.Generators
 
                 // anhaengen
 
-                r.TischAllgItems = (TischAllg[])ReportArray.Add(r.TischAllgItems, tischAllg);
+                r.TischAllgItems = ReportArray.Add(r.TischAllgItems, tischAllg);
             }
 
             // --- 

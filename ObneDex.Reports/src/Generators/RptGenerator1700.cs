@@ -235,7 +235,7 @@ namespace ObneDex.Reports.Generators
 				}
 				tisch.SaldoUms = saldo;
 				// add tisch to entry
-				dataEntry.TischAllgItems = (TischAllg[])(ReportArray.Add(dataEntry.TischAllgItems, tisch));
+				dataEntry.TischAllgItems = ReportArray.Add(dataEntry.TischAllgItems, tisch);
 			}
 			// sort
 			if (dataEntry.TischAllgItems != null)
@@ -277,7 +277,7 @@ namespace ObneDex.Reports.Generators
 					// the pre-increment moves the index onto it, so the loop's own increment skips
 					// it and it is never summed again. Example: waiters 1,1,2 give rows
 					// 1,1,sum1,2,sum2.
-					dataEntry.TischAllgItems = (TischAllg[])(ReportArray.Insert(dataEntry.TischAllgItems, ++LEVA, tischKe));
+					dataEntry.TischAllgItems = ReportArray.Insert(dataEntry.TischAllgItems, ++LEVA, tischKe);
 					keGesamt = 0.0M;
 				}
 			}

@@ -120,7 +120,7 @@ namespace ObneDex.Reports.Generators
 
 							// Each Add copies the whole array, so a run with n tables makes n
 							// copies.
-							entry.TischAllgItems = (TischAllg[])ReportArray.Add(entry.TischAllgItems, tableInfo);
+							entry.TischAllgItems = ReportArray.Add(entry.TischAllgItems, tableInfo);
 						}
 					}
 				}

@@ -233,7 +233,7 @@ namespace ObneDex.Reports.Generators
 				tiAllg.UmsEinAus = umsEinAus;
 				tiAllg.SaldoUms = umsSaldo;
 
-				entry.TischAllgItems = (TischAllg2[])ReportArray.Add(entry.TischAllgItems, tiAllg);
+				entry.TischAllgItems = ReportArray.Add(entry.TischAllgItems, tiAllg);
 			}
 
 			// The list stays null when no table qualified, so it is only sorted when at least one

@@ -126,7 +126,7 @@ public override ReportDataEntry Generate(DataAccessors accessors, ReportGenerato
 
             // ReportArray.Add returns a new array with the item appended, so the result must be
             // stored back.
-            entry.ZimmerAllgItems = (ZimmerAllg[])ReportArray.Add(entry.ZimmerAllgItems, zimmerAllg);
+            entry.ZimmerAllgItems = ReportArray.Add(entry.ZimmerAllgItems, zimmerAllg);
         }
     }
 

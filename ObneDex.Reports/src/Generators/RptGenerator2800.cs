@@ -108,7 +108,7 @@ namespace ObneDex.Reports.Generators
 							roomInfo.SaldoUms = 0.0M;
 
 							// Each Add copies the whole array.
-							entry.ZimmerAllgItems = (ZimmerAllg[])ReportArray.Add(entry.ZimmerAllgItems, roomInfo);
+							entry.ZimmerAllgItems = ReportArray.Add(entry.ZimmerAllgItems, roomInfo);
 						}
 					}
 				}

@@ -226,7 +226,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmsBed();
                     bediener.KeUmsBedItems =
-                        ((KeUmsBed[]) ReportArray.Add(bediener.KeUmsBedItems, item));
+                        ReportArray.Add(bediener.KeUmsBedItems, item);
                     // Subindex
                     item.Index = i;
 
@@ -249,7 +249,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmsFiWeg();
                     bediener.KeUmsFiWegItems =
-                        ((KeUmsFiWeg[]) ReportArray.Add(bediener.KeUmsFiWegItems, item));
+                        ReportArray.Add(bediener.KeUmsFiWegItems, item);
                     // Subindex
                     item.Index = 0;
 
@@ -271,7 +271,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmsFiWeg();
                     bediener.KeUmsFiWegItems =
-                        ((KeUmsFiWeg[]) ReportArray.Add(bediener.KeUmsFiWegItems, item));
+                        ReportArray.Add(bediener.KeUmsFiWegItems, item);
                     // Subindex
                     item.Index = 1;
 
@@ -293,7 +293,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmsFiWeg();
                     bediener.KeUmsFiWegItems =
-                        ((KeUmsFiWeg[]) ReportArray.Add(bediener.KeUmsFiWegItems, item));
+                        ReportArray.Add(bediener.KeUmsFiWegItems, item);
                     // Subindex
                     item.Index = 2;
 
@@ -315,7 +315,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmsFiWeg();
                     bediener.KeUmsFiWegItems =
-                        ((KeUmsFiWeg[]) ReportArray.Add(bediener.KeUmsFiWegItems, item));
+                        ReportArray.Add(bediener.KeUmsFiWegItems, item);
                     // Subindex
                     item.Index = 3;
 
@@ -337,7 +337,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmsFiWeg();
                     bediener.KeUmsFiWegItems =
-                        ((KeUmsFiWeg[]) ReportArray.Add(bediener.KeUmsFiWegItems, item));
+                        ReportArray.Add(bediener.KeUmsFiWegItems, item);
                     // Subindex
                     item.Index = 4;
 
@@ -359,7 +359,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmsFiWeg();
                     bediener.KeUmsFiWegItems =
-                        ((KeUmsFiWeg[]) ReportArray.Add(bediener.KeUmsFiWegItems, item));
+                        ReportArray.Add(bediener.KeUmsFiWegItems, item);
                     // Subindex
                     item.Index = 5;
 
@@ -381,7 +381,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmsFiWeg();
                     bediener.KeUmsFiWegItems =
-                        ((KeUmsFiWeg[]) ReportArray.Add(bediener.KeUmsFiWegItems, item));
+                        ReportArray.Add(bediener.KeUmsFiWegItems, item);
                     // Subindex
                     item.Index = 6;
 
@@ -403,7 +403,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmsFiWeg();
                     bediener.KeUmsFiWegItems =
-                        ((KeUmsFiWeg[]) ReportArray.Add(bediener.KeUmsFiWegItems, item));
+                        ReportArray.Add(bediener.KeUmsFiWegItems, item);
                     // Subindex
                     item.Index = 7;
 
@@ -432,7 +432,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeUmsSteu();
                         bediener.KeUmsSteuItems =
-                            ((KeUmsSteu[]) ReportArray.Add(bediener.KeUmsSteuItems, item));
+                            ReportArray.Add(bediener.KeUmsSteuItems, item);
                         // Subindex
                         item.Index = i;
 
@@ -478,7 +478,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeMwstSteu();
                         bediener.KeMwstSteuItems =
-                            ((KeMwstSteu[]) ReportArray.Add(bediener.KeMwstSteuItems, item));
+                            ReportArray.Add(bediener.KeMwstSteuItems, item);
                         // Subindex
                         item.Index = i;
 
@@ -521,7 +521,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeBedServ();
                         bediener.KeBedServItems =
-                            ((KeBedServ[]) ReportArray.Add(bediener.KeBedServItems, item));
+                            ReportArray.Add(bediener.KeBedServItems, item);
                         // Subindex
                         item.Index = i;
 
@@ -545,7 +545,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmbuchen();
                     bediener.KeUmbuchenItems =
-                        ((KeUmbuchen[]) ReportArray.Add(bediener.KeUmbuchenItems, item));
+                        ReportArray.Add(bediener.KeUmbuchenItems, item);
                     // Subindex
                     item.Index = 0;
 
@@ -566,7 +566,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmbuchen();
                     bediener.KeUmbuchenItems =
-                        ((KeUmbuchen[]) ReportArray.Add(bediener.KeUmbuchenItems, item));
+                        ReportArray.Add(bediener.KeUmbuchenItems, item);
                     // Subindex
                     item.Index = 1;
 
@@ -585,7 +585,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmbuchen();
                     bediener.KeUmbuchenItems =
-                        ((KeUmbuchen[]) ReportArray.Add(bediener.KeUmbuchenItems, item));
+                        ReportArray.Add(bediener.KeUmbuchenItems, item);
                     // Subindex
                     item.Index = 2;
 
@@ -707,8 +707,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeBedienersoll();
                         bediener.KeBedienersollItems =
-                            ((KeBedienersoll[])
-                             ReportArray.Add(bediener.KeBedienersollItems, item));
+                            ReportArray.Add(bediener.KeBedienersollItems, item);
                         // Subindex
                         item.Index = i;
 
@@ -830,8 +829,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeBedienersoll();
                         bediener.KeBedienersollItems =
-                            ((KeBedienersoll[])
-                             ReportArray.Add(bediener.KeBedienersollItems, item));
+                            ReportArray.Add(bediener.KeBedienersollItems, item);
                         // Subindex
                         item.Index = i;
 
@@ -902,8 +900,7 @@ namespace ObneDex.Reports.Generators
                             // add to detail list
                             var item = new KeBedienersoll();
                             bediener.KeBedienersollItems =
-                                ((KeBedienersoll[])
-                                 ReportArray.Add(bediener.KeBedienersollItems, item));
+                                ReportArray.Add(bediener.KeBedienersollItems, item);
                             // Subindex
                             item.Index = fi;
 
@@ -928,7 +925,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeSonstigeKonten();
                     bediener.KeSonstigeKontenItems =
-                        ((KeSonstigeKonten[]) ReportArray.Add(bediener.KeSonstigeKontenItems, item));
+                        ReportArray.Add(bediener.KeSonstigeKontenItems, item);
                     // Subindex
                     item.Index = 0;
 
@@ -948,7 +945,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeSonstigeKonten();
                     bediener.KeSonstigeKontenItems =
-                        ((KeSonstigeKonten[]) ReportArray.Add(bediener.KeSonstigeKontenItems, item));
+                        ReportArray.Add(bediener.KeSonstigeKontenItems, item);
                     // Subindex
                     item.Index = 1;
 
@@ -968,7 +965,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeSonstigeKonten();
                     bediener.KeSonstigeKontenItems =
-                        ((KeSonstigeKonten[]) ReportArray.Add(bediener.KeSonstigeKontenItems, item));
+                        ReportArray.Add(bediener.KeSonstigeKontenItems, item);
                     // Subindex
                     item.Index = 2;
 
@@ -988,7 +985,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeSonstigeKonten();
                     bediener.KeSonstigeKontenItems =
-                        ((KeSonstigeKonten[]) ReportArray.Add(bediener.KeSonstigeKontenItems, item));
+                        ReportArray.Add(bediener.KeSonstigeKontenItems, item);
                     // Subindex
                     item.Index = 3;
 
@@ -1008,7 +1005,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeSonstigeKonten();
                     bediener.KeSonstigeKontenItems =
-                        ((KeSonstigeKonten[]) ReportArray.Add(bediener.KeSonstigeKontenItems, item));
+                        ReportArray.Add(bediener.KeSonstigeKontenItems, item);
                     // Subindex
                     item.Index = 4;
 
@@ -1028,7 +1025,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeSonstigeKonten();
                     bediener.KeSonstigeKontenItems =
-                        ((KeSonstigeKonten[]) ReportArray.Add(bediener.KeSonstigeKontenItems, item));
+                        ReportArray.Add(bediener.KeSonstigeKontenItems, item);
                     // Subindex
                     item.Index = 5;
 
@@ -1050,7 +1047,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeSonstigeKonten();
                         bediener.KeSonstigeKontenItems =
-                            ((KeSonstigeKonten[]) ReportArray.Add(bediener.KeSonstigeKontenItems, item));
+                            ReportArray.Add(bediener.KeSonstigeKontenItems, item);
                         // Subindex
                         item.Index = 6;
 
@@ -1071,7 +1068,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeSonstigeKonten();
                     bediener.KeSonstigeKontenItems =
-                        ((KeSonstigeKonten[]) ReportArray.Add(bediener.KeSonstigeKontenItems, item));
+                        ReportArray.Add(bediener.KeSonstigeKontenItems, item);
                     // Subindex
                     item.Index = 7;
 
@@ -1091,7 +1088,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeSonstigeKonten();
                     bediener.KeSonstigeKontenItems =
-                        ((KeSonstigeKonten[]) ReportArray.Add(bediener.KeSonstigeKontenItems, item));
+                        ReportArray.Add(bediener.KeSonstigeKontenItems, item);
                     // Subindex
                     item.Index = 8;
 
@@ -1114,7 +1111,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeStorno();
                     bediener.KeStornoItems =
-                        ((KeStorno[]) ReportArray.Add(bediener.KeStornoItems, item));
+                        ReportArray.Add(bediener.KeStornoItems, item);
                     // Subindex
                     item.Index = 0;
 
@@ -1138,7 +1135,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeStorno();
                     bediener.KeStornoItems =
-                        ((KeStorno[]) ReportArray.Add(bediener.KeStornoItems, item));
+                        ReportArray.Add(bediener.KeStornoItems, item);
                     // Subindex
                     item.Index = 1;
 
@@ -1162,7 +1159,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeStorno();
                     bediener.KeStornoItems =
-                        ((KeStorno[]) ReportArray.Add(bediener.KeStornoItems, item));
+                        ReportArray.Add(bediener.KeStornoItems, item);
                     // Subindex
                     item.Index = 2;
 
@@ -1183,7 +1180,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeStorno();
                     bediener.KeStornoItems =
-                        ((KeStorno[]) ReportArray.Add(bediener.KeStornoItems, item));
+                        ReportArray.Add(bediener.KeStornoItems, item);
                     // Subindex
                     item.Index = 3;
 
@@ -1203,7 +1200,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeStorno();
                     bediener.KeStornoItems =
-                        ((KeStorno[]) ReportArray.Add(bediener.KeStornoItems, item));
+                        ReportArray.Add(bediener.KeStornoItems, item);
                     // Subindex
                     item.Index = 4;
 
@@ -1223,7 +1220,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeEinzahlungTiZi();
                     bediener.KeEinzahlungTiZiItems =
-                        ((KeEinzahlungTiZi[]) ReportArray.Add(bediener.KeEinzahlungTiZiItems, item));
+                        ReportArray.Add(bediener.KeEinzahlungTiZiItems, item);
                     // Subindex
                     item.Index = 0;
 
@@ -1243,7 +1240,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeEinzahlungTiZi();
                     bediener.KeEinzahlungTiZiItems =
-                        ((KeEinzahlungTiZi[]) ReportArray.Add(bediener.KeEinzahlungTiZiItems, item));
+                        ReportArray.Add(bediener.KeEinzahlungTiZiItems, item);
                     // Subindex
                     item.Index = 1;
 
@@ -1267,7 +1264,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeKassiert();
                     bediener.KeKassiertItems =
-                        ((KeKassiert[]) ReportArray.Add(bediener.KeKassiertItems, item));
+                        ReportArray.Add(bediener.KeKassiertItems, item);
                     // Subindex
                     item.Index = 0;
 
@@ -1286,7 +1283,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeKassiert();
                     bediener.KeKassiertItems =
-                        ((KeKassiert[]) ReportArray.Add(bediener.KeKassiertItems, item));
+                        ReportArray.Add(bediener.KeKassiertItems, item);
                     // Subindex
                     item.Index = 1;
 
@@ -1305,7 +1302,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeKassiert();
                     bediener.KeKassiertItems =
-                        ((KeKassiert[]) ReportArray.Add(bediener.KeKassiertItems, item));
+                        ReportArray.Add(bediener.KeKassiertItems, item);
                     // Subindex
                     item.Index = 2;
 
@@ -1326,7 +1323,7 @@ namespace ObneDex.Reports.Generators
                 {
                     var item = new KeKassiert();
                     bediener.KeKassiertItems =
-                        ((KeKassiert[]) ReportArray.Add(bediener.KeKassiertItems, item));
+                        ReportArray.Add(bediener.KeKassiertItems, item);
                     // Subindex
                     item.Index = 3;
 
@@ -1350,7 +1347,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeSonstiges();
                     bediener.KeSonstigesItems =
-                        ((KeSonstiges[]) ReportArray.Add(bediener.KeSonstigesItems, item));
+                        ReportArray.Add(bediener.KeSonstigesItems, item);
                     // Subindex
                     item.Index = 0;
 
@@ -1372,7 +1369,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeSonstiges();
                         bediener.KeSonstigesItems =
-                            ((KeSonstiges[]) ReportArray.Add(bediener.KeSonstigesItems, item));
+                            ReportArray.Add(bediener.KeSonstigesItems, item);
                         // Subindex
                         item.Index = 1;
 
@@ -1400,7 +1397,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeGast();
                         bediener.KeGastItems =
-                            ((KeGast[]) ReportArray.Add(bediener.KeGastItems, item));
+                            ReportArray.Add(bediener.KeGastItems, item);
                         // Subindex
                         item.Index = 0;
 
@@ -1418,7 +1415,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeGast();
                         bediener.KeGastItems =
-                            ((KeGast[]) ReportArray.Add(bediener.KeGastItems, item));
+                            ReportArray.Add(bediener.KeGastItems, item);
                         // Subindex
                         item.Index = 1;
 
@@ -1440,7 +1437,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeGast();
                         bediener.KeGastItems =
-                            ((KeGast[]) ReportArray.Add(bediener.KeGastItems, item));
+                            ReportArray.Add(bediener.KeGastItems, item);
                         // Subindex
                         item.Index = 2;
 
@@ -1461,7 +1458,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeGast();
                         bediener.KeGastItems =
-                            ((KeGast[]) ReportArray.Add(bediener.KeGastItems, item));
+                            ReportArray.Add(bediener.KeGastItems, item);
                         // Subindex
                         item.Index = 3;
 
@@ -1479,7 +1476,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeGast();
                         bediener.KeGastItems =
-                            ((KeGast[]) ReportArray.Add(bediener.KeGastItems, item));
+                            ReportArray.Add(bediener.KeGastItems, item);
                         // Subindex
                         item.Index = 4;
 
@@ -1500,7 +1497,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeGast();
                         bediener.KeGastItems =
-                            ((KeGast[]) ReportArray.Add(bediener.KeGastItems, item));
+                            ReportArray.Add(bediener.KeGastItems, item);
                         // Subindex
                         item.Index = 5;
 
@@ -1525,7 +1522,7 @@ namespace ObneDex.Reports.Generators
                     // add to summary
                     var item = new KeStatistik();
                     bediener.KeStatistikItems =
-                        ((KeStatistik[]) ReportArray.Add(bediener.KeStatistikItems, item));
+                        ReportArray.Add(bediener.KeStatistikItems, item);
                     // Subindex
                     item.Index = 0;
 
@@ -1585,7 +1582,7 @@ namespace ObneDex.Reports.Generators
 
                 // Add loaded bediener to result set
                 result.KeBedienerItems =
-                    ((KeBediener[]) ReportArray.Add(result.KeBedienerItems, bediener));
+                    ReportArray.Add(result.KeBedienerItems, bediener);
             }
             // return result
             return result;

@@ -205,7 +205,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmsBed();
                     bediener.KeUmsBedItems =
-                        ((KeUmsBed[]) ReportArray.Add(bediener.KeUmsBedItems, item));
+                        ReportArray.Add(bediener.KeUmsBedItems, item);
                     // Subindex
                     item.Index = i;
 
@@ -228,7 +228,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmsFiWeg();
                     bediener.KeUmsFiWegItems =
-                        ((KeUmsFiWeg[]) ReportArray.Add(bediener.KeUmsFiWegItems, item));
+                        ReportArray.Add(bediener.KeUmsFiWegItems, item);
                     // Subindex
                     item.Index = 0;
 
@@ -250,7 +250,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmsFiWeg();
                     bediener.KeUmsFiWegItems =
-                        ((KeUmsFiWeg[]) ReportArray.Add(bediener.KeUmsFiWegItems, item));
+                        ReportArray.Add(bediener.KeUmsFiWegItems, item);
                     // Subindex
                     item.Index = 1;
 
@@ -272,7 +272,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmsFiWeg();
                     bediener.KeUmsFiWegItems =
-                        ((KeUmsFiWeg[]) ReportArray.Add(bediener.KeUmsFiWegItems, item));
+                        ReportArray.Add(bediener.KeUmsFiWegItems, item);
                     // Subindex
                     item.Index = 2;
 
@@ -294,7 +294,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmsFiWeg();
                     bediener.KeUmsFiWegItems =
-                        ((KeUmsFiWeg[]) ReportArray.Add(bediener.KeUmsFiWegItems, item));
+                        ReportArray.Add(bediener.KeUmsFiWegItems, item);
                     // Subindex
                     item.Index = 3;
 
@@ -316,7 +316,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmsFiWeg();
                     bediener.KeUmsFiWegItems =
-                        ((KeUmsFiWeg[]) ReportArray.Add(bediener.KeUmsFiWegItems, item));
+                        ReportArray.Add(bediener.KeUmsFiWegItems, item);
                     // Subindex
                     item.Index = 4;
 
@@ -338,7 +338,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmsFiWeg();
                     bediener.KeUmsFiWegItems =
-                        ((KeUmsFiWeg[]) ReportArray.Add(bediener.KeUmsFiWegItems, item));
+                        ReportArray.Add(bediener.KeUmsFiWegItems, item);
                     // Subindex
                     item.Index = 5;
 
@@ -360,7 +360,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmsFiWeg();
                     bediener.KeUmsFiWegItems =
-                        ((KeUmsFiWeg[]) ReportArray.Add(bediener.KeUmsFiWegItems, item));
+                        ReportArray.Add(bediener.KeUmsFiWegItems, item);
                     // Subindex
                     item.Index = 6;
 
@@ -382,7 +382,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmsFiWeg();
                     bediener.KeUmsFiWegItems =
-                        ((KeUmsFiWeg[]) ReportArray.Add(bediener.KeUmsFiWegItems, item));
+                        ReportArray.Add(bediener.KeUmsFiWegItems, item);
                     // Subindex
                     item.Index = 7;
 
@@ -411,7 +411,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeUmsSteu();
                         bediener.KeUmsSteuItems =
-                            ((KeUmsSteu[]) ReportArray.Add(bediener.KeUmsSteuItems, item));
+                            ReportArray.Add(bediener.KeUmsSteuItems, item);
                         // Subindex
                         item.Index = i;
 
@@ -457,7 +457,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeMwstSteu();
                         bediener.KeMwstSteuItems =
-                            ((KeMwstSteu[]) ReportArray.Add(bediener.KeMwstSteuItems, item));
+                            ReportArray.Add(bediener.KeMwstSteuItems, item);
                         // Subindex
                         item.Index = i;
 
@@ -500,7 +500,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeBedServ();
                         bediener.KeBedServItems =
-                            ((KeBedServ[]) ReportArray.Add(bediener.KeBedServItems, item));
+                            ReportArray.Add(bediener.KeBedServItems, item);
                         // Subindex
                         item.Index = i;
 
@@ -524,7 +524,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmbuchen();
                     bediener.KeUmbuchenItems =
-                        ((KeUmbuchen[]) ReportArray.Add(bediener.KeUmbuchenItems, item));
+                        ReportArray.Add(bediener.KeUmbuchenItems, item);
                     // Subindex
                     item.Index = 0;
 
@@ -545,7 +545,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmbuchen();
                     bediener.KeUmbuchenItems =
-                        ((KeUmbuchen[]) ReportArray.Add(bediener.KeUmbuchenItems, item));
+                        ReportArray.Add(bediener.KeUmbuchenItems, item);
                     // Subindex
                     item.Index = 1;
 
@@ -564,7 +564,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeUmbuchen();
                     bediener.KeUmbuchenItems =
-                        ((KeUmbuchen[]) ReportArray.Add(bediener.KeUmbuchenItems, item));
+                        ReportArray.Add(bediener.KeUmbuchenItems, item);
                     // Subindex
                     item.Index = 2;
 
@@ -686,8 +686,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeBedienersoll();
                         bediener.KeBedienersollItems =
-                            ((KeBedienersoll[])
-                             ReportArray.Add(bediener.KeBedienersollItems, item));
+                            ReportArray.Add(bediener.KeBedienersollItems, item);
                         // Subindex
                         item.Index = i;
 
@@ -809,8 +808,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeBedienersoll();
                         bediener.KeBedienersollItems =
-                            ((KeBedienersoll[])
-                             ReportArray.Add(bediener.KeBedienersollItems, item));
+                            ReportArray.Add(bediener.KeBedienersollItems, item);
                         // Subindex
                         item.Index = i;
 
@@ -881,8 +879,7 @@ namespace ObneDex.Reports.Generators
                             // add to detail list
                             var item = new KeBedienersoll();
                             bediener.KeBedienersollItems =
-                                ((KeBedienersoll[])
-                                 ReportArray.Add(bediener.KeBedienersollItems, item));
+                                ReportArray.Add(bediener.KeBedienersollItems, item);
                             // Subindex
                             item.Index = fi;
 
@@ -907,7 +904,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeSonstigeKonten();
                     bediener.KeSonstigeKontenItems =
-                        ((KeSonstigeKonten[]) ReportArray.Add(bediener.KeSonstigeKontenItems, item));
+                        ReportArray.Add(bediener.KeSonstigeKontenItems, item);
                     // Subindex
                     item.Index = 0;
 
@@ -927,7 +924,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeSonstigeKonten();
                     bediener.KeSonstigeKontenItems =
-                        ((KeSonstigeKonten[]) ReportArray.Add(bediener.KeSonstigeKontenItems, item));
+                        ReportArray.Add(bediener.KeSonstigeKontenItems, item);
                     // Subindex
                     item.Index = 1;
 
@@ -947,7 +944,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeSonstigeKonten();
                     bediener.KeSonstigeKontenItems =
-                        ((KeSonstigeKonten[]) ReportArray.Add(bediener.KeSonstigeKontenItems, item));
+                        ReportArray.Add(bediener.KeSonstigeKontenItems, item);
                     // Subindex
                     item.Index = 2;
 
@@ -967,7 +964,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeSonstigeKonten();
                     bediener.KeSonstigeKontenItems =
-                        ((KeSonstigeKonten[]) ReportArray.Add(bediener.KeSonstigeKontenItems, item));
+                        ReportArray.Add(bediener.KeSonstigeKontenItems, item);
                     // Subindex
                     item.Index = 3;
 
@@ -987,7 +984,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeSonstigeKonten();
                     bediener.KeSonstigeKontenItems =
-                        ((KeSonstigeKonten[]) ReportArray.Add(bediener.KeSonstigeKontenItems, item));
+                        ReportArray.Add(bediener.KeSonstigeKontenItems, item);
                     // Subindex
                     item.Index = 4;
 
@@ -1007,7 +1004,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeSonstigeKonten();
                     bediener.KeSonstigeKontenItems =
-                        ((KeSonstigeKonten[]) ReportArray.Add(bediener.KeSonstigeKontenItems, item));
+                        ReportArray.Add(bediener.KeSonstigeKontenItems, item);
                     // Subindex
                     item.Index = 5;
 
@@ -1029,7 +1026,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeSonstigeKonten();
                         bediener.KeSonstigeKontenItems =
-                            ((KeSonstigeKonten[]) ReportArray.Add(bediener.KeSonstigeKontenItems, item));
+                            ReportArray.Add(bediener.KeSonstigeKontenItems, item);
                         // Subindex
                         item.Index = 6;
 
@@ -1050,7 +1047,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeSonstigeKonten();
                     bediener.KeSonstigeKontenItems =
-                        ((KeSonstigeKonten[]) ReportArray.Add(bediener.KeSonstigeKontenItems, item));
+                        ReportArray.Add(bediener.KeSonstigeKontenItems, item);
                     // Subindex
                     item.Index = 7;
 
@@ -1070,7 +1067,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeSonstigeKonten();
                     bediener.KeSonstigeKontenItems =
-                        ((KeSonstigeKonten[]) ReportArray.Add(bediener.KeSonstigeKontenItems, item));
+                        ReportArray.Add(bediener.KeSonstigeKontenItems, item);
                     // Subindex
                     item.Index = 8;
 
@@ -1093,7 +1090,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeStorno();
                     bediener.KeStornoItems =
-                        ((KeStorno[]) ReportArray.Add(bediener.KeStornoItems, item));
+                        ReportArray.Add(bediener.KeStornoItems, item);
                     // Subindex
                     item.Index = 0;
 
@@ -1117,7 +1114,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeStorno();
                     bediener.KeStornoItems =
-                        ((KeStorno[]) ReportArray.Add(bediener.KeStornoItems, item));
+                        ReportArray.Add(bediener.KeStornoItems, item);
                     // Subindex
                     item.Index = 1;
 
@@ -1141,7 +1138,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeStorno();
                     bediener.KeStornoItems =
-                        ((KeStorno[]) ReportArray.Add(bediener.KeStornoItems, item));
+                        ReportArray.Add(bediener.KeStornoItems, item);
                     // Subindex
                     item.Index = 2;
 
@@ -1162,7 +1159,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeStorno();
                     bediener.KeStornoItems =
-                        ((KeStorno[]) ReportArray.Add(bediener.KeStornoItems, item));
+                        ReportArray.Add(bediener.KeStornoItems, item);
                     // Subindex
                     item.Index = 3;
 
@@ -1182,7 +1179,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeStorno();
                     bediener.KeStornoItems =
-                        ((KeStorno[]) ReportArray.Add(bediener.KeStornoItems, item));
+                        ReportArray.Add(bediener.KeStornoItems, item);
                     // Subindex
                     item.Index = 4;
 
@@ -1202,7 +1199,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeEinzahlungTiZi();
                     bediener.KeEinzahlungTiZiItems =
-                        ((KeEinzahlungTiZi[]) ReportArray.Add(bediener.KeEinzahlungTiZiItems, item));
+                        ReportArray.Add(bediener.KeEinzahlungTiZiItems, item);
                     // Subindex
                     item.Index = 0;
 
@@ -1222,7 +1219,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeEinzahlungTiZi();
                     bediener.KeEinzahlungTiZiItems =
-                        ((KeEinzahlungTiZi[]) ReportArray.Add(bediener.KeEinzahlungTiZiItems, item));
+                        ReportArray.Add(bediener.KeEinzahlungTiZiItems, item);
                     // Subindex
                     item.Index = 1;
 
@@ -1246,7 +1243,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeKassiert();
                     bediener.KeKassiertItems =
-                        ((KeKassiert[]) ReportArray.Add(bediener.KeKassiertItems, item));
+                        ReportArray.Add(bediener.KeKassiertItems, item);
                     // Subindex
                     item.Index = 0;
 
@@ -1265,7 +1262,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeKassiert();
                     bediener.KeKassiertItems =
-                        ((KeKassiert[]) ReportArray.Add(bediener.KeKassiertItems, item));
+                        ReportArray.Add(bediener.KeKassiertItems, item);
                     // Subindex
                     item.Index = 1;
 
@@ -1284,7 +1281,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeKassiert();
                     bediener.KeKassiertItems =
-                        ((KeKassiert[]) ReportArray.Add(bediener.KeKassiertItems, item));
+                        ReportArray.Add(bediener.KeKassiertItems, item);
                     // Subindex
                     item.Index = 2;
 
@@ -1305,7 +1302,7 @@ namespace ObneDex.Reports.Generators
                 {
                     var item = new KeKassiert();
                     bediener.KeKassiertItems =
-                        ((KeKassiert[]) ReportArray.Add(bediener.KeKassiertItems, item));
+                        ReportArray.Add(bediener.KeKassiertItems, item);
                     // Subindex
                     item.Index = 3;
 
@@ -1329,7 +1326,7 @@ namespace ObneDex.Reports.Generators
                     // add to detail list
                     var item = new KeSonstiges();
                     bediener.KeSonstigesItems =
-                        ((KeSonstiges[]) ReportArray.Add(bediener.KeSonstigesItems, item));
+                        ReportArray.Add(bediener.KeSonstigesItems, item);
                     // Subindex
                     item.Index = 0;
 
@@ -1351,7 +1348,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeSonstiges();
                         bediener.KeSonstigesItems =
-                            ((KeSonstiges[]) ReportArray.Add(bediener.KeSonstigesItems, item));
+                            ReportArray.Add(bediener.KeSonstigesItems, item);
                         // Subindex
                         item.Index = 1;
 
@@ -1379,7 +1376,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeGast();
                         bediener.KeGastItems =
-                            ((KeGast[]) ReportArray.Add(bediener.KeGastItems, item));
+                            ReportArray.Add(bediener.KeGastItems, item);
                         // Subindex
                         item.Index = 0;
 
@@ -1397,7 +1394,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeGast();
                         bediener.KeGastItems =
-                            ((KeGast[]) ReportArray.Add(bediener.KeGastItems, item));
+                            ReportArray.Add(bediener.KeGastItems, item);
                         // Subindex
                         item.Index = 1;
 
@@ -1419,7 +1416,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeGast();
                         bediener.KeGastItems =
-                            ((KeGast[]) ReportArray.Add(bediener.KeGastItems, item));
+                            ReportArray.Add(bediener.KeGastItems, item);
                         // Subindex
                         item.Index = 2;
 
@@ -1440,7 +1437,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeGast();
                         bediener.KeGastItems =
-                            ((KeGast[]) ReportArray.Add(bediener.KeGastItems, item));
+                            ReportArray.Add(bediener.KeGastItems, item);
                         // Subindex
                         item.Index = 3;
 
@@ -1458,7 +1455,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeGast();
                         bediener.KeGastItems =
-                            ((KeGast[]) ReportArray.Add(bediener.KeGastItems, item));
+                            ReportArray.Add(bediener.KeGastItems, item);
                         // Subindex
                         item.Index = 4;
 
@@ -1479,7 +1476,7 @@ namespace ObneDex.Reports.Generators
                         // add to detail list
                         var item = new KeGast();
                         bediener.KeGastItems =
-                            ((KeGast[]) ReportArray.Add(bediener.KeGastItems, item));
+                            ReportArray.Add(bediener.KeGastItems, item);
                         // Subindex
                         item.Index = 5;
 
@@ -1504,7 +1501,7 @@ namespace ObneDex.Reports.Generators
                     // add to summary
                     var item = new KeStatistik();
                     bediener.KeStatistikItems =
-                        ((KeStatistik[]) ReportArray.Add(bediener.KeStatistikItems, item));
+                        ReportArray.Add(bediener.KeStatistikItems, item);
                     // Subindex
                     item.Index = 0;
 
@@ -1529,7 +1526,7 @@ namespace ObneDex.Reports.Generators
 
                 // Add loaded bediener to result set
                 result.KeBedienerItems =
-                    ((KeBediener[]) ReportArray.Add(result.KeBedienerItems, bediener));
+                    ReportArray.Add(result.KeBedienerItems, bediener);
             }
             // return result
             return result;

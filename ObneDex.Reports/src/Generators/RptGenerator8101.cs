@@ -275,7 +275,7 @@ namespace ObneDex.Reports.Generators
 					gs_umsp9 += wgAllg.Preis9Ums;
 					gs_anzp9 += wgAllg.Preis9Anz;
 
-					result.WgAllgItems = (WgAllg[])ReportArray.Add(result.WgAllgItems, wgAllg);
+					result.WgAllgItems = ReportArray.Add(result.WgAllgItems, wgAllg);
 				}
 				// A group carrying the subtotal bit closes a block: its own row is already added,
 				// then the subtotal row follows it and all accumulators restart. A block with no
@@ -317,7 +317,7 @@ namespace ObneDex.Reports.Generators
 						// Stock is not summed across groups, so subtotal rows carry zero.
 						wgAllg.LagerAnz = 0.0M;
 
-						result.WgAllgItems = (WgAllg[])ReportArray.Add(result.WgAllgItems, wgAllg);
+						result.WgAllgItems = ReportArray.Add(result.WgAllgItems, wgAllg);
 					}
 					grSumPrinted = false;
 					gs_umsp1 = 0.0M;

@@ -304,7 +304,7 @@ namespace ObneDex.Reports.Generators
           grUms9 += wgAllgNew.Preis9Ums;
           grAnz9 += wgAllgNew.Preis9Anz;
 
-          dataEntry.WgAllgItems = (WgAllg[])ReportArray.Add(dataEntry.WgAllgItems, wgAllgNew);
+          dataEntry.WgAllgItems = ReportArray.Add(dataEntry.WgAllgItems, wgAllgNew);
         }
 
 
@@ -351,7 +351,7 @@ namespace ObneDex.Reports.Generators
             wgAllgGrZeile.LagerAnz = 0.0m;  // Hier kein Inhalt wegen ungültiger Gruppennummer
 
             // Neue Summenzeile anfügen.
-            dataEntry.WgAllgItems = (WgAllg[])ReportArray.Add(dataEntry.WgAllgItems, wgAllgGrZeile);
+            dataEntry.WgAllgItems = ReportArray.Add(dataEntry.WgAllgItems, wgAllgGrZeile);
 
             // Gruppensummen für nächste Gruppe neu initialisieren.
             orItem = false;

@@ -217,7 +217,7 @@ namespace ObneDex.Reports.Generators
 
 					// The subtotal is added after its last detail line, keeping it below the lines
 					// of its group.
-					entry.PluAllgItems = (PluAllg[])ReportArray.Add(entry.PluAllgItems, item);
+					entry.PluAllgItems = ReportArray.Add(entry.PluAllgItems, item);
 				}
 
 				if (isGroupEnd && groupSum != null)
@@ -233,7 +233,7 @@ namespace ObneDex.Reports.Generators
 					groupSum.GesamtAnz = groupSum.Preis1Anz + groupSum.Preis2Anz + groupSum.Preis3Anz
 						+ groupSum.Preis4Anz + groupSum.Preis5Anz + groupSum.Preis6Anz
 						+ groupSum.Preis7Anz + groupSum.Preis8Anz + groupSum.Preis9Anz;
-					entry.PluAllgItems = (PluAllg[])ReportArray.Add(entry.PluAllgItems, groupSum);
+					entry.PluAllgItems = ReportArray.Add(entry.PluAllgItems, groupSum);
 					// Resetting lets the next printed line start a new group.
 					groupSum = null;
 				}

@@ -191,7 +191,7 @@ namespace ObneDex.Reports.Generators {
 						totalPreis8Anz += ra.Preis8Anz;
 						totalPreis9Ums += ra.Preis9Ums;
 						totalPreis9Anz += ra.Preis9Anz;
-						dataEntry.PluAllgItems = (Model.PluAllg[])Model.ReportArray.Add(dataEntry.PluAllgItems, ra);
+						dataEntry.PluAllgItems = Model.ReportArray.Add(dataEntry.PluAllgItems, ra);
 					}
 					// A group-sum flag on an article closes a subtotal even when that article
 					// itself was skipped. The subtotal takes the article's number, so it sorts
@@ -225,7 +225,7 @@ namespace ObneDex.Reports.Generators {
 						rs.GesamtAnz = totalPreis1Anz + totalPreis2Anz + totalPreis3Anz + totalPreis4Anz + totalPreis5Anz + totalPreis6Anz + totalPreis7Anz + totalPreis8Anz + totalPreis9Anz;
 						// Stock is not summed into group subtotals.
 						rs.LagerAnz = 0.0M;
-						dataEntry.PluAllgItems = (Model.PluAllg[])Model.ReportArray.Add(dataEntry.PluAllgItems, rs);
+						dataEntry.PluAllgItems = Model.ReportArray.Add(dataEntry.PluAllgItems, rs);
 						totalPreis1Ums = 0.0M;
 						totalPreis1Anz = 0.0M;
 						totalPreis2Ums = 0.0M;

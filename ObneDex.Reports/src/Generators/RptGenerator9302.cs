@@ -242,7 +242,7 @@ namespace ObneDex.Reports.Generators
                     sumPreis9Ums += pluAllg.Preis9Ums;
                     sumPreis9Anz += pluAllg.Preis9Anz;
 
-                    dataEntry.PluAllgItems = (PluAllg[])ReportArray.Add(dataEntry.PluAllgItems, pluAllg);
+                    dataEntry.PluAllgItems = ReportArray.Add(dataEntry.PluAllgItems, pluAllg);
                 }
 
                 // This check sits outside the zero skip branch. A group sum item still closes its
@@ -279,7 +279,7 @@ namespace ObneDex.Reports.Generators
                     // Subtotal rows carry no stock quantity.
                     sum.LagerAnz = 0.0M;
 
-                    dataEntry.PluAllgItems = (PluAllg[])ReportArray.Add(dataEntry.PluAllgItems, sum);
+                    dataEntry.PluAllgItems = ReportArray.Add(dataEntry.PluAllgItems, sum);
 
                     // The running sums restart after each subtotal. Items after the last group sum
                     // item are listed without a closing subtotal.
