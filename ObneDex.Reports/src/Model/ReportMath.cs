@@ -37,8 +37,7 @@ namespace ObneDex.Reports.Model
 			int val1 = ReportMath.DecimalToInt32(value1, digits);
 			int val2 = ReportMath.DecimalToInt32(value2, digits);
 			int val = val1 + val2;
-			decimal retValue = ReportMath.Int32ToDecimal(val, digits);
-			return retValue;
+			return ReportMath.Int32ToDecimal(val, digits);
 		}
 
 		/// <summary>
@@ -73,8 +72,7 @@ namespace ObneDex.Reports.Model
 			int val2 = ReportMath.DecimalToInt32(value2, digits);
 			if (val2 != 0)
 			{
-				decimal retValue = (decimal)val1 / (decimal)val2 * 10000 / 100;
-				return retValue;
+				return (decimal)val1 / (decimal)val2 * 10000 / 100;
 			}
 			return 0;
 		}
@@ -85,16 +83,14 @@ namespace ObneDex.Reports.Model
 			int variRund = fa.bitSp3.GetInt(fa.Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_BIT_SP3>().variableRundung);
 			int val = ReportMath.DecimalToInt32(value, fa.nksDruck);
 			int value2 = NachtrRundung(val, variRund);
-			decimal retValue = ReportMath.Int32ToDecimal(value2, fa.nksDruck);
-			return retValue;
+			return ReportMath.Int32ToDecimal(value2, fa.nksDruck);
 		}
 		public static decimal CalcMul(decimal value1, decimal value2, int digits)
 		{
 			int val1 = ReportMath.DecimalToInt32(value1, digits);
 			int val2 = ReportMath.DecimalToInt32(value2, digits);
 			int val = ReportMath.MulDiv100Rounded(val1, val2, false);
-			decimal retValue = ReportMath.Int32ToDecimal(val, digits);
-			return retValue;
+			return ReportMath.Int32ToDecimal(val, digits);
 		}
 
 		/// <summary>
