@@ -5,7 +5,6 @@ using GalleMex.Offset;
 using GalleMex.Offset.Impl;
 using ObneDex.Reports.Model;
 using ObneDex.Reports.Properties;
-using Ink = ObneDex.Reports.Model;
 
 
 namespace ObneDex.Reports.Generators

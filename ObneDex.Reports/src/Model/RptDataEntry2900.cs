@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Ink = ObneDex.Reports.Model;
 using ObneDex.Reports.Properties;
 
 
@@ -18,7 +17,7 @@ namespace ObneDex.Reports.Model
 		
 		public RptDataEntry2900()
 		{
-			this.ZimmerTexts = new Ink.ZimmerTexts2();
+			this.ZimmerTexts = new ZimmerTexts2();
 		}
 		
 		#endregion
