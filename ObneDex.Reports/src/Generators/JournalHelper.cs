@@ -219,7 +219,7 @@ namespace ObneDex.Reports.Generators {
                     if (status[jouR.Accessors.OffsetManager.GetOffsetItem<Offset_ASTAT>().ausshaus]) {
                         jourTxt.AppendLine();
                         jourZahl.AppendLine();
-                        jourTxt.AppendFormat("{0}", KeyboardConverter.Get_tasText_str(fa, 18));
+                        jourTxt.AppendFormat("{0}", KeyboardConverter.Get_tasText_str(fa, TasIndex.Ah));
                     }
                     // The item goes on a new line only if a label was already written; an empty
                     // first line is never produced.
