@@ -302,17 +302,11 @@ namespace Tests
 			writer.SaveAccessors(Path.Combine(dir, "shop", "cmos.bin"));
 			new Packager.Package(true).Compress(Path.Combine(dir, "shop.ino"), Path.Combine(dir, "shop"));
 
-			System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-			free.Start();
-			int port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
-			free.Stop();
-			Process register = Process.Start(new ProcessStartInfo(Process.GetCurrentProcess().MainModule.FileName,
-				string.Format("\"{0}\" {1} \"{2}\" \"{3}\"", Path.Combine(Path.GetDirectoryName(typeof(FiscalArchiveTests).Assembly.Location), "Register.exe"), port, Path.Combine(dir, "cmos.raw"), Path.Combine(dir, "files")))
-				{ UseShellExecute = false, RedirectStandardOutput = true });
+			string address;
+			Process register = RegisterStandIn.Start(Path.Combine(dir, "cmos.raw"), Path.Combine(dir, "files"), out address);
 			try
 			{
-				register.StandardOutput.ReadLine();	// "Register stand-in on ...": listening
-				WksWebClient wks = new WksWebClient("127.0.0.1:" + port, true, false, false);
+				WksWebClient wks = new WksWebClient(address, true, false, false);
 				int version = wks.GetSoftVersion();
 				wks.SetDatetime(RegisterTime);
 				Assert.True(wks.SetReportsDelete(new List<WksWebClient.ReportParams> { new WksWebClient.ReportParams(8101, 1, 1), new WksWebClient.ReportParams(5101, 1, 6), new WksWebClient.ReportParams(815, 0, 0) }));

@@ -4,8 +4,6 @@ using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using Divelements.SandGrid;
@@ -310,17 +308,7 @@ namespace Tests
 				if (change != null)
 					change(data);
 				RegisterImage.Save(data, image);
-				TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-				listener.Start();
-				int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-				listener.Stop();
-				string exe = Path.Combine(Path.GetDirectoryName(typeof(ReportExplorerTests).Assembly.Location), "Register.exe");
-				_register = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} \"{2}\" \"{3}\"", exe, port, image, Path.Combine(_dir, "files")))
-				{
-					UseShellExecute = false, RedirectStandardOutput = true,
-				});
-				_register.StandardOutput.ReadLine();	// it listens
-				_address = "127.0.0.1:" + port;
+				_register = RegisterStandIn.Start(image, Path.Combine(_dir, "files"), out _address);
 			}
 
 			void Answer(object sender, EventArgs e)
