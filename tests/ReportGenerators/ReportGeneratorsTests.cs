@@ -582,5 +582,30 @@ namespace Tests
 			var entry = (RptDataEntry2x00)presenter.GenerateReport(Params(ReportGeneratorType.Rpt2600, ReportDataType.X));
 			Assert.Equal("Herr Muster", entry.ZimmerAllgItems.Single(z => z.ZimmerNr == 7).GastTxt);
 		}
+
+		[Fact]
+		public void GroupReportsShowStockByTheGroupStockFlag()
+		{
+			ReportPresenter presenter = Image(1);
+			DataAccessors data = presenter.Accessors;
+			var ber = data.MemFa.dawAllgBer;
+			ber[data.OffsetManager.GetOffsetItem<Offset_DAW_BER>().lagerWgBer] = true;
+			data.MemFa.dawAllgBer = ber;
+			ReportGeneratorParams p = Params(ReportGeneratorType.Rpt8101, ReportDataType.X);
+			var groups = (RptDataEntry810x)presenter.GenerateReport(p);
+			Assert.Equal(4m, groups.WgAllgItems.First(row => row.WgNr == 1).LagerAnz);
+			string root = Path.Combine(Path.GetTempPath(), "stock" + Guid.NewGuid().ToString("N"));
+			try
+			{
+				new LagerExport(data).ExportTo810xXls(root, "1", new DateTime(2024, 3, 5), p);
+				string xls = Directory.GetFiles(root, "*.xls", SearchOption.AllDirectories).Single();
+				Assert.Contains("\tLager\t", File.ReadAllText(xls));
+			}
+			finally
+			{
+				if (Directory.Exists(root))
+					Directory.Delete(root, true);
+			}
+		}
 	}
 }

@@ -126,10 +126,10 @@ namespace ObneDex.Reports.Common
             var zeroSkip =      memFa.dawAllgBer[Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_DAW_BER>().zeroSkipWgPluBer];
             var preis2 =        memFa.softwFo[Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_VBD_SOFT_FO>().preis2];
             var preis3 =        memFa.softwFo[Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_VBD_SOFT_FO>().preis3];
-            // Stock rows appear only when both the stock feature and the article stock-report flag
+            // Stock rows appear only when both the stock feature and the group stock-report flag
             // are set.
             var berPrintLager = memFa.softwFo[Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_VBD_SOFT_FO>().lager] &&
-                memFa.dawAllgBer[Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_DAW_BER>().lagerPluBer];
+                memFa.dawAllgBer[Accessors.OffsetManager.GetOffsetItem<GalleMex.Offset.Impl.Offset_DAW_BER>().lagerWgBer];
 
             var sb = new StringBuilder();
             var rptTitle = String.Format ("{0} {1} - {2}",

@@ -100,7 +100,7 @@ namespace ObneDex.Reports.Generators
 			bool preis8 = memFa.newPriceBit[accessors.OffsetManager.GetOffsetItem<Offset.Impl._2_2.Offset_NEW_PRICE_BIT>().preis8];
 			bool preis9 = memFa.newPriceBit[accessors.OffsetManager.GetOffsetItem<Offset.Impl._2_2.Offset_NEW_PRICE_BIT>().preis9];
 			bool lager = memFa.softwFo[accessors.OffsetManager.GetOffsetItem<Offset.Impl.Offset_VBD_SOFT_FO>().lager] &&
-				memFa.dawAllgBer[accessors.OffsetManager.GetOffsetItem<Offset.Impl.Offset_DAW_BER>().lagerPluBer];
+				memFa.dawAllgBer[accessors.OffsetManager.GetOffsetItem<Offset.Impl.Offset_DAW_BER>().lagerWgBer];
 
 			result.hasPluEx = preis4;
 

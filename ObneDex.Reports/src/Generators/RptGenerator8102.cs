@@ -116,7 +116,7 @@ namespace ObneDex.Reports.Generators
       bool has7 = memFa.newPriceBit[accessors.OffsetManager.GetOffsetItem<Offset_NEW_PRICE_BIT>().preis7];
       bool has8 = memFa.newPriceBit[accessors.OffsetManager.GetOffsetItem<Offset_NEW_PRICE_BIT>().preis8];
       bool ah9 = memFa.newPriceBit[accessors.OffsetManager.GetOffsetItem<Offset_NEW_PRICE_BIT>().preis9];
-      bool hasLabour = memFa.softwFo[accessors.OffsetManager.GetOffsetItem<Offset_VBD_SOFT_FO>().lager] && memFa.dawAllgBer[accessors.OffsetManager.GetOffsetItem<Offset_DAW_BER>().lagerPluBer];
+      bool hasLabour = memFa.softwFo[accessors.OffsetManager.GetOffsetItem<Offset_VBD_SOFT_FO>().lager] && memFa.dawAllgBer[accessors.OffsetManager.GetOffsetItem<Offset_DAW_BER>().lagerWgBer];
       dataEntry.hasPluEx = has4;  // KW0489
 
       // Referenz auf die TB_W_MEM_WG_F und TB_W_WG_R holen
