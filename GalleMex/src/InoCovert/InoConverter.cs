@@ -343,6 +343,7 @@ namespace GalleMex.InoCovert
             catch (Exception ex)
             {
                 Cis.Log.Information("ERROR: in Version " + _cToken.CurrentVersion + "\n\n" + ex.StackTrace);
+                throw;
             }
         }
         private void ChangesNeededOnInit(Accessor.DataAccessor accessor)
@@ -357,6 +358,7 @@ namespace GalleMex.InoCovert
             catch (Exception ex)
             {
                 Cis.Log.Information("ERROR: in Version " + _cToken.CurrentVersion + "\n\n" + ex.StackTrace);
+                throw;
             }
         }
         private void ManipulateValues()
@@ -371,6 +373,7 @@ namespace GalleMex.InoCovert
             catch (Exception ex)
             {
                 Cis.Log.Information("ERROR: in Version " + _cToken.CurrentVersion + "\n\n" + ex.StackTrace);
+                throw;
             }
         }
         #endregion
